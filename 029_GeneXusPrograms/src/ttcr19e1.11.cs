@@ -356,10 +356,10 @@ namespace GeneXus.Programs {
 
       public override void standaloneModal( )
       {
-         if ( GeneXus.Utils.StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+         if ( ( GeneXus.Utils.StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( Gx_BScreen == 0 ) )
          {
-            // Outside insert mode the status field is forced to "D" on every modal standalone
-            // pass, overriding the loaded value.
+            // In insert mode the status field starts as "D" outside the screen check pass; loaded
+            // values are kept.
             A3794CROrc1Sts = "D" ;
             dynCROrc1Sts.setValue( A3794CROrc1Sts );
          }
