@@ -159,14 +159,16 @@ namespace GeneXus.Programs
          pr_default.execute(11, new Object[]{A25CMEmpCod, A26CMFilCod, A3566CROrcDtaHo});
          if ( (pr_default.getStatus(11) != 101) )
          {
-            // The key test is repeated after the skip loop. If the cursor ran out, or only equal
-            // rows were left, nothing is found.
+            // After the skip loop a row of the same company is the next record and its key becomes
+            // the current key. If the cursor ran out, nothing is found.
             while ( (pr_default.getStatus(11) != 101) && ( T00H615_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00H615_A26CMFilCod[0] == A26CMFilCod ) && ( T00H615_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T00H615_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00H615_A26CMFilCod[0] == A26CMFilCod ) && ( T00H615_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(11) != 101) && ( T00H615_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00H615_A26CMFilCod[0];
+               A3566CROrcDtaHo = T00H615_A3566CROrcDtaHo[0];
                RcdFound212 = 1;
             }
          }
@@ -188,8 +190,10 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(12);
             }
-            if ( (pr_default.getStatus(12) != 101) && ( T00H616_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00H616_A26CMFilCod[0] == A26CMFilCod ) && ( T00H616_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(12) != 101) && ( T00H616_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00H616_A26CMFilCod[0];
+               A3566CROrcDtaHo = T00H616_A3566CROrcDtaHo[0];
                RcdFound212 = 1;
             }
          }
