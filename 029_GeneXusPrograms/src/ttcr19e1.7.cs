@@ -78,6 +78,7 @@ namespace GeneXus.Programs
          {
             btn_enter();
          }
+         eventLevelResetContext();
       }
       protected void E15H62( )
       {
