@@ -245,8 +245,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Skips past rows that share the current key and flags a hit only when a different row
-      /// follows.
+      /// Skips past rows that share the current key and takes the following row of the same
+      /// company as the current record.
       /// </summary>
       protected void move_next( )
       {
@@ -259,8 +259,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T007V15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007V15_A26CMFilCod[0] == A26CMFilCod ) && ( T007V15_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(11) != 101) && ( T007V15_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T007V15_A26CMFilCod[0];
+               A3566CROrcDtaHo = T007V15_A3566CROrcDtaHo[0];
                RcdFound212 = 1;
             }
          }
@@ -278,8 +280,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(12);
             }
-            if ( (pr_default.getStatus(12) != 101) && ( T007V16_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007V16_A26CMFilCod[0] == A26CMFilCod ) && ( T007V16_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(12) != 101) && ( T007V16_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T007V16_A26CMFilCod[0];
+               A3566CROrcDtaHo = T007V16_A3566CROrcDtaHo[0];
                RcdFound212 = 1;
             }
          }
