@@ -398,9 +398,14 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(6);
 				}
-				// A record counts as found only if the row reached still carries the current key.
-				if ( (pr_default.getStatus(6) != 101) && ( T00DL8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00DL8_A26CMFilCod[0] == A26CMFilCod ) && ( T00DL8_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) && ( T00DL8_A3827CROrc2Ite[0] == A3827CROrc2Ite ) && ( T00DL8_A3828CROrc2ProC[0] == A3828CROrc2ProC ) && ( T00DL8_A4022CROrc3Cod[0] == A4022CROrc3Cod ) )
+				// A record counts as found if a row of the same company remains after the skip; its key becomes the current key.
+				if ( (pr_default.getStatus(6) != 101) && ( T00DL8_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T00DL8_A26CMFilCod[0];
+					A3566CROrcDtaHo = T00DL8_A3566CROrcDtaHo[0];
+					A3827CROrc2Ite = T00DL8_A3827CROrc2Ite[0];
+					A3828CROrc2ProC = T00DL8_A3828CROrc2ProC[0];
+					A4022CROrc3Cod = T00DL8_A4022CROrc3Cod[0];
 					RcdFound219 = 1;
 				}
 			}
@@ -419,8 +424,13 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T00DL9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00DL9_A26CMFilCod[0] == A26CMFilCod ) && ( T00DL9_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) && ( T00DL9_A3827CROrc2Ite[0] == A3827CROrc2Ite ) && ( T00DL9_A3828CROrc2ProC[0] == A3828CROrc2ProC ) && ( T00DL9_A4022CROrc3Cod[0] == A4022CROrc3Cod ) )
+				if ( (pr_default.getStatus(7) != 101) && ( T00DL9_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T00DL9_A26CMFilCod[0];
+					A3566CROrcDtaHo = T00DL9_A3566CROrcDtaHo[0];
+					A3827CROrc2Ite = T00DL9_A3827CROrc2Ite[0];
+					A3828CROrc2ProC = T00DL9_A3828CROrc2ProC[0];
+					A4022CROrc3Cod = T00DL9_A4022CROrc3Cod[0];
 					RcdFound219 = 1;
 				}
 			}
