@@ -247,8 +247,13 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00FG8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00FG8_A26CMFilCod[0] == A26CMFilCod ) && ( T00FG8_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) && ( T00FG8_A3827CROrc2Ite[0] == A3827CROrc2Ite ) && ( T00FG8_A3828CROrc2ProC[0] == A3828CROrc2ProC ) && ( T00FG8_A4022CROrc3Cod[0] == A4022CROrc3Cod ) )
+				if ( (pr_default.getStatus(6) != 101) && ( T00FG8_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T00FG8_A26CMFilCod[0];
+					A3566CROrcDtaHo = T00FG8_A3566CROrcDtaHo[0];
+					A3827CROrc2Ite = T00FG8_A3827CROrc2Ite[0];
+					A3828CROrc2ProC = T00FG8_A3828CROrc2ProC[0];
+					A4022CROrc3Cod = T00FG8_A4022CROrc3Cod[0];
 					RcdFound219 = 1;
 				}
 			}
@@ -267,8 +272,13 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T00FG9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00FG9_A26CMFilCod[0] == A26CMFilCod ) && ( T00FG9_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) && ( T00FG9_A3827CROrc2Ite[0] == A3827CROrc2Ite ) && ( T00FG9_A3828CROrc2ProC[0] == A3828CROrc2ProC ) && ( T00FG9_A4022CROrc3Cod[0] == A4022CROrc3Cod ) )
+				if ( (pr_default.getStatus(7) != 101) && ( T00FG9_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T00FG9_A26CMFilCod[0];
+					A3566CROrcDtaHo = T00FG9_A3566CROrcDtaHo[0];
+					A3827CROrc2Ite = T00FG9_A3827CROrc2Ite[0];
+					A3828CROrc2ProC = T00FG9_A3828CROrc2ProC[0];
+					A4022CROrc3Cod = T00FG9_A4022CROrc3Cod[0];
 					RcdFound219 = 1;
 				}
 			}
