@@ -492,8 +492,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Skips rows whose key equals the current one, then reports whether the cursor still stands
-      /// on a row.
+      /// Skips rows whose key equals the current one, then takes the row the cursor stands on when
+      /// it is of the same company.
       /// </summary>
       protected void move_next( )
       {
@@ -506,8 +506,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T007X13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007X13_A26CMFilCod[0] == A26CMFilCod ) && ( T007X13_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(9) != 101) && ( T007X13_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T007X13_A26CMFilCod[0];
+               A3566CROrcDtaHo = T007X13_A3566CROrcDtaHo[0];
                RcdFound212 = 1;
             }
          }
@@ -528,8 +530,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T007X14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007X14_A26CMFilCod[0] == A26CMFilCod ) && ( T007X14_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(10) != 101) && ( T007X14_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T007X14_A26CMFilCod[0];
+               A3566CROrcDtaHo = T007X14_A3566CROrcDtaHo[0];
                RcdFound212 = 1;
             }
          }
