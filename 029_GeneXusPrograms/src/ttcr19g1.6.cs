@@ -530,9 +530,22 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
-                     // A refused reduction only shows a message and moves focus back. This routine
-                     // does not put the price back to what it was.
+                     // A refused reduction shows a message, puts the unit price back to the list
+                     // price, recomputes the line and quote totals from it and moves focus back.
                      Gx_msg = "Preço Informado : " + StringUtil.Trim( StringUtil.Str( A3814CROrc2Pre1, 12, 4)) + "  Preço Tabela : " + StringUtil.Trim( StringUtil.Str( A5615CROrc2PreT, 12, 4)) ;
+                     A3814CROrc2Pre1 = A5615CROrc2PreT ;
+                     if ( ! subSf1.isLoading() )
+                     {
+                        ((subttcr19g1__sf1)(subSf1.getCurrentElement())).setCROrc2Pre1(A3814CROrc2Pre1);
+                        subSf1.refreshLineValue(subSf1.getSelectedElement());
+                        subSf1_mustRepaint = true ;
+                     }
+                     if ( subSf1_mustRepaint )
+                     {
+                        subSf1.repaint();
+                        subSf1_mustRepaint = false ;
+                     }
+                     Valid_Crorc2pre1( ) ;
                      args = new Object[] {(short)99, "", "Apenas SUPERVISOR Pode Diminuir Valor", Gx_msg, "O PREÇO NÃO FOI ALTERADO !!!", "", "", AV101Pgmname} ;
                      ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
                      if ( ( args != null ) && ( args.Length == 8 ) )
@@ -553,6 +566,19 @@ namespace GeneXus.Programs {
                   else
                   {
                      Gx_msg = "Preço Informado : " + StringUtil.Trim( StringUtil.Str( A3814CROrc2Pre1, 12, 4)) + "  Preço Tabela : " + StringUtil.Trim( StringUtil.Str( A5615CROrc2PreT, 12, 4)) ;
+                     A3814CROrc2Pre1 = A5615CROrc2PreT ;
+                     if ( ! subSf1.isLoading() )
+                     {
+                        ((subttcr19g1__sf1)(subSf1.getCurrentElement())).setCROrc2Pre1(A3814CROrc2Pre1);
+                        subSf1.refreshLineValue(subSf1.getSelectedElement());
+                        subSf1_mustRepaint = true ;
+                     }
+                     if ( subSf1_mustRepaint )
+                     {
+                        subSf1.repaint();
+                        subSf1_mustRepaint = false ;
+                     }
+                     Valid_Crorc2pre1( ) ;
                      args = new Object[] {(short)99, "", "Apenas SUPERVISOR/GERENTE Pode Diminuir Valor", Gx_msg, "O PREÇO NÃO FOI ALTERADO !!!", "", "", AV101Pgmname} ;
                      ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
                      if ( ( args != null ) && ( args.Length == 8 ) )
