@@ -748,8 +748,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T00BN13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BN13_A26CMFilCod[0] == A26CMFilCod ) && ( T00BN13_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(9) != 101) && ( T00BN13_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00BN13_A26CMFilCod[0];
+               A3566CROrcDtaHo = T00BN13_A3566CROrcDtaHo[0];
                RcdFound212 = 1;
             }
          }
