@@ -10,7 +10,7 @@ namespace GeneXus.Programs
 	{
 		/// <summary>
 		/// Reads cursor 10 starting at the current key and skips rows that repeat that key.
-		/// RcdFound212 becomes 1 only if a row with the same key remains after the skip. Status 101
+		/// RcdFound212 becomes 1, and that row's key the current key, only if a row of the same company remains after the skip. Status 101
 		/// ends the scan.
 		/// </summary>
 		protected void move_previous( )
@@ -23,8 +23,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T00BN14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BN14_A26CMFilCod[0] == A26CMFilCod ) && ( T00BN14_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+				if ( (pr_default.getStatus(10) != 101) && ( T00BN14_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T00BN14_A26CMFilCod[0];
+					A3566CROrcDtaHo = T00BN14_A3566CROrcDtaHo[0];
 					RcdFound212 = 1;
 				}
 			}
