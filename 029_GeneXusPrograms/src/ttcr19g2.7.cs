@@ -11,8 +11,7 @@ namespace GeneXus.Programs {
 	{
 		/// <summary>
 		/// Advances past every row whose key equals the current key, then reports found only if the
-		/// cursor still sits on that same key; this reflects the shown loop exactly, so RcdFound212
-		/// is 1 only when an equal-key row remains after skipping.
+		/// cursor still sits on a row of the same company; that row's key becomes the current key.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -25,8 +24,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T00CV13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CV13_A26CMFilCod[0] == A26CMFilCod ) && ( T00CV13_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T00CV13_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T00CV13_A26CMFilCod[0];
+					A3566CROrcDtaHo = T00CV13_A3566CROrcDtaHo[0];
 					RcdFound212 = 1;
 				}
 			}
@@ -47,8 +48,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T00CV14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CV14_A26CMFilCod[0] == A26CMFilCod ) && ( T00CV14_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+				if ( (pr_default.getStatus(10) != 101) && ( T00CV14_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T00CV14_A26CMFilCod[0];
+					A3566CROrcDtaHo = T00CV14_A3566CROrcDtaHo[0];
 					RcdFound212 = 1;
 				}
 			}
