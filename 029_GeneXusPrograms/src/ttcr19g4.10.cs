@@ -401,8 +401,17 @@ namespace GeneXus.Programs{
                         AV85Pgmname = (string)args[7];
                      }
                      edtavPgmname.setValue(AV85Pgmname);
-                     // The lower price stays in the field. The code only reports the refusal and
-                     // moves focus to grid column 1; it never resets A3814CROrc2Pre1 here.
+                     // After reporting the refusal, the lower price is replaced by the table price,
+                     // with no discount, and focus moves to grid column 1.
+                     A3814CROrc2Pre1 = A5615CROrc2PreT;
+                     A3811CROrc2PrcD = 0;
+                     if ( ! subSf1.isLoading() )
+                     {
+                        ((subttcr19g4__sf1)subSf1.getCurrentElement()).setCROrc2Pre1(A3814CROrc2Pre1);
+                        ((subttcr19g4__sf1)subSf1.getCurrentElement()).setCROrc2PrcD(A3811CROrc2PrcD);
+                        subSf1.refreshLineValue(subSf1.getSelectedElement()) ;
+                        subSf1.repaint();
+                     }
                      this.setFocus(subSf1.getColumn(1));
                   }
                }
@@ -423,6 +432,15 @@ namespace GeneXus.Programs{
                         AV85Pgmname = (string)args[7];
                      }
                      edtavPgmname.setValue(AV85Pgmname);
+                     A3814CROrc2Pre1 = A5615CROrc2PreT;
+                     A3811CROrc2PrcD = 0;
+                     if ( ! subSf1.isLoading() )
+                     {
+                        ((subttcr19g4__sf1)subSf1.getCurrentElement()).setCROrc2Pre1(A3814CROrc2Pre1);
+                        ((subttcr19g4__sf1)subSf1.getCurrentElement()).setCROrc2PrcD(A3811CROrc2PrcD);
+                        subSf1.refreshLineValue(subSf1.getSelectedElement()) ;
+                        subSf1.repaint();
+                     }
                      this.setFocus(subSf1.getColumn(1));
                   }
                }
