@@ -169,10 +169,11 @@ namespace GeneXus.Programs
                 {
                     pr_default.readNext(9);
                 }
-                // The condition only holds if the cursor still sits on the current key, so a
-                // different following row leaves RcdFound212 at 0.
-                if ( (pr_default.getStatus(9) != 101) && ( T00GT13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GT13_A26CMFilCod[0] == A26CMFilCod ) && ( T00GT13_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+                // The first following row of the same company becomes the current record.
+                if ( (pr_default.getStatus(9) != 101) && ( T00GT13_A25CMEmpCod[0] == A25CMEmpCod ) )
                 {
+                    A26CMFilCod = T00GT13_A26CMFilCod[0];
+                    A3566CROrcDtaHo = T00GT13_A3566CROrcDtaHo[0];
                     RcdFound212 = 1;
                 }
             }
@@ -192,8 +193,10 @@ namespace GeneXus.Programs
                 {
                     pr_default.readNext(10);
                 }
-                if ( (pr_default.getStatus(10) != 101) && ( T00GT14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GT14_A26CMFilCod[0] == A26CMFilCod ) && ( T00GT14_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+                if ( (pr_default.getStatus(10) != 101) && ( T00GT14_A25CMEmpCod[0] == A25CMEmpCod ) )
                 {
+                    A26CMFilCod = T00GT14_A26CMFilCod[0];
+                    A3566CROrcDtaHo = T00GT14_A3566CROrcDtaHo[0];
                     RcdFound212 = 1;
                 }
             }
