@@ -130,10 +130,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            // This condition repeats the skip loop's test. After the loop exits, it holds only if
-            // the cursor stops on a row that still carries the current key.
-            if ( (pr_default.getStatus(7) != 101) && ( T00F09_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00F09_A26CMFilCod[0] == A26CMFilCod ) )
+            // After the loop exits, this holds when the cursor stops on a row of the same company,
+            // and that row's branch is copied into the key field.
+            if ( (pr_default.getStatus(7) != 101) && ( T00F09_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00F09_A26CMFilCod[0] ;
                RcdFound9 = 1 ;
             }
          }
@@ -152,8 +153,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T00F010_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00F010_A26CMFilCod[0] == A26CMFilCod ) )
+            if ( (pr_default.getStatus(8) != 101) && ( T00F010_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00F010_A26CMFilCod[0] ;
                RcdFound9 = 1 ;
             }
          }
