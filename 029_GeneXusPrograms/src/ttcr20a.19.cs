@@ -273,8 +273,9 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(12);
 				}
-				if ( (pr_default.getStatus(12) != 101) && ( T007Y16_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007Y16_A26CMFilCod[0] == A26CMFilCod ) && ( T007Y16_A4134CENFCSeq[0] == A4134CENFCSeq ) )
+				if ( (pr_default.getStatus(12) != 101) && ( T007Y16_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007Y16_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A4134CENFCSeq = T007Y16_A4134CENFCSeq[0];
 					RcdFound220 = 1;
 				}
 			}
@@ -297,8 +298,9 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(13);
 				}
-				if ( (pr_default.getStatus(13) != 101) && ( T007Y17_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007Y17_A26CMFilCod[0] == A26CMFilCod ) && ( T007Y17_A4134CENFCSeq[0] == A4134CENFCSeq ) )
+				if ( (pr_default.getStatus(13) != 101) && ( T007Y17_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007Y17_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A4134CENFCSeq = T007Y17_A4134CENFCSeq[0];
 					RcdFound220 = 1;
 				}
 			}
