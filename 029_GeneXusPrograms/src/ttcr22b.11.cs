@@ -206,12 +206,12 @@ namespace GeneXus.Programs {
 		protected void Valid_Cmtopdifal( )
 		{
 			// The two blocks below split on IntEs. When IntEs is not "S", a positive differential
-			// together with ST = "S" is rejected. When IntEs is "S", a positive differential
+			// together with ST = "N" is rejected. When IntEs is "S", a positive differential
 			// together with ST = "N" is rejected, and with ST = "S" a negative value is rejected.
 			// A zero differential always passes.
 			if ( StringUtil.StrCmp(A4211CMTopIntEs, "S") != 0 )
 			{
-				if ( ( StringUtil.StrCmp(A4205CMTOPST, "S") == 0 ) && ( A5447CMTOPDifAl > Convert.ToDecimal(0) ) )
+				if ( ( StringUtil.StrCmp(A4205CMTOPST, "N") == 0 ) && ( A5447CMTOPDifAl > Convert.ToDecimal(0) ) )
 				{
 					GXutil.msg( this.me(), "Para utilizar o diferencial de alíquota, marque a opção de substituição tributária !");
 					AnyError = 1;
