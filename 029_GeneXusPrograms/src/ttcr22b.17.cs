@@ -281,8 +281,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(4);
 				}
-				if ( (pr_default.getStatus(4) != 101) && ( T00896_A4123CMTOPCod[0] == A4123CMTOPCod ) )
+				if ( (pr_default.getStatus(4) != 101) && ( T00896_A4123CMTOPCod[0] != A4123CMTOPCod ) )
 				{
+					A4123CMTOPCod = T00896_A4123CMTOPCod[0];
 					RcdFound230 = 1;
 				}
 			}
@@ -300,8 +301,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( T00897_A4123CMTOPCod[0] == A4123CMTOPCod ) )
+				if ( (pr_default.getStatus(5) != 101) && ( T00897_A4123CMTOPCod[0] != A4123CMTOPCod ) )
 				{
+					A4123CMTOPCod = T00897_A4123CMTOPCod[0];
 					RcdFound230 = 1;
 				}
 			}
