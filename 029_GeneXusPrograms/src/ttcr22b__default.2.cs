@@ -61,16 +61,16 @@ namespace GeneXus.Programs {
 				 };
 				 String cmdBufferT00896;
 				 // This reads in ascending key order and returns at most one row. With the
-				 // equality filter, the result is the given code itself or nothing.
-				 cmdBufferT00896="SELECT TOP 1 [CMTOPCod] FROM [CMTOP] WITH (NOLOCK) WHERE [CMTOPCod] = @CMTOPCod ORDER BY [CMTOPCod]  OPTION (FAST 1)" ;
+				 // greater-than filter, the result is the next higher code or nothing.
+				 cmdBufferT00896="SELECT TOP 1 [CMTOPCod] FROM [CMTOP] WITH (NOLOCK) WHERE [CMTOPCod] > @CMTOPCod ORDER BY [CMTOPCod]  OPTION (FAST 1)" ;
 				 Object[] prmT00897;
 				 prmT00897 = new Object[] {
 				 new Object[] {"@CMTOPCod",SqlDbType.SmallInt,4,0}
 				 };
 				 String cmdBufferT00897;
-				 // This is the descending twin of the statement above. Under the same equality
-				 // filter it returns the same single row or nothing.
-				 cmdBufferT00897="SELECT TOP 1 [CMTOPCod] FROM [CMTOP] WITH (NOLOCK) WHERE [CMTOPCod] = @CMTOPCod ORDER BY [CMTOPCod] DESC  OPTION (FAST 1)" ;
+				 // This is the descending twin of the statement above. Under the less-than
+				 // filter it returns the next lower code or nothing.
+				 cmdBufferT00897="SELECT TOP 1 [CMTOPCod] FROM [CMTOP] WITH (NOLOCK) WHERE [CMTOPCod] < @CMTOPCod ORDER BY [CMTOPCod] DESC  OPTION (FAST 1)" ;
 				 Object[] prmT00898;
 				 // The insert parameters are listed in the same order as the VALUES list, with
 				 // @CMTOPCod first. Each entry holds the name, SQL type, size and scale. Decimal
