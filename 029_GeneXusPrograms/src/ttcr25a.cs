@@ -1884,7 +1884,10 @@ namespace GeneXus.Programs {
 						{
 							/* Insert record */
 							setNextFocus(edtCRCM1Cod);
+							sMode233 = Gx_mode;
+							Gx_mode = "INS";
 							Insert8C233( ) ;
+							Gx_mode = sMode233;
 						}
 						else
 						{
