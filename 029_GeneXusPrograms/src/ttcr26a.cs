@@ -1771,13 +1771,14 @@ namespace GeneXus.Programs {
 			if ( (pr_default.getStatus(7) != 101) )
 			{
 				// Rows with the current key are skipped. The first row after them with the same
-				// key is taken as the next record; if none, RcdFound234 stays 0.
+				// company and branch is taken as the next record; if none, RcdFound234 stays 0.
 				while ( (pr_default.getStatus(7) != 101) && ( T008D9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008D9_A26CMFilCod[0] == A26CMFilCod ) && ( T008D9_A4326CRCCVCod[0] == A4326CRCCVCod ) )
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T008D9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008D9_A26CMFilCod[0] == A26CMFilCod ) && ( T008D9_A4326CRCCVCod[0] == A4326CRCCVCod ) )
+				if ( (pr_default.getStatus(7) != 101) && ( T008D9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008D9_A26CMFilCod[0] == A26CMFilCod ) && ( T008D9_A4326CRCCVCod[0] != A4326CRCCVCod ) )
 				{
+					A4326CRCCVCod = T008D9_A4326CRCCVCod[0] ;
 					RcdFound234 = 1 ;
 				}
 			}
@@ -1796,8 +1797,9 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( T008D10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008D10_A26CMFilCod[0] == A26CMFilCod ) && ( T008D10_A4326CRCCVCod[0] == A4326CRCCVCod ) )
+				if ( (pr_default.getStatus(8) != 101) && ( T008D10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008D10_A26CMFilCod[0] == A26CMFilCod ) && ( T008D10_A4326CRCCVCod[0] != A4326CRCCVCod ) )
 				{
+					A4326CRCCVCod = T008D10_A4326CRCCVCod[0] ;
 					RcdFound234 = 1 ;
 				}
 			}
