@@ -1589,9 +1589,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Next-record browsing opens cursor 5 at the current key. It skips every row whose three
-      /// keys equal the current ones, and reports a find only if the first row after them also
-      /// matches all three. The loop and the final test use the same condition, so a find is
-      /// reported only when the row still equals the current keys after reading.
+      /// keys equal the current ones, and reports a find only if the first row after them is of
+      /// the same company. Its branch and code then become the current keys.
       /// </summary>
       protected void move_next( )
       {
@@ -1604,8 +1603,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T008F7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008F7_A26CMFilCod[0] == A26CMFilCod ) && ( T008F7_A4364CRFPPCod[0] == A4364CRFPPCod ) )
+            if ( (pr_default.getStatus(5) != 101) && ( T008F7_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T008F7_A26CMFilCod[0];
+               A4364CRFPPCod = T008F7_A4364CRFPPCod[0];
                RcdFound235 = 1;
             }
          }
@@ -1626,8 +1627,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T008F8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008F8_A26CMFilCod[0] == A26CMFilCod ) && ( T008F8_A4364CRFPPCod[0] == A4364CRFPPCod ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T008F8_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T008F8_A26CMFilCod[0];
+               A4364CRFPPCod = T008F8_A4364CRFPPCod[0];
                RcdFound235 = 1;
             }
          }
