@@ -673,8 +673,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T008G10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008G10_A26CMFilCod[0] == A26CMFilCod ) && ( T008G10_A4392CRFPCCod[0] == A4392CRFPCCod ) )
+            if ( (pr_default.getStatus(8) != 101) && ( T008G10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008G10_A26CMFilCod[0] == A26CMFilCod ) && ( T008G10_A4392CRFPCCod[0] > A4392CRFPCCod ) )
             {
+               A4392CRFPCCod = T008G10_A4392CRFPCCod[0] ;
                RcdFound236 = 1;
             }
          }
