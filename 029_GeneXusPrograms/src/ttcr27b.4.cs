@@ -12,13 +12,15 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(9) != 101) )
          {
             // This reads forward past every row that still carries the current key, so RcdFound236
-            // becomes 1 only if the cursor then sits on a row with the same three key values.
+            // becomes 1 only if the cursor then sits on a row of the same company and branch, whose
+            // code is taken.
             while ( (pr_default.getStatus(9) != 101) && ( T008G11_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008G11_A26CMFilCod[0] == A26CMFilCod ) && ( T008G11_A4392CRFPCCod[0] == A4392CRFPCCod ) )
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T008G11_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008G11_A26CMFilCod[0] == A26CMFilCod ) && ( T008G11_A4392CRFPCCod[0] == A4392CRFPCCod ) )
+            if ( (pr_default.getStatus(9) != 101) && ( T008G11_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008G11_A26CMFilCod[0] == A26CMFilCod ) )
             {
+               A4392CRFPCCod = T008G11_A4392CRFPCCod[0];
                RcdFound236 = 1;
             }
          }
