@@ -769,11 +769,18 @@ public class wcr20a : GXWorkpanel
    protected void S122( )
    {
       /* 'DADOS DO NUMERO COO' Routine */
+      AV33CRMovDta = DateTime.MinValue;
+      AV34CRMovSeq = 0;
+      AV27CENFPQtd = 0;
+      AV28CENFPVlrTot = 0;
+      AV32CRMov2NroCOO = 0;
+      AV36CEProCod = 0;
+      AV35CRMov4Pro_Des = "";
       /* Using cursor W01GH6 */
       pr_default.execute(3, new Object[] {new short?(AV8Ec), new long?(AV24CRCliCod), new int?(AV22CENFVCOO)});
       // When one receipt number matches several sale rows, each pass overwrites the AV fields, so
-      // the grid line shows the last match. When nothing matches, the AV fields keep what the
-      // previous receipt left behind.
+      // the grid line shows the last match. When nothing matches, the AV fields stay empty and
+      // zero.
       while ( (pr_default.getStatus(3) != 101) )
       {
          A2803CRMovSeq = W01GH6_A2803CRMovSeq[0] ;
