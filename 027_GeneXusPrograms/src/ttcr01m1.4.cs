@@ -530,9 +530,9 @@ namespace GeneXus.Programs {
       protected void E16C62( )
       {
          eventLevelContext();
-         // A lot that has already left ("F") or a record already conferred by the technician
+         // A lot that has already left ("S") or a record already conferred by the technician
          // cannot have its lot chosen again.
-         if ( StringUtil.StrCmp(A3117CRSNGMEs, "F") == 0 )
+         if ( StringUtil.StrCmp(A3117CRSNGMEs, "S") == 0 )
          {
             GXutil.msg( me(), "* E R R O * Já Foi Dado a Saida do Lote !!!" );
          }
