@@ -150,15 +150,6 @@ namespace GeneXus.Programs {
 
       protected void Valid_Crsnglot( )
       {
-         // A lot quantity of zero or less is rejected only while the lot status is "N"; for any
-         // other status the lot is not checked here.
-         if ( ( AV20CEPrLQtd <= 0 ) && ( StringUtil.StrCmp(A3117CRSNGMEs, "N") == 0 ) )
-         {
-            GXutil.msg( me(), "* E R R O * Numero Lote Inválido!!!*" );
-            AnyError = 1;
-            setNextFocus( edtCRSNGLot );
-            setFocusNext();
-         }
          if ( StringUtil.StrCmp(A3117CRSNGMEs, "N") == 0 )
          {
             // The lot lookup receives company, branch, product and lot by position and may rewrite
@@ -181,6 +172,15 @@ namespace GeneXus.Programs {
          }
          ((GUIObject)edtavFilcod).setValue( (long)(AV10FilCod));
          ((GUIObject)edtavEc).setValue( (long)(AV9Ec));
+         // A lot quantity of zero or less is rejected only while the lot status is "N"; for any
+         // other status the lot is not checked here.
+         if ( ( AV20CEPrLQtd <= 0 ) && ( StringUtil.StrCmp(A3117CRSNGMEs, "N") == 0 ) )
+         {
+            GXutil.msg( me(), "* E R R O * Numero Lote Inválido!!!*" );
+            AnyError = 1;
+            setNextFocus( edtCRSNGLot );
+            setFocusNext();
+         }
       }
 
       protected void Valid_Crsngmes( )
