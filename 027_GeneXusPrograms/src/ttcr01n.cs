@@ -1955,8 +1955,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T005W9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005W9_A26CMFilCod[0] == A26CMFilCod ) && ( T005W9_A3150CRMov6Seq[0] == A3150CRMov6Seq ) )
+            if ( (pr_default.getStatus(7) != 101) && ( T005W9_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T005W9_A26CMFilCod[0];
+               A3150CRMov6Seq = T005W9_A3150CRMov6Seq[0];
                RcdFound171 = 1;
             }
          }
