@@ -516,5 +516,42 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
 		}
+
+		/// <summary>A sale item's prescription record (ttcr01m1, as 012 pce12i4 opens it) whose lot has not left stock yet
+		/// is saved when its lot stands in the branch's stock (CEPrL, read by pce53a).</summary>
+		[Fact]
+		public void PrescriptionWithALotInStockIsSaved()
+		{
+			var day = new DateTime(2026, 12, 9);
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CRSNG", "CEPrL", "CRMov4", "CRMov2", "CEPro", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 870");
+				Db.Run("DELETE FROM CMPro WHERE CMProCod = 870");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (870)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (870, 1)");
+			Db.Run("INSERT INTO CMPro (CMProCod, CMProTip, CMProDes, CMProSts) VALUES (870, 'CRM', 'DRA. ANA', 'A')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCon) VALUES (870, 4711, 'S')");
+			Db.Run("INSERT INTO CEPrL (CMEmpCod, CEProCod, CEProFilCo, CEPrLLot, CEPrLQtd) VALUES (870, 4711, 1, 'L21', 5)");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (870, 1, ?, 6)", day);
+			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd) VALUES (870, 1, ?, 6, 4711, 1, 1)", day);
+			Db.Run("INSERT INTO CRSNG (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRSNGAux, CMProCod, CMProTip, CRSNGDtaPr, CRSNGDTp, CRSNGDNr, CRSNGDOE, CRSNGMEs, CRSNGCRT, CRSNGLot, CRSNGRec, CRSNGClaTe, CRSNGTipUs, CRSNGPacSe, CRSNGPacUn, CRSNGInsUn, CRSNGUndFa, CRSNGMedUn, CRSNGTipBa, CRSNGPacNo, CRSNGPacId) " +
+				"VALUES (870, 1, ?, 6, 4711, 1, 0, 870, 'CRM', ?, '2', '111', 'SSP', 'N', '', 'L21', '1', 1, 1, 1, 1, 1, 1, 1, 'N', 'JOAO', 40)", day, day);
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = Db.Connect();
+			try
+			{
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr01m1");
+				object[] args = { (short)870, (short)1, "EMPRESA", day, 6, 4711L, 1, (short)0, "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRSNGDNr", "222");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("222", Convert.ToString(Db.Scalar("SELECT CRSNGDNr FROM CRSNG WHERE CMEmpCod = 870")).Trim());
+				Assert.DoesNotContain(messages, m => m.Contains("Numero Lote"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
+		}
 	}
 }
