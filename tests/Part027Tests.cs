@@ -553,5 +553,41 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
 		}
+
+		/// <summary>A sale item's prescription record (ttcr01m, as 012 pce12i4 opens it) whose lot has already left stock
+		/// (CRSNGMEs "S") refuses the lot list (F2) and keeps its lot.</summary>
+		[Fact]
+		public void LotListIsRefusedOnceTheLotHasLeftStock()
+		{
+			var day = new DateTime(2026, 12, 9);
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CRSNG", "CRMov4", "CRMov2", "CEPro", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 871");
+				Db.Run("DELETE FROM CMPro WHERE CMProCod = 871");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (871)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (871, 1)");
+			Db.Run("INSERT INTO CMPro (CMProCod, CMProTip, CMProDes, CMProSts) VALUES (871, 'CRM', 'DRA. ANA', 'A')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCon) VALUES (871, 4711, 'S')");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (871, 1, ?, 6)", day);
+			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd) VALUES (871, 1, ?, 6, 4711, 1, 1)", day);
+			Db.Run("INSERT INTO CRSNG (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRSNGAux, CMProCod, CMProTip, CRSNGDtaPr, CRSNGDTp, CRSNGDNr, CRSNGDOE, CRSNGMEs, CRSNGCRT, CRSNGLot) " +
+				"VALUES (871, 1, ?, 6, 4711, 1, 0, 871, 'CRM', ?, '2', '111', 'SSP', 'S', '', 'L21')", day, day);
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = Db.Connect();
+			try
+			{
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr01m");
+				object[] args = { (short)871, (short)1, "EMPRESA", day, 6, 4711L, 1, (short)0, "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Assert.Equal("L21", ((string)Db.Field(trn, "A3116CRSNGLot")).Trim());
+				Press(trn, "bttButtonelement7");
+				Assert.Contains(messages, m => m.Contains("Saida do Lote"));
+				Assert.Equal("L21", ((string)Db.Field(trn, "A3116CRSNGLot")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
+		}
 	}
 }
