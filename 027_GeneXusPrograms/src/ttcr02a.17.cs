@@ -341,6 +341,7 @@ if (args != null && args.Length == 3) { A3182CRCliEnd = (string)args[0];A3228CRC
             ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr46f", new Object[] {context,remoteHandle,context}, "execute", this.args);
             if (args != null && args.Length == 6) { AV22Ec = (short)args[0];AV24FilCod = (short)args[1];AV111CRCliCod_ValidaCPF = (long)args[2];AV38CRCliCGC1 = (string)args[3];AV49Existe = (string)args[5]; }
          }
+         string lCGCExiste = AV49Existe ;
          if ( ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 ) && ( AV28Flg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3196CRCliCPF, O3196CRCliCPF) != 0 ) ) )
          {
             this.args = new Object[] {AV22Ec, AV24FilCod, AV111CRCliCod_ValidaCPF, "", AV37CRCliCPF, AV49Existe};
@@ -365,7 +366,7 @@ if (args != null && args.Length == 3) { A3182CRCliEnd = (string)args[0];A3228CRC
             AnyError = 1 ;
             setNextFocus( edtCRCliCGC1 );
          }
-         if ( ( StringUtil.StrCmp(AV49Existe, "S") == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 ) && ( lCGCFlg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) ) )
+         if ( ( StringUtil.StrCmp(lCGCExiste, "S") == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 ) && ( lCGCFlg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) ) )
          {
             GXutil.msg( me(), "* A T E N Ç Ã O  * CNPJ Já Cadastrado !!!");
          }
