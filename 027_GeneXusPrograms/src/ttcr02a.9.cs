@@ -188,12 +188,12 @@ namespace GeneXus.Programs {
             edtavEc.setValue( (long)(AV22Ec));
             edtavFilcod.setValue( (long)(AV24FilCod));
          }
+         string existeCGC1 = AV49Existe;
          // AV22Ec is pushed to the screen even when no lookup ran, so the field keeps its last
          // value.
          edtavEc.setValue( (long)(AV22Ec));
-         // The CPF lookup writes to the same AV49Existe as the CNPJ lookup above it. The CPF and
-         // CNPJ duplicate messages that follow both read whatever this last call left in that
-         // variable.
+         // The CPF lookup writes to the same AV49Existe as the CNPJ lookup above it, so the CNPJ
+         // result is kept in existeCGC1 for the CNPJ duplicate message below.
          if ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 && AV28Flg != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3196CRCliCPF, O3196CRCliCPF) != 0 ) )
          {
             this.args = new Object[] {AV22Ec, AV24FilCod, AV111CRCliCod_ValidaCPF, "", AV37CRCliCPF, AV49Existe} ;
@@ -230,7 +230,7 @@ namespace GeneXus.Programs {
             setFocusNext();
          }
          // A duplicate CNPJ is only ever a warning, for any user. It never sets AnyError.
-         if ( StringUtil.StrCmp(AV49Existe, "S") == 0 && StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && flgCGC1 != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) )
+         if ( StringUtil.StrCmp(existeCGC1, "S") == 0 && StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && flgCGC1 != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) )
          {
             GXutil.msg( this.me(), "* A T E N Ç Ã O  * CNPJ Já Cadastrado !!!");
          }
