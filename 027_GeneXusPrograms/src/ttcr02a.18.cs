@@ -158,6 +158,7 @@ namespace GeneXus.Programs {
             // or updating.
             sMode18 = Gx_mode;
             Gx_mode = "DSP";
+            AnyError = 0;
             standaloneModal( ) ;
             Load6318( ) ;
             // A failure while loading is treated as not found and clears the non-key fields, so no
