@@ -271,8 +271,8 @@ namespace GeneXus.Programs {
 
       protected void Valid_Crclicon( )
       {
-         // The rating must lie between 1 and 5, inclusive at both ends.
-         if ( ( A3198CRCliCon < Convert.ToDecimal( 1 )) || ( A3198CRCliCon > Convert.ToDecimal( 5 )) )
+         // The rating must lie between 1 and 5, inclusive at both ends, or be 9 (Excelente).
+         if ( ( ( A3198CRCliCon < Convert.ToDecimal( 1 )) || ( A3198CRCliCon > Convert.ToDecimal( 5 )) ) && ( A3198CRCliCon != 9 ) )
          {
             GXutil.msg( this.me(), "Campo Conceito do Cliente fora do intervalo");
             AnyError = 1;
