@@ -322,8 +322,8 @@ namespace GeneXus.Programs {
             A3319CRCliVlrUl = A2805CRCliVlrAt;
             ((GUIObject)edtCRCliVlrUl).setValue( A3319CRCliVlrUl);
          }
-         // The concept must be in the range 1 to 5, inclusive.
-         if ( A3198CRCliCon < 1 || A3198CRCliCon > 5 )
+         // The concept must be in the range 1 to 5, inclusive, or be 9 (Excelente).
+         if ( ( A3198CRCliCon < 1 || A3198CRCliCon > 5 ) && A3198CRCliCon != 9 )
          {
             pushError( "Campo Conceito do Cliente fora do intervalo");
             AnyError = 1;
