@@ -589,5 +589,32 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
 		}
+
+		/// <summary>A customer rated 9 (Excelente), a rating the register's combo offers, is saved by the customer register
+		/// (ttcr02a) like any other: a change of the phone is recorded.</summary>
+		[Fact]
+		public void CustomerRatedExcellentIsSaved()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRCli", "CRTip", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 876"); };
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (876)");
+			Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes, CRTipSts) VALUES (876, 1, 'VAREJO', 'A')");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod, CRCliDes, CRCliDtaNs, CRCliCon) VALUES (876, 8761, 1, 'ANA LIMA', ?, 9)", new DateTime(1985, 3, 2));
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = Db.Connect();
+			try
+			{
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr02a");
+				object[] args = { (short)876, (short)1, "EMPRESA", 0L, "", "", 0, "", (short)1, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRCliCod", 8761);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCRCliCod"));
+				Type(trn, "edtCRCliTel1", "3333-8761");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("3333-8761", Convert.ToString(Db.Scalar("SELECT CRCliTel1 FROM CRCli WHERE CMEmpCod = 876 AND CRCliCod = 8761")).Trim());
+				Assert.Equal(9, Convert.ToInt32(Db.Scalar("SELECT CRCliCon FROM CRCli WHERE CMEmpCod = 876 AND CRCliCod = 8761")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
+		}
 	}
 }
