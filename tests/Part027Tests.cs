@@ -616,5 +616,33 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
 		}
+
+		/// <summary>The customer register (ttcr02a) refuses a mistyped CNPJ on a customer whose CPF is valid: the CNPJ is
+		/// not recorded.</summary>
+		[Fact]
+		public void InvalidCnpjIsRefusedBesideAValidCpf()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRCli", "CRTip", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 877"); };
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (877)");
+			Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes, CRTipSts) VALUES (877, 1, 'VAREJO', 'A')");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod, CRCliDes, CRCliDtaNs, CRCliCPF) VALUES (877, 8771, 1, 'ANA LIMA', ?, '52998224725')", new DateTime(1985, 3, 2));
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = Db.Connect();
+			try
+			{
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr02a");
+				object[] args = { (short)877, (short)1, "EMPRESA", 0L, "", "", 0, "", (short)1, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRCliCod", 8771);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCRCliCod"));
+				Type(trn, "edtCRCliCGC1", "11222333000100");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("", Convert.ToString(Db.Scalar("SELECT CRCliCGC1 FROM CRCli WHERE CMEmpCod = 877 AND CRCliCod = 8771")).Trim());
+				Assert.Contains(messages, m => m.Contains("CNPJ Inv"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
+		}
 	}
 }
