@@ -644,5 +644,35 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
 		}
+
+		/// <summary>In the customer register (ttcr02a), after the menu's Delete is refused (a code other than the loaded
+		/// customer's was typed), the menu's Get still loads the customer typed.</summary>
+		[Fact]
+		public void CustomerIsFetchedAfterARefusedDelete()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRCli", "CRTip", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 878"); };
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (878)");
+			Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes, CRTipSts) VALUES (878, 1, 'VAREJO', 'A')");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod, CRCliDes) VALUES (878, 8781, 1, 'ANA LIMA'), (878, 8782, 1, 'BIA COSTA')");
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.ConfirmSink = t => true;
+			IGxContext context = Db.Connect();
+			try
+			{
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr02a");
+				object[] args = { (short)878, (short)1, "EMPRESA", 0L, "", "", 0, "", (short)1, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRCliCod", 8781);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCRCliCod"));
+				Type(trn, "edtCRCliCod", 8782);
+				((com.genexus.ui.GXTransaction)trn).btn_delete();
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRCli WHERE CMEmpCod = 878")));
+				Type(trn, "edtCRCliCod", 8782);
+				((com.genexus.ui.GXTransaction)trn).btn_get();
+				Assert.Equal("BIA COSTA", ((string)Db.Field(trn, "A502CRCliDes")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context.CloseConnections(); cleanup(); }
+		}
 	}
 }
