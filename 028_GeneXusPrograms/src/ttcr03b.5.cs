@@ -270,7 +270,7 @@ public partial class ttcr03b : com.genexus.ui.GXTransaction
       AV37Pgmdesc = "Alteração de Cheques";
       AV35Pgmname = "TTCR03B";
       edtavPgmname.setValue( AV35Pgmname );
-      if ( A3408CRChADtaVc > A3409CRChADtaBa )
+      if ( A3408CRChADtaVc > A3409CRChADtaBa && ! (DateTime.MinValue==A3409CRChADtaBa) )
       {
          // The day count is taken only when the due date is strictly after the settlement date. A
          // due date on or before it gives zero days, so no discount is applied.
@@ -368,7 +368,7 @@ public partial class ttcr03b : com.genexus.ui.GXTransaction
          AnyError = 1;
          setNextFocus( edtCRChADtaVc );
       }
-      if ( A3408CRChADtaVc > A3409CRChADtaBa )
+      if ( A3408CRChADtaVc > A3409CRChADtaBa && ! (DateTime.MinValue==A3409CRChADtaBa) )
       {
          A3439CRChAQtdDi = DateTimeUtil.DDiff( A3408CRChADtaVc, A3409CRChADtaBa);
          edtCRChAQtdDi.setValue( A3439CRChAQtdDi );

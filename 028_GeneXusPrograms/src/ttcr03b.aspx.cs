@@ -504,7 +504,7 @@ namespace GeneXus.Programs {
             // Days until due are counted only when the due date (DtaVc) is after the DtaBa date. A
             // due date on or before it gives 0. Example: due on the 30th with DtaBa on the 10th
             // gives 20 days.
-            if ( A3408CRChADtaVc > A3409CRChADtaBa )
+            if ( A3408CRChADtaVc > A3409CRChADtaBa && ! (DateTime.MinValue==A3409CRChADtaBa) )
             {
                A3439CRChAQtdDi = DateTimeUtil.DDiff( A3408CRChADtaVc, A3409CRChADtaBa);
                edtCRChAQtdDi.setValue( A3439CRChAQtdDi ) ;
