@@ -64,6 +64,7 @@ public partial class ttcr02i : com.genexus.ui.GXTransaction
       A8318CRCliRelWa = "" ;
       A8319CRCliRelSk = "" ;
       AV34Existe = "" ;
+      AV34ExisteCPF = "" ;
       A3281CRCliFecMe = "" ;
       O502CRCliDes = "" ;
       O3196CRCliCPF = "" ;

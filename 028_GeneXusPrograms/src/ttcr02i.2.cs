@@ -67,6 +67,7 @@ namespace GeneXus.Programs {
          A8319CRCliRelSk = "";
          AV29Flg = 0;
          AV34Existe = "";
+         AV34ExisteCPF = "";
          // Defaults for a new customer: the type and branch come from the caller's arguments, the
          // instalment count starts at 90, the flag starts at "S" and the status starts at 2.
          A1014CRTipCod = AV35CRTipCod;

@@ -171,6 +171,7 @@ namespace GeneXus.Programs {
                AV28CRCliCPF = (string)(args[4]);
                AV34Existe = (string)(args[5]);
             }
+            AV34ExisteCPF = AV34Existe;
             edtavEc.setValue( (long)(AV17Ec));
             edtavFilcod.setValue( (long)(AV19FilCod));
             edtCRCliCod.setValue( A511CRCliCod);
@@ -435,9 +436,9 @@ namespace GeneXus.Programs {
             setFocusNext();
          }
          // The duplicate-CPF error is raised only when the monthly fee is active ("S"), the lookup
-         // reported AV34Existe = "S", the CPF passed the format check, and the record is new or
+         // reported AV34ExisteCPF = "S", the CPF passed the format check, and the record is new or
          // its CPF changed since it was loaded.
-         if ( ( StringUtil.StrCmp(A3281CRCliFecMe, "S") == 0 ) && ( StringUtil.StrCmp(AV34Existe, "S") == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 ) && ( AV29Flg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3196CRCliCPF, O3196CRCliCPF) != 0 ) ) )
+         if ( ( StringUtil.StrCmp(A3281CRCliFecMe, "S") == 0 ) && ( StringUtil.StrCmp(AV34ExisteCPF, "S") == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 ) && ( AV29Flg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3196CRCliCPF, O3196CRCliCPF) != 0 ) ) )
          {
             GXutil.msg( this.me(), "* E R R O * CPF Inválido !!!");
             AnyError = 1;

@@ -122,6 +122,7 @@ namespace GeneXus.Programs {
       protected string A8318CRCliRelWa ;
       protected string A8319CRCliRelSk ;
       protected string AV34Existe ;
+      protected string AV34ExisteCPF ;
       protected string A3281CRCliFecMe ;
       /// <summary>
       /// Only the description, CPF and CGC1 have O and X copies. Any other field that needs the
