@@ -416,5 +416,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A client's invoice data changed in its transaction (ttcr02o, CRCli): a CNPJ whose check digits are wrong is
+		/// refused, and the client keeps its empty CNPJ.</summary>
+		[Fact]
+		public void InvoiceDataWithAnInvalidCnpjIsNotSaved()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 806 AND CRCliCod = 80601");
+			cleanup();
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (806, 80601, 'CLIENTE 806')");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr02o");
+				object[] args = { (short)806, (short)1, "EMPRESA", 80601L, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRCliCGC1", "11.222.333/0001-82");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.Equal("", Convert.ToString(Db.Scalar("SELECT TRIM(CRCliCGC1) FROM CRCli WHERE CMEmpCod = 806 AND CRCliCod = 80601")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
