@@ -168,6 +168,7 @@ namespace GeneXus.Programs {
 					}
 				}
 			}
+			eventLevelResetContext();
 		}
 		protected void E24GN2 (  )
 		{
@@ -265,7 +266,9 @@ namespace GeneXus.Programs {
 					returnInSub = true;
 					cleanup();
 				}
+				return;
 			}
+			eventLevelResetContext();
 		}
 	}
 }
