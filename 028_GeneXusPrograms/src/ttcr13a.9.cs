@@ -55,8 +55,8 @@ namespace GeneXus.Programs {
          {
             AV129Kit = "";
          }
-         // Operator precedence: && binds tighter than ||, so the kit check only qualifies the two
-         // trc1 conditions ("D"/"I"); when CRTrc2ProV is "S", column 4 is disabled even for a kit.
+         // && binds tighter than ||, so the kit check only qualifies the "I" sale type; "S" on
+         // CRTrc2ProV or "D" on CRTrc1VdaV disable column 4 even for a kit, as in ttcr13a1.
          if ( ( StringUtil.StrCmp(A3728CRTrc2ProV, "S") == 0 ) || ( StringUtil.StrCmp(A3713CRTrc1VdaV, "D") == 0 ) || ( StringUtil.StrCmp(A3713CRTrc1VdaV, "I") == 0 ) && ( StringUtil.StrCmp(AV129Kit, "S") != 0 ) )
          {
             subSf1.getColumn(4).setEnabled(0);
