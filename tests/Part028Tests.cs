@@ -437,5 +437,36 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>An exchange of goods (ttcr13a, CRTrc1) opened on its branch: Next moves to the branch's following exchange
+		/// and Previous back, and Next from the branch's last exchange stays on it, not on another branch's.</summary>
+		[Fact]
+		public void ExchangesMoveToTheBranchsNextAndPreviousExchange()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTrc2", "CRTrc1", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 813"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (813)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (813, 1), (813, 2)");
+			Db.Run("INSERT INTO CRTrc1 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc1Obs) VALUES (813, 1, '2026-12-01', '10:00:00', 'PRIMEIRA'), " +
+				"(813, 1, '2026-12-02', '09:00:00', 'SEGUNDA'), (813, 2, '2026-12-03', '08:00:00', 'OUTRA FILIAL')");
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr13a");
+				object[] args = { (short)813, (short)1, (short)1, "EMPRESA", new DateTime(2026, 12, 1), "10:00:00", DateTime.MinValue, 0L, " ", "N", "N", 0L, 0, (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Func<string> key = () => Db.Field(trn, "A26CMFilCod") + " " + ((string)Db.Field(trn, "A3697CRTrc1Obs")).Trim();
+				Assert.Equal("1 PRIMEIRA", key());
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("1 SEGUNDA", key());
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("1 SEGUNDA", key());
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal("1 PRIMEIRA", key());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
