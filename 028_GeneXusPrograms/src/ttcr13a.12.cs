@@ -140,8 +140,7 @@ namespace GeneXus.Programs {
                   new GeneXus.Programs.wcm0a( context ).execute( ref  AV9Ec,  "", ref  AV53CMUsuFun) ;
                   ((com.genexus.ui.GUIObject)edtavEc).setValue((long)(AV9Ec));
                   // A manager ("G") may release only when the Gerente_Libera parameter is "S".
-                  // When that parameter is "S", anyone other than a manager or a supervisor ("S")
-                  // is rejected. Any other combination falls through with the discount accepted.
+                  // Anyone other than a manager or a supervisor ("S") is rejected.
                   if ( ( StringUtil.StrCmp(AV53CMUsuFun, "G") == 0 ) && ( StringUtil.StrCmp(AV68Gerente_Libera, "S") != 0 ) )
                   {
                      new GeneXus.Programs.wcm08h1( context ).execute(  99,  "",  "GERENTE NÃO AUTORIZADO A LIBERAR",  "ESSA TROCA",  "(Gerente Não Habilitado nos Parâmetros)",  "",  "", ref  AV168Pgmname) ;
@@ -150,7 +149,7 @@ namespace GeneXus.Programs {
                      // refusal.
                      setFocus( subSf1.getColumn(2));
                   }
-                  else if ( ( StringUtil.StrCmp(AV53CMUsuFun, "G") != 0 ) && ( StringUtil.StrCmp(AV53CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV68Gerente_Libera, "S") == 0 ) )
+                  else if ( ( StringUtil.StrCmp(AV53CMUsuFun, "G") != 0 ) && ( StringUtil.StrCmp(AV53CMUsuFun, "S") != 0 ) )
                   {
                      new GeneXus.Programs.wcm08h1( context ).execute(  99,  "",  "NÃO FOI INFORMADO SENHA",  "DO GERENTE OU DO SUPERVISOR",  "",  "",  "", ref  AV168Pgmname) ;
                      ((com.genexus.ui.GUIObject)edtavPgmname).setValue(AV168Pgmname);
