@@ -339,9 +339,9 @@ namespace GeneXus.Programs
 				}
 			 }
 			 base.context.msgStatus( "Processando 7/8");
-			 // Only branch settings "N" and "U" require a password. Any other value lets negative
-			 // stock through once the quantity dialog has run.
-			 if ( ( StringUtil.StrCmp(A1886CMFilVdaEs, "N") == 0 ) || ( StringUtil.StrCmp(A1886CMFilVdaEs, "U") == 0 ) )
+			 // Only branch settings "N" and "U" require a password, and only while the stock of a
+			 // product not flagged "X" would still go negative after the quantity dialog.
+			 if ( ( StringUtil.StrCmp(AV85CEProEstNeg, "X") != 0 ) && ( AV82CEProFQtdAtu-A3723CRTrc2Qtd < Convert.ToDecimal( 0) ) && ( ( StringUtil.StrCmp(A1886CMFilVdaEs, "N") == 0 ) || ( StringUtil.StrCmp(A1886CMFilVdaEs, "U") == 0 ) ) )
 			 {
 				if ( StringUtil.StrCmp(A1886CMFilVdaEs, "N") == 0 )
 				{
