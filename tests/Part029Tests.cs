@@ -358,6 +358,37 @@ namespace Belnovo.Tests
 			}
 		}
 
+		/// <summary>The containers voucher ttcr26b refuses its Confirm while no container type is chosen: the message asks for
+		/// the type, the pending voucher keeps its empty type and quantity, and EftLct stays "N".</summary>
+		[Fact]
+		public void ContainerVoucherWithoutAContainerTypeIsRefused()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRCCV", "CEVASIL", "CEPRO", "CMFIL", "CMPrg" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 819"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFIL (CMEmpCod, CMFilCod) VALUES (819, 1)");
+			Db.Run("INSERT INTO CEPRO (CMEmpCod, CEProCod, CEProDes) VALUES (819, 81901, 'BOTIJAO GAS P13')");
+			Db.Run("INSERT INTO CEVASIL (CMEmpCod, CEVasCod, CEVasNom) VALUES (819, 'VAS1', 'BOTIJAO P13')");
+			Db.Run("INSERT INTO CRCCV (CMEmpCod, CMFilCod, CRCCVCod, CEProCod, CRCCVProCo, CRCCVORG, CRCCVUSU, CRCCVPRG) VALUES (819, 1, 819001, 81901, 81901, 'V', 'TESTE', 'PCR79A')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				object trn = Db.Open(Db.Connect(), "fldcrtrn3", "ttcr26b");
+				object[] args = { (short)819, (short)1, "", 819001L, "", "V", "", "" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var panel = (com.genexus.ui.GXWorkpanel)trn;
+				((com.genexus.ui.GUIObject)Db.Field(trn, "edtCRCCVPro1Q")).setValue((short)3);
+				((com.genexus.ui.GUIObject)Db.Field(trn, "edtCRCCVNroAu")).setValue(4455667788L);
+				foreach (string control in new[] { "edtCRCCVPro1Q", "edtCRCCVNroAu" })
+					panel.updateAttributes(Db.Field(trn, control));
+				panel.actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Favor Selecionar o Tipo de Vasilhame"));
+				Assert.Equal("N", (string)Db.Field(trn, "AV11EftLct"));
+				Assert.Equal("|0", Db.Scalar("SELECT CONCAT(COALESCE(TRIM(CRCCVCon1V), ''), '|', COALESCE(CRCCVPro1Q, 0)) FROM CRCCV WHERE CMEmpCod = 819 AND CMFilCod = 1 AND CRCCVCod = 819001"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 		internal static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control c) =>
 			c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 	}
