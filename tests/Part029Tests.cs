@@ -389,6 +389,32 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>The kit prompt of a quote line (gx0b65_1_1w, table CRP038) opens with its kit filter empty and lists the
+		/// line's kits of the type it is given, from the first kit code on.</summary>
+		[Fact]
+		public void QuoteLineKitPromptListsTheLineKitsFromAnEmptyFilter()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM crp038 WHERE CROrc2ProC = 819");
+			cleanup();
+			Db.Run("INSERT INTO crp038 (CMEmpCod, CMFilCod, CROrcDtaHor, CROrc2Ite, CROrc2ProC, CROrc5Tip, CROrc5ProK, CROrc5PrgC, CROrc5DtaS, CROrc5HorS) VALUES " +
+				"(1, 1, '2026-12-01 10:00:00', 1, 819, 1, 81902, 'TTCR19A', '2026-12-01', '10:00:00'), " +
+				"(1, 1, '2026-12-01 10:00:00', 1, 819, 1, 81901, 'TTCR19A', '2026-12-01', '10:00:01'), " +
+				"(1, 1, '2026-12-01 10:00:00', 1, 819, 2, 81903, 'TTCR19A', '2026-12-01', '10:00:02')");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object prompt = Db.Open(context, "fldcrtrn3", "gx0b65_1_1w");
+				object[] args = { (short)1, (short)1, new DateTime(2026, 12, 1, 10, 0, 0), (short)1, 819L, 0L, (short)1 };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var kits = new List<long>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(prompt, "subGrid1")).elements(); e.hasMoreElements(); )
+					kits.Add(((GeneXus.Programs.subgx0b65_1_1w__grid1)e.nextElement()).getCROrc5ProK());
+				kits.Sort();
+				Assert.Equal(new[] { 81901L, 81902L }, kits);
+			}
+			finally { cleanup(); }
+		}
+
 		internal static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control c) =>
 			c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 	}
