@@ -468,5 +468,45 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>An exchange line's price (ttcr13a1's price event, with its settings: price control "S", maximum 10%,
+		/// Gerente_Libera "N") 40% below the original, released at the prompt by a user who is neither manager nor supervisor,
+		/// is refused ("NÃO FOI INFORMADO SENHA").</summary>
+		[Fact]
+		public void ExchangeDiscountAboveTheMaximumIsRefusedToAnOrdinaryUser()
+		{
+			var notices = new List<string>();
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				Action<string, object> set = (name, value) => p.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(p, value);
+				switch (p.GetType().Name)
+				{
+					case "ttcr13a1":
+						set("AV52Controlar_Alterar_Preco", "S");
+						set("AV99Gerente_Libera", "N");
+						set("AV117Percentual_Maximo", 10m);
+						var line = (GeneXus.Programs.subttcr13a1__sf1)((com.genexus.ui.GXSubfileBase)Db.Field(p, "subSf1")).getCurrentElement();
+						line.setCRTrc2OrgP(50m);
+						line.setCRTrc2PreT(30m);
+						line.setCRTrc2CodC("820");
+						set("AV79CRTrc2CodChaAux", "820");
+						p.GetType().GetMethod("E27GN2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p, null);
+						break;
+					case "wcm08h2": ((string[])Db.Field(p, "AV23Mensagens"))[19] = "S"; break;
+					case "wcm0a": set("AV34CMUsuFun", "V"); break;
+					case "wcm08h1h": notices.Add(((string)Db.Field(p, "AV17Mensagem2")).Trim()); break;
+				}
+			};
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr13a1");
+				object[] args = { (short)820, (short)1, (short)1, "EMPRESA", DateTime.MinValue, "", DateTime.MinValue, 0L, " ", "N", "N", 0L, (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Assert.Equal(new[] { "NÃO FOI INFORMADO SENHA" }, notices);
+			}
+			finally { com.genexus.GXutil.PanelSink = null; com.genexus.GXutil.MessageSink = null; }
+		}
 	}
 }
