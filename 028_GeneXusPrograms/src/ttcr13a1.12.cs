@@ -29,6 +29,8 @@ namespace GeneXus.Programs
 					AV151Pgmname = (string)args[5] ;
 				}
 				edtavPgmname.setValue( AV151Pgmname );
+				// The line's stored product is put back.
+				A424CEProCod = O424CEProCod;
 			}
 			else
 			{
