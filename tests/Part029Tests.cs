@@ -417,5 +417,34 @@ namespace Belnovo.Tests
 
 		internal static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control c) =>
 			c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+		/// <summary>A quote opened in ttcr19e1 on its key, as Pcr08g3b opens it, is changed: its stored status is kept, and
+		/// the default status "D" is only for a new quote.</summary>
+		[Fact]
+		public void QuoteOpenedForChangeKeepsItsStatus()
+		{
+			var stamp = new DateTime(2026, 12, 14, 11, 20, 0);
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CROrc2", "CROrc1", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 829");
+			};
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDec) VALUES (829, 'LOJA 829', 2)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (829, 1)");
+				Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Sts, CROrc1Cli, CROrc1Qtd, CROrc1TotT) VALUES (829, 1, ?, 'A', 'OFICINA TESTE', 1, 10)", stamp);
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn3", "ttcr19e1");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)829, (short)1, "LOJA 829", stamp, "", (short)0, "SUPERVISOR" });
+				Assert.Equal("A", ((string)Db.Field(trn, "A3794CROrc1Sts")).Trim());
+				Type(trn, "edtCROrc1Cli", "OFICINA NOVA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.Equal("A|OFICINA NOVA", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CROrc1Sts), '|', TRIM(CROrc1Cli)) FROM CROrc1 WHERE CMEmpCod = 829 AND CMFilCod = 1 AND CROrcDtaHo = ?", stamp)));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 	}
 }
