@@ -446,5 +446,35 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>A technician's entry on a quote (ttcr19a5, table CROrc4) opened for change: typing another technician's
+		/// name and saving writes the entry under the new name, as a new key is inserted, and leaves the entry that was read.</summary>
+		[Fact]
+		public void TechnicianEntryChangedToANewNameIsInserted()
+		{
+			var stamp = new DateTime(2026, 12, 14, 9, 40, 0);
+			var start = new DateTime(2026, 12, 14, 10, 0, 0);
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CROrc4", "CROrc1", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 833");
+			};
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDec) VALUES (833, 'LOJA 833', 2)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (833, 1)");
+				Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cli) VALUES (833, 1, ?, 'OFICINA TESTE')", stamp);
+				Db.Run("INSERT INTO CROrc4 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc4Nom, CROrc4TSTL, CROrc4Obs1) VALUES (833, 1, ?, 'JOAO', ?, 'TROCA DE OLEO')", stamp, start);
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn3", "ttcr19a5");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)833, (short)1, "LOJA 833", stamp, "JOAO", start, start, "UPD", "", "SUPERVISOR" });
+				Type(trn, "edtCROrc4Nom", "PEDRO");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.Equal("JOAO,PEDRO", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(TRIM(CROrc4Nom) ORDER BY CROrc4Nom) FROM CROrc4 WHERE CMEmpCod = 833 AND CMFilCod = 1 AND CROrcDtaHo = ?", stamp)));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 	}
 }
