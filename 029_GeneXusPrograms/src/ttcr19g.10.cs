@@ -373,8 +373,17 @@ namespace GeneXus.Programs {
                      GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1",new Object[] {context,(object)remoteHandle,base.context},"execute",args);
                      if ( args != null ) { if (args.Length == 8 ) {  Gx_msg = (string)args[3];AV107Pgmname = (string)args[7];}};
                      edtavPgmname.setValue( AV107Pgmname );
-                     // On refusal, focus goes back to grid column 1. The price itself is not reset
-                     // here, even though the message says it was not changed.
+                     // On refusal the line goes back to its table price, with no discount, and
+                     // focus goes back to grid column 1.
+                     A3814CROrc2Pre1 = A5615CROrc2PreT ;
+                     A3811CROrc2PrcD = 0 ;
+                     if ( ! subSf1.isLoading( ) )
+                     {
+                        ((subttcr19g__sf1)subSf1.getCurrentElement()).setCROrc2Pre1( A3814CROrc2Pre1 );
+                        ((subttcr19g__sf1)subSf1.getCurrentElement()).setCROrc2PrcD( A3811CROrc2PrcD );
+                        subSf1.refreshLineValue(subSf1.getSelectedElement());
+                        subSf1.repaint();
+                     }
                      this.setFocus(subSf1.getColumn(1));
                   }
                }
@@ -391,6 +400,15 @@ namespace GeneXus.Programs {
                      GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1",new Object[] {context,(object)remoteHandle,base.context},"execute",args);
                      if ( args != null ) { if (args.Length == 8 ) {  Gx_msg = (string)args[3];AV107Pgmname = (string)args[7];}};
                      edtavPgmname.setValue( AV107Pgmname );
+                     A3814CROrc2Pre1 = A5615CROrc2PreT ;
+                     A3811CROrc2PrcD = 0 ;
+                     if ( ! subSf1.isLoading( ) )
+                     {
+                        ((subttcr19g__sf1)subSf1.getCurrentElement()).setCROrc2Pre1( A3814CROrc2Pre1 );
+                        ((subttcr19g__sf1)subSf1.getCurrentElement()).setCROrc2PrcD( A3811CROrc2PrcD );
+                        subSf1.refreshLineValue(subSf1.getSelectedElement());
+                        subSf1.repaint();
+                     }
                      this.setFocus(subSf1.getColumn(1));
                   }
                }
