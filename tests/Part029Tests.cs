@@ -415,6 +415,44 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>A quote (ttcr19g1) whose setting lets only a supervisor lower a price ("S"): a unit price typed below the
+		/// table price and not approved, the login window (wcm0a) handing back no supervisor, goes back to the table price, and
+		/// the line total with it.</summary>
+		[Fact]
+		public void QuoteLinePriceCutNotApprovedGoesBackToTheTablePrice()
+		{
+			var when = new DateTime(2026, 12, 9, 10, 0, 0);
+			Action cleanup = () => { foreach (var t in new[] { "CROrc2", "CROrc1", "CEPro", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 847"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (847, 3)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (847, 10, 'OLEO 1L')");
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cli) VALUES (847, 3, ?, 'ANA LIMA')", when);
+			Db.Run("INSERT INTO CROrc2 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Ite, CROrc2ProC, CROrc2ProD, CROrc2Qtd, CROrc2Pre1, CROrc2PreT) VALUES (847, 3, ?, 1, 10, 'OLEO 1L', 2, 10, 10)", when);
+			com.genexus.GXutil.MessageSink = t => { };
+			string price = "", total = "";
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				if (!(p is GeneXus.Programs.ttcr19g1)) return;
+				p.GetType().GetField("AV40SenMudPre", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(p, "S");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(p, "subSf1");
+				var line = (GeneXus.Programs.subttcr19g1__sf1)grid.getCurrentElement();
+				line.setCROrc2Pre1(8m);
+				p.focusEventDispatch(grid.getColumn(13).getGXComponent());
+				line = (GeneXus.Programs.subttcr19g1__sf1)grid.getCurrentElement();
+				price = line.getCROrc2Pre1().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+				total = line.getCROrc2TotP().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+			};
+			IGxContext context = Db.Connect();
+			try
+			{
+				object[] args = { (short)847, (short)3, "EMPRESA", "", when, 0L, "", "N", "", "UPD", "", "", DateTime.MinValue, "", 0m, "N", "TESTE" };
+				Db.Call(context, "fldcrtrn3", "ttcr19g1", args);
+				Assert.Equal("10.00", price);
+				Assert.Equal("20.00", total);
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.PanelSink = null; context.CloseConnections(); cleanup(); }
+		}
+
 		internal static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control c) =>
 			c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 		/// <summary>A quote opened in ttcr19e1 on its key, as Pcr08g3b opens it, is changed: its stored status is kept, and
