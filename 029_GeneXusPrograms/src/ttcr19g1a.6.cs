@@ -210,8 +210,14 @@ namespace GeneXus.Programs {
 								AV84Pgmname = (String) args[7];
 							}
 							((com.genexus.ui.GUIObject)edtavPgmname).setValue(AV84Pgmname );
-							// Focus goes back to the first grid column so the user corrects the
-							// line; the entered price itself is left in place here.
+							// The line goes back to its table price, its totals with it, and focus
+							// goes back to the first grid column.
+							A3814CROrc2Pre1 = A5615CROrc2PreT ;
+							if ( ! ( subSf1.isLoading() ) )
+							{
+								((subttcr19g1a__sf1)(subSf1.getCurrentElement())).setCROrc2Pre1(A3814CROrc2Pre1);
+							}
+							Valid_Crorc2pre1( ) ;
 							this.setFocus(((com.genexus.ui.GXSubfileBase)subSf1).getColumn(1));
 						}
 					}
@@ -233,6 +239,12 @@ namespace GeneXus.Programs {
 								AV84Pgmname = (String) args[7];
 							}
 							((com.genexus.ui.GUIObject)edtavPgmname).setValue(AV84Pgmname );
+							A3814CROrc2Pre1 = A5615CROrc2PreT ;
+							if ( ! ( subSf1.isLoading() ) )
+							{
+								((subttcr19g1a__sf1)(subSf1.getCurrentElement())).setCROrc2Pre1(A3814CROrc2Pre1);
+							}
+							Valid_Crorc2pre1( ) ;
 							this.setFocus(((com.genexus.ui.GXSubfileBase)subSf1).getColumn(1));
 						}
 					}
