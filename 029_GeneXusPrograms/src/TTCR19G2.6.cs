@@ -50,8 +50,14 @@ namespace GeneXus.Programs
                         AV77Pgmname = (String)(args[7]) ;
                      }
                      edtavPgmname.setValue( AV77Pgmname);
-                     // Focus goes back to the first grid column so the user re-enters the rejected
-                     // price.
+                     // The line goes back to its table price, its totals with it, and focus goes
+                     // back to the first grid column.
+                     A3814CROrc2Pre1 = A5615CROrc2PreT ;
+                     if ( ! subSf1.isLoading() )
+                     {
+                        ((subttcr19g2__sf1)(subSf1.getCurrentElement())).setCROrc2Pre1( A3814CROrc2Pre1 );
+                     }
+                     Valid_Crorc2pre1( ) ;
                      setFocus( subSf1.getColumn(1));
                   }
                }
@@ -74,6 +80,12 @@ namespace GeneXus.Programs
                         AV77Pgmname = (String)(args[7]) ;
                      }
                      edtavPgmname.setValue( AV77Pgmname);
+                     A3814CROrc2Pre1 = A5615CROrc2PreT ;
+                     if ( ! subSf1.isLoading() )
+                     {
+                        ((subttcr19g2__sf1)(subSf1.getCurrentElement())).setCROrc2Pre1( A3814CROrc2Pre1 );
+                     }
+                     Valid_Crorc2pre1( ) ;
                      setFocus( subSf1.getColumn(1));
                   }
                }
