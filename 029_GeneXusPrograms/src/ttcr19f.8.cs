@@ -88,8 +88,15 @@ namespace GeneXus.Programs {
                         AV72Pgmname = (String)(args[7]) ;
                      }
                      edtavPgmname.setValue( AV72Pgmname) ;
-                     // Focus goes back to grid column 1 so the user can correct the price.
-                     // AV42Liberado stays "N", so the check runs again on the next change.
+                     // The line goes back to its table price, its totals with it, and focus goes
+                     // back to grid column 1. AV42Liberado stays "N", so the check runs again on
+                     // the next change.
+                     A3814CROrc2Pre1 = AV45CROrc2Pre1TabAux ;
+                     if ( ! subSf1.isLoading( ) )
+                     {
+                        ((subttcr19f__sf1)subSf1.getCurrentElement()).setCROrc2Pre1(A3814CROrc2Pre1);
+                     }
+                     Valid_Crorc2pre1( ) ;
                      this.setFocus(subSf1.getColumn(1));
                   }
                }
@@ -112,6 +119,12 @@ namespace GeneXus.Programs {
                         AV72Pgmname = (String)(args[7]) ;
                      }
                      edtavPgmname.setValue( AV72Pgmname) ;
+                     A3814CROrc2Pre1 = AV45CROrc2Pre1TabAux ;
+                     if ( ! subSf1.isLoading( ) )
+                     {
+                        ((subttcr19f__sf1)subSf1.getCurrentElement()).setCROrc2Pre1(A3814CROrc2Pre1);
+                     }
+                     Valid_Crorc2pre1( ) ;
                      this.setFocus(subSf1.getColumn(1));
                   }
                }
