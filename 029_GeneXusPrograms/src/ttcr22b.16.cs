@@ -203,9 +203,9 @@ namespace GeneXus.Programs {
             }
          }
          // The rate-difference rules fire only for a value above zero; zero passes whatever the
-         // flags are. For example, IntEs "N", ST "S", 5.00 gives the first error, and IntEs "S",
+         // flags are. For example, IntEs "N", ST "N", 5.00 gives the first error, and IntEs "S",
          // ST "N", 5.00 gives the second.
-         if ( ( StringUtil.StrCmp(A4211CMTopIntEs, "S") != 0 ) && ( StringUtil.StrCmp(A4205CMTOPST, "S") == 0 ) && ( A5447CMTOPDifAl > Convert.ToDecimal( 0 )) )
+         if ( ( StringUtil.StrCmp(A4211CMTopIntEs, "S") != 0 ) && ( StringUtil.StrCmp(A4205CMTOPST, "N") == 0 ) && ( A5447CMTOPDifAl > Convert.ToDecimal( 0 )) )
          {
             pushError("Para utilizar o diferencial de alíquota, marque a opção de substituição tributária !");
             AnyError = 1;
