@@ -514,5 +514,41 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>A fiscal operation type (ttcr22b) that is no internal entry, with tax substitution checked and a rate
+		/// differential, the setup pcr51d4 takes the ST rate of CST 010 and 070 items from: it is saved with its differential.</summary>
+		[Fact]
+		public void FiscalOperationWithTaxSubstitutionKeepsItsRateDifferential()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 8531");
+				Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 853");
+				Db.Run("DELETE FROM cmemp WHERE CMEmpCod = 853");
+			};
+			cleanup();
+			Db.Run("INSERT INTO cmemp (CMEmpCod, CMEmpDec) VALUES (853, 2)");
+			Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod) VALUES (853, 1)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn3", "ttcr22b");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)853, (short)1, "EMPRESA", (short)8531, "INS", "SUPERVISOR" });
+				Type(trn, "edtCMTOPDes", "VENDA COM ST");
+				Type(trn, "cmbCMTopTip", "S");
+				Type(trn, "cmbCMTOPFinNF", 1L);
+				foreach (var cst in new[] { "00", "10", "20", "30", "40", "41", "50", "51", "60", "61", "70", "90", "SE" })
+					Type(trn, "edtCMTOPCST" + cst, 5102L);
+				Type(trn, "cmbCMTopIntEs", "N");
+				Type(trn, "chkCMTOPST", "S");
+				Type(trn, "edtCMTOPDifAl", 6m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.DoesNotContain(messages, m => m.Contains("diferencial"));
+				Assert.Equal("N|S|6.00", Convert.ToString(Db.Scalar("SELECT CONCAT(CMTopIntEs, '|', CMTOPST, '|', CMTOPDifAl) FROM CMTOP WHERE CMTOPCod = 8531")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 	}
 }
