@@ -550,5 +550,40 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>An invoice's header (ttcr20a) whose invoice has a payment form (CENFK) is not deleted: the delete is
+		/// refused for its payment forms, and the header and the payment form stay.</summary>
+		[Fact]
+		public void InvoiceWithAPaymentFormIsNotDeleted()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CENFK WHERE CMEmpCod = 853");
+				Db.Run("DELETE FROM CENFC WHERE CMEmpCod = 853");
+				Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 853");
+				Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 853");
+				Db.Run("DELETE FROM cmemp WHERE CMEmpCod = 853");
+			};
+			cleanup();
+			Db.Run("INSERT INTO cmemp (CMEmpCod, CMEmpDec) VALUES (853, 2)");
+			Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod) VALUES (853, 1)");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliRazSo) VALUES (853, 5001, 'CLIENTE', 'CLIENTE TESTE')");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCNroNF, CRCliCod, CENFCRazSo, CENFCSts, CENFCSer, CENFCQtd, CENFCDTAEM, CENFCDTASA, CENFCTSTSA, CENFCIndPr) VALUES (853, 1, 7, '000123', 5001, 'CLIENTE TESTE', 'X', '1', 1, CURDATE(), CURDATE(), NOW(), 1)");
+			Db.Run("INSERT INTO CENFK (CMEmpCod, CMFilCod, CENFCSeq, CENFKDet, CENFKtPag) VALUES (853, 1, 7, 1, 1)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn3", "ttcr20a");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)853, (short)1, "EMPRESA", 7L, (short)0, "CR", "N", "", "N", "SUPERVISOR" });
+				Assert.Equal("CLIENTE TESTE", ((string)Db.Field(trn, "A4025CENFCRazSo")).Trim());
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
+				Assert.Contains(messages, m => m.Contains("Formas de Pagamento"));
+				Assert.Equal("1|1", Convert.ToString(Db.Scalar("SELECT CONCAT((SELECT COUNT(*) FROM CENFC WHERE CMEmpCod = 853), '|', (SELECT COUNT(*) FROM CENFK WHERE CMEmpCod = 853))")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
 	}
 }
