@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 )
          {
             // The check-digit routine runs first on the CNPJ, with "N", and then on the CPF, with
-            // "S". Both calls write to the same AV28Flg, so the CNPJ result is kept in flgCGC1
+            // "S". Both calls write to the same AV28Flg, so the CNPJ result is kept in lCGCFlg
             // before the CPF call, and the CNPJ checks below read that copy.
             this.args = new Object[] {AV38CRCliCGC1, AV28Flg, "N"} ;
             ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo46a", new Object[] {context, remoteHandle, base.context}, "execute", this.args);
@@ -149,7 +149,7 @@ namespace GeneXus.Programs {
                AV28Flg = (short)this.args[1];
             }
          }
-         short flgCGC1 = AV28Flg;
+         short lCGCFlg = AV28Flg;
          if ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 )
          {
             this.args = new Object[] {AV37CRCliCPF, AV28Flg, "S"} ;
@@ -173,7 +173,7 @@ namespace GeneXus.Programs {
          // The duplicate lookup only runs on insert, or on update when the CNPJ differs from the
          // stored original. Re-saving an unchanged record therefore never reports its own number
          // as a duplicate.
-         if ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && flgCGC1 != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) )
+         if ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && lCGCFlg != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) )
          {
             this.args = new Object[] {AV22Ec, AV24FilCod, AV111CRCliCod_ValidaCPF, AV38CRCliCGC1, "", AV49Existe} ;
             ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr46f", new Object[] {context, remoteHandle, base.context}, "execute", this.args);
@@ -188,12 +188,12 @@ namespace GeneXus.Programs {
             edtavEc.setValue( (long)(AV22Ec));
             edtavFilcod.setValue( (long)(AV24FilCod));
          }
-         string existeCGC1 = AV49Existe;
+         string lCGCExiste = AV49Existe;
          // AV22Ec is pushed to the screen even when no lookup ran, so the field keeps its last
          // value.
          edtavEc.setValue( (long)(AV22Ec));
          // The CPF lookup writes to the same AV49Existe as the CNPJ lookup above it, so the CNPJ
-         // result is kept in existeCGC1 for the CNPJ duplicate message below.
+         // result is kept in lCGCExiste for the CNPJ duplicate message below.
          if ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 && AV28Flg != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3196CRCliCPF, O3196CRCliCPF) != 0 ) )
          {
             this.args = new Object[] {AV22Ec, AV24FilCod, AV111CRCliCod_ValidaCPF, "", AV37CRCliCPF, AV49Existe} ;
@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
          {
             GXutil.msg( this.me(), "* A T E N Ç Ã O  * CPF Já Cadastrado !!! ");
          }
-         if ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && flgCGC1 == 1 )
+         if ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && lCGCFlg == 1 )
          {
             GXutil.msg( this.me(), "* E R R O * CNPJ Inválido !!!");
             AnyError = 1 ;
@@ -230,7 +230,7 @@ namespace GeneXus.Programs {
             setFocusNext();
          }
          // A duplicate CNPJ is only ever a warning, for any user. It never sets AnyError.
-         if ( StringUtil.StrCmp(existeCGC1, "S") == 0 && StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && flgCGC1 != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) )
+         if ( StringUtil.StrCmp(lCGCExiste, "S") == 0 && StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && lCGCFlg != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) )
          {
             GXutil.msg( this.me(), "* A T E N Ç Ã O  * CNPJ Já Cadastrado !!!");
          }
