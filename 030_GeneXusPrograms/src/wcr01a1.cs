@@ -487,6 +487,12 @@ namespace GeneXus.Programs {
                if ( AV33RetArq == 1 )
                {
                   AV38Total = (long)(AV38Total+1);
+                  AV39CEProCod = 0;
+                  AV40CEProDes = "";
+                  AV46CEProSitTriAux = "";
+                  AV42CEProSitTri = "";
+                  AV41CEProPre1Tab = 0;
+                  AV43CEProNCM = 0;
                   AV34XMLReader.Open( AV32ArquivoXML);
                   // Reads the whole document one node at a time and keeps the last value seen for
                   // each of the five tags. Tags with other names are ignored.
@@ -739,15 +745,26 @@ namespace GeneXus.Programs {
                         // trailing separator.
                         AV35DestinoXML = StringUtil.Trim( AV19Destino) + StringUtil.Trim( AV21Arquivo);
                         GxCommonDialogs.GxCopyFile(AV32ArquivoXML,AV35DestinoXML);
-                        GXt_int1 = AV23Retorno;
-                        args = new Object[] {(String)AV32ArquivoXML,(short)GXt_int1};
-                        ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo",new Object[] {(IGxContext)context,(Object)(remoteHandle),(Object)(base.context)}, "execute", args);
+                        GXt_int1 = AV33RetArq;
+                        args = new Object[] {(String)AV35DestinoXML,(short)GXt_int1};
+                        ClassLoader.Execute("fldout2","GeneXus.Programs.pexistearq",new Object[] {(IGxContext)context,(Object)(remoteHandle),(Object)(base.context)}, "execute", args);
                         if ((args != null) && (args.Length == 2) )
                         {
-                           AV32ArquivoXML = (String)(args[0]);
                            GXt_int1 = (short)(args[1]);
                         }
-                        AV23Retorno = GXt_int1;
+                        AV33RetArq = GXt_int1;
+                        if ( AV33RetArq == 1 )
+                        {
+                           GXt_int1 = AV23Retorno;
+                           args = new Object[] {(String)AV32ArquivoXML,(short)GXt_int1};
+                           ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo",new Object[] {(IGxContext)context,(Object)(remoteHandle),(Object)(base.context)}, "execute", args);
+                           if ((args != null) && (args.Length == 2) )
+                           {
+                              AV32ArquivoXML = (String)(args[0]);
+                              GXt_int1 = (short)(args[1]);
+                           }
+                           AV23Retorno = GXt_int1;
+                        }
                      }
                      else
                      {
