@@ -412,7 +412,7 @@ namespace GeneXus.Programs {
                   {
                      /* Using cursor W01F73 */
                      pr_default.execute(1, new Object[] {A25CMEmpCod, A5296CEFasCod, AV11UsuNom});
-                     A5322CEFaUVis = W01F73_A5322CEFaUVis[0];
+                     A5322CEFaUVis = ((pr_default.getStatus(1) != 101) ? W01F73_A5322CEFaUVis[0] : "");
                      A5321CEFaUNom = W01F73_A5321CEFaUNom[0];
                      pr_default.close(1);
                      // Only phases whose user visibility flag is exactly "S" are added to the
