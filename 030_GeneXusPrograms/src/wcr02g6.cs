@@ -204,6 +204,7 @@ namespace GeneXus.Programs {
          if (exitExecuted)
             return;
          this.subwcr02g6__gridelement1 = new subwcr02g6__gridelement1();
+         AV58Total = 0;
          /* Using cursor W01FY2 */
          pr_default.execute(0, new Object[] {AV7Ec, AV8FilCod, AV19DtaIni, AV9V1, AV28Remessa, AV21CCBcoCod, AV20DtaFin});
          // Rows are read until the cursor reports status 101, the end of the result, or until the
@@ -1667,8 +1668,8 @@ namespace GeneXus.Programs {
          ((GXComboBox)(Object)((GXSubfileBase)subGridelement1).getColumn(11).getGXComponent()).addItem((Object)"A", (Object)"Aberto");
          ((GXComboBox)(Object)((GXSubfileBase)subGridelement1).getColumn(11).getGXComponent()).addItem((Object)"F", (Object)"Fechado");
          ((GXComboBox)(Object)((GXSubfileBase)subGridelement1).getColumn(11).getGXComponent()).addItem((Object)"C", (Object)"Cancelado");
-         ((GXComboBox)(Object)((GXSubfileBase)subGridelement1).getColumn(13).getGXComponent()).addItem((Object)"A", (Object)"Sim");
-         ((GXComboBox)(Object)((GXSubfileBase)subGridelement1).getColumn(13).getGXComponent()).addItem((Object)"F", (Object)"Não");
+         ((GXComboBox)(Object)((GXSubfileBase)subGridelement1).getColumn(13).getGXComponent()).addItem((Object)"A", (Object)"Não");
+         ((GXComboBox)(Object)((GXSubfileBase)subGridelement1).getColumn(13).getGXComponent()).addItem((Object)"F", (Object)"Sim");
          ((GXSubfileBase)subGridelement1).addActionListener(this);
          ((GXSubfileBase)subGridelement1).addFocusListener(this);
          ((GXSubfileBase)subGridelement1).setSortOnClick(true);
