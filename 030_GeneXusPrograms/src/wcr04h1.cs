@@ -500,8 +500,8 @@ namespace GeneXus.Programs {
                AV15Flg = (short)(args[1]) ;
             }
             // Substring(…, 1, 1) is the first character; comparing it with "" means an empty CNPJ
-            // never produces this error, even when the flag is 1. An empty CNPJ falls into the
-            // else, so it counts as validated and the CPF check below is skipped.
+            // never produces this error, even when the flag is 1. An empty CNPJ does not count as
+            // validated, so the CPF check below still runs.
             if ( ( StringUtil.StrCmp(StringUtil.Substring( AV6CNPJ, 1, 1), "") != 0 ) && ( AV15Flg == 1 ) )
             {
                ShowMessage( "CNPJ Inválido !!!") ;
@@ -510,12 +510,12 @@ namespace GeneXus.Programs {
                edtavCnpj.setIBackground( UIFactory.getColor( 178, 34, 34));
                AV30Ok = "N";
             }
-            else
+            else if ( StringUtil.StrCmp(StringUtil.Substring( AV6CNPJ, 1, 1), "") != 0 )
             {
                AV32ValidouCNPJ = "S";
             }
-            // The CPF is only checked when the CNPJ failed its check. A flag of 1 then gives two
-            // messages, CNPJ and CPF, but nothing is saved either way.
+            // The CPF is only checked when the CNPJ is empty or failed its check. After a failed
+            // CNPJ, a flag of 1 then gives two messages, CNPJ and CPF, but nothing is saved either way.
             if ( StringUtil.StrCmp(AV32ValidouCNPJ, "N") == 0 )
             {
                AV27CPFAux = AV9CPF;
