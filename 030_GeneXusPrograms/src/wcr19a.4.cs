@@ -637,8 +637,8 @@ namespace GeneXus.Programs {
       protected void E36V1FP2( )
       {
          eventLevelContext();
-         // A discount value may range from 0 up to the list price, including the list price
-         // itself. A value equal to the list price gives a price of 0 and 100 %.
+         // A discount value may range from 0 up to but not including the list price. A value
+         // equal to or above the list price is refused.
          if ( AV71CROrc2VlrDsc < Convert.ToDecimal( 0) )
          {
             AV64CROrc2PrcDsc = 0 ;
@@ -652,7 +652,7 @@ namespace GeneXus.Programs {
             }
             edtavPgmname.setValue(AV118Pgmname);
          }
-         else if ( AV71CROrc2VlrDsc > AV85CROrc2PreTabAtoVda )
+         else if ( AV71CROrc2VlrDsc >= AV85CROrc2PreTabAtoVda )
          {
             AV64CROrc2PrcDsc = 0 ;
             AV71CROrc2VlrDsc = 0 ;
