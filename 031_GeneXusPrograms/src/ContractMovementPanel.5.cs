@@ -767,7 +767,7 @@ namespace GeneXus.Programs {
          }
          else if ( StringUtil.StrCmp(AV98CMEmpBOF, "N") == 0 )
          {
-            ShowAllBranches = "S";
+            ShowAllBranches = "N";
          }
          else if ( String.IsNullOrEmpty(StringUtil.RTrim( AV98CMEmpBOF)) )
          {
