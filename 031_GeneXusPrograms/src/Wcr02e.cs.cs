@@ -494,6 +494,8 @@ namespace GeneXus.Programs {
                   }
                   return;
                }
+               AV17CodCli = AV43CRCliCod;
+               AV40Conceito = "ASSUMIRCOD";
                new wcr02e4(context, remoteHandle, base.context).execute( ref  AV15Ec, ref  AV16FilCod, ref  AV39CMEmpNomFa, ref  AV17CodCli, ref  AV23Clides, ref  AV18ClidesPrm, ref  AV42VlrVdaAbe, ref  AV40Conceito, ref  AV22DtaPriAbe, ref  AV41DtaUltCom, ref  AV50CRCLiAut, ref  AV66Liberada, ref  AV71Cidade, ref  AV73CRMov2Sit, ref  AV88CRMovAObs1, ref  AV113Clique, ref  AV19V1, ref  AV20UsuNom);
                edtavEc.setValue((long)(AV15Ec));
                edtavFilcod.setValue((long)(AV16FilCod));
