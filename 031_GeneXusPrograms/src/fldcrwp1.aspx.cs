@@ -118,9 +118,9 @@ namespace GeneXus.Programs {
          AV58Sel = "";
          AV84CRCrtCod = 0;
          AV57OK = "N";
-         // The name search ("N") is tested before the code search. While AV59TipCon is "N", any
-         // typed code is ignored here.
-         if ( StringUtil.StrCmp(AV59TipCon, "N") == 0 )
+         // The name search ("N") is tested before the code search. While AV59TipCon is "N", it
+         // applies only when no customer code was typed.
+         if ( ( StringUtil.StrCmp(AV59TipCon, "N") == 0 ) && ( AV56CRCliCodAux == 0 ) )
          {
             // Right-padding the pattern with "%" up to the field width (35 here, and 60, 40 or 35
             // below) turns the typed text into a "starts with" match. For example, "SILV" becomes
@@ -528,6 +528,9 @@ namespace GeneXus.Programs {
             ((GUIObject)(edtavCrclides_fin)).setValue( AV70CRCliDes_Fin );
             AV70CRCliDes_Fin = StringUtil.StringReplace( AV70CRCliDes_Fin, " ", "Z");
             ((GUIObject)(edtavCrclides_fin)).setValue( AV70CRCliDes_Fin );
+            // The load pattern is cleared first, so a search without "%" keeps no pattern of an
+            // earlier search.
+            AV72Load_CRCliDes = "";
             // A leading "%" gives no prefix range. The rest of the text, at most 34 characters,
             // becomes both the pattern and the shown search text.
             if ( StringUtil.StrCmp(StringUtil.Substring( AV23Clides, 1, 1), "%") == 0 )
