@@ -56,12 +56,13 @@ public class subwcr02e1__gridelement1 : com.genexus.ui.GXSubfileElement
    }
 
    /// <summary>
-   /// Leaves VCRDepTipDescription as it was.
+   /// Also clears VCRDepTipDescription.
    /// </summary>
    public override void  clear( )
    {
       VCRDepNom = "";
       VCRDepTip = "";
+      VCRDepTipDescription = "";
       VCRDepDtaN = DateTime.MinValue;
    }
 
