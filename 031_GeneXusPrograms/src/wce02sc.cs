@@ -224,6 +224,7 @@ public class wce02sc : GXWorkpanel
          return  ;
       }
       subwce02sc__gridcontrol1 = new subwce02sc__gridcontrol1( );
+      Array.Clear(AV88TotVlrOrg, 0, AV88TotVlrOrg.Length);
       // Declares the filter values and their types for the dynamic cursor, so the SQL can be built
       // from the selected status, the date range and the company/branch. The type list must stay
       // in the same order as the value list, one entry per value.
