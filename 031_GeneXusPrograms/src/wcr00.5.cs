@@ -128,8 +128,8 @@ namespace GeneXus.Programs
 									// The end date is the last day of the month chosen as start,
 									// so the pair spans exactly the previous calendar month (1
 									// February to 28 or 29 February in the example above).
-									// AV27DatIni and AV28DatFin are not passed on below; rrcr01h5
-									// receives AV25DtaIni and AV26DtaFin instead.
+									// AV27DatIni and AV28DatFin are passed on below to rrcr01h5
+									// as the report period.
 									AV28DatFin = DateTimeUtil.DateEndOfMonth( AV27DatIni);
 									// The option array is reused for the comparison sub-menu, so
 									// the top-level texts in slots 0 to 5 are overwritten here.
@@ -198,14 +198,14 @@ namespace GeneXus.Programs
 										// The fixed 0L and "N" are passed as given. Only some of
 										// the nine positions are copied back below, so values that
 										// rrcr01h5 writes to the other positions are ignored.
-										args = new Object[] {AV11Ec, AV12FilCod, AV25DtaIni, AV26DtaFin, 0L, AV70Relatorio, "N", AV21V1, AV13UsuNom} ;
+										args = new Object[] {AV11Ec, AV12FilCod, AV27DatIni, AV28DatFin, 0L, AV70Relatorio, "N", AV21V1, AV13UsuNom} ;
 										ClassLoader.Execute("fldcrrel", "GeneXus.Programs.rrcr01h5", new Object[] {context, remoteHandle, base.context}, "execute", args) ;
 										if ( ( args != null ) && ( args.Length == 9 ) )
 										{
 											AV11Ec = (short)(args[0]) ;
 											AV12FilCod = (short)(args[1]) ;
-											AV25DtaIni = (DateTime)(args[2]) ;
-											AV26DtaFin = (DateTime)(args[3]) ;
+											AV27DatIni = (DateTime)(args[2]) ;
+											AV28DatFin = (DateTime)(args[3]) ;
 											AV70Relatorio = (short)(args[5]) ;
 											AV21V1 = (short)(args[7]) ;
 											AV13UsuNom = (string)(args[8]) ;
