@@ -820,9 +820,9 @@ namespace GeneXus.Programs{
 			}
 			else
 			{
-				// The OK flag is sent as an empty literal and never read back, so rrcr01a2 runs
-				// whether or not the parameter window was confirmed.
-				args = new Object[] {AV11Ec, AV12FilCod, AV28CRCliCod, AV10CMEmpNomFa, AV33DtaIni, AV32DtaFin, "", "", AV13UsuNom} ;
+				// The OK flag is read back from the parameter window, and rrcr01a2 runs only
+				// when the window was confirmed with "S".
+				args = new Object[] {AV11Ec, AV12FilCod, AV28CRCliCod, AV10CMEmpNomFa, AV33DtaIni, AV32DtaFin, "", AV27OK, AV13UsuNom} ;
 				ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08s", new Object[] {context, remoteHandle, base.context}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 9 ) )
 				{
@@ -832,18 +832,22 @@ namespace GeneXus.Programs{
 					AV10CMEmpNomFa = (string)(args[3]) ;
 					AV33DtaIni = (DateTime)(args[4]) ;
 					AV32DtaFin = (DateTime)(args[5]) ;
+					AV27OK = (string)(args[7]) ;
 					AV13UsuNom = (string)(args[8]) ;
 				}
-				args = new Object[] {AV11Ec, AV12FilCod, AV28CRCliCod, AV33DtaIni, AV32DtaFin, AV13UsuNom} ;
-				ClassLoader.Execute("fldcrrel", "GeneXus.Programs.rrcr01a2", new Object[] {context, remoteHandle, base.context}, "execute", args);
-				if ( ( args != null ) && ( args.Length == 6 ) )
+				if ( StringUtil.StrCmp(AV27OK, "S") == 0 )
 				{
-					AV11Ec = (short)(args[0]) ;
-					AV12FilCod = (short)(args[1]) ;
-					AV28CRCliCod = (long)(args[2]) ;
-					AV33DtaIni = (DateTime)(args[3]) ;
-					AV32DtaFin = (DateTime)(args[4]) ;
-					AV13UsuNom = (string)(args[5]) ;
+					args = new Object[] {AV11Ec, AV12FilCod, AV28CRCliCod, AV33DtaIni, AV32DtaFin, AV13UsuNom} ;
+					ClassLoader.Execute("fldcrrel", "GeneXus.Programs.rrcr01a2", new Object[] {context, remoteHandle, base.context}, "execute", args);
+					if ( ( args != null ) && ( args.Length == 6 ) )
+					{
+						AV11Ec = (short)(args[0]) ;
+						AV12FilCod = (short)(args[1]) ;
+						AV28CRCliCod = (long)(args[2]) ;
+						AV33DtaIni = (DateTime)(args[3]) ;
+						AV32DtaFin = (DateTime)(args[4]) ;
+						AV13UsuNom = (string)(args[5]) ;
+					}
 				}
 			}
 			/*  Sending Event outputs  */
