@@ -219,6 +219,7 @@ namespace GeneXus.Programs {
          }
          // A fresh buffer element keeps values from an earlier load out of the first line.
          this.subwcr01c3__gridelement1 = new subwcr01c3__gridelement1() ;
+         AV22TotalAber = 0 ;
          /* Using cursor W009A2 */
          pr_default.execute(0, new Object[] {AV15Ec, AV17CliCod, AV19V1});
          // Loading stops at 100000 grid lines, not 100000 receivables. Each shown receivable adds
@@ -583,8 +584,8 @@ namespace GeneXus.Programs {
          pr_default.close(1);
          AV21Char73 = "";
          subGridelement1.loadCommand();
-         // The total adds the value read from the cursor for each shown receivable. It is never
-         // reset here, so a reload of the grid keeps adding onto the previous total.
+         // The total adds the value read from the cursor for each shown receivable. It is reset
+         // at the start of each grid load, so a reload starts again from zero.
          AV22TotalAber = AV22TotalAber+A2755CRMov2VlrA;
       }
 
