@@ -183,8 +183,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Handles the RRCR01B2 option. No filter screen is opened here, so the AV78OK test depends
-      /// on whatever value an earlier event left in it.
+      /// Handles the RRCR01B2 option. The filter screen runs after the permission check, and the
+      /// report runs only when that screen answers "S" in AV78OK.
       /// </summary>
       protected void E53V9B2( )
       {
@@ -218,6 +218,22 @@ namespace GeneXus.Programs
             ((com.genexus.ui.GUIObject)edtavUsunom).setValue(AV20UsuNom);
             if ( StringUtil.StrCmp(AV34AcesOk, "S") == 0 )
             {
+               args = new Object[] {AV15Ec, AV16FilCod, 0L, AV45CMEmpNomFa, AV164DtaIniAux, AV165DtaFinAux, "", AV78OK, AV20UsuNom};
+               ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08s", new Object[] {context, remoteHandle, base.context}, "execute", args);
+               if ( ( args != null ) && ( args.Length == 9 ) )
+               {
+                  AV15Ec = (short)(args[0]);
+                  AV16FilCod = (short)(args[1]);
+                  AV45CMEmpNomFa = (string)(args[3]);
+                  AV164DtaIniAux = (DateTime)(args[4]);
+                  AV165DtaFinAux = (DateTime)(args[5]);
+                  AV78OK = (string)(args[7]);
+                  AV20UsuNom = (string)(args[8]);
+               }
+               ((com.genexus.ui.GUIObject)edtavEc).setValue((long)AV15Ec);
+               ((com.genexus.ui.GUIObject)edtavFilcod).setValue((long)AV16FilCod);
+               ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue(AV45CMEmpNomFa);
+               ((com.genexus.ui.GUIObject)edtavUsunom).setValue(AV20UsuNom);
                if ( StringUtil.StrCmp(AV78OK, "S") == 0 )
                {
                   // A 6-slot layout with no dates. The indices read back shift accordingly.
