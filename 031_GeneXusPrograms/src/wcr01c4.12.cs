@@ -460,6 +460,7 @@ namespace GeneXus.Programs {
             }
             edtavPgmname.setValue( AV247Pgmname );
          }
+         eventLevelResetContext();
       }
 
       protected void E63V9B2( )
