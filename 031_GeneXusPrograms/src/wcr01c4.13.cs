@@ -304,9 +304,9 @@ namespace GeneXus.Programs {
       protected void E65V9B2( )
       {
          eventLevelContext();
-         // AV33SGPrgNom names the screen whose access is checked, here WCM08H1. evlavo07a may
+         // AV33SGPrgNom names the screen whose access is checked, here WCR08K. evlavo07a may
          // overwrite it through args.
-         AV33SGPrgNom = "WCM08H1";
+         AV33SGPrgNom = "WCR08K";
          if ( StringUtil.StrCmp(AV136CfgAutPrg, "S") == 0 )
          {
             S162( ) ;
