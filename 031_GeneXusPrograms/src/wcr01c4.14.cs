@@ -134,7 +134,6 @@ namespace GeneXus.Programs
 									}
 									else
 									{
-										AV68QtdVdaSel = (long)(AV68QtdVdaSel+1);
 										// A sale counts as unpaid only while its original value
 										// and its paid value differ by no more than 1 in either
 										// direction. For example, 100.00 against 99.50 passes, but
