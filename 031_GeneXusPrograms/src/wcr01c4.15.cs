@@ -252,6 +252,7 @@ namespace GeneXus.Programs {
                      // one. The value it returns is never written back to A2803CRMovSeq or the
                      // grid.
                      AV80CRMovSeqAux = A2803CRMovSeq ;
+                     AV78OK = "N" ;
                      // A sale flagged "F" with situation 2 or 6 is not open. Moving it requires a
                      // second login that must return exactly "SUPERVISOR", and the move then keeps
                      // flag "F". Any other sale moves with flag "A".
@@ -272,7 +273,7 @@ namespace GeneXus.Programs {
                            Gx_msg=(string)(args[2]);
                         }
                         // The comparison is case-sensitive. Any other name, including an empty
-                        // one, shows message 5 and leaves AV78OK as it was.
+                        // one, shows message 5 and leaves AV78OK at "N".
                         if ( StringUtil.StrCmp(AV70UsrNomAux, "SUPERVISOR") != 0 )
                         {
                            /* Execute user subroutine: 'MESAGEM' */
@@ -294,8 +295,8 @@ namespace GeneXus.Programs {
                         AV78OK = "S" ;
                         AV82CRMov2Flag = "A" ;
                      }
-                     // AV78OK is the gate for the transfer window. It is assigned only on the two
-                     // success paths above.
+                     // AV78OK is the gate for the transfer window. It is cleared before the checks
+                     // and set to "S" only on the two success paths above.
                      if ( StringUtil.StrCmp(AV78OK, "S") == 0 )
                      {
                         /* Execute user subroutine: 'PROGRAMA5' */
