@@ -322,6 +322,7 @@ namespace GeneXus.Programs
 					subSf1.refresh();
 				}
 			}
+			eventLevelResetContext();
 		}
 
 		protected void E91V9B2( )
