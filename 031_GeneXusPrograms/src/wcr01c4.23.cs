@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            if ( StringUtil.StrCmp(AV70UsrNomAux, "SUPERVISOR") != 0 )
+            if ( ( AV96CMFilCli != 3 ) && ( StringUtil.StrCmp(AV70UsrNomAux, "SUPERVISOR") != 0 ) )
             {
                args = new Object[] {(short)(5),(string)"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)AV247Pgmname} ;
                ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, base.context},"execute", args);
