@@ -210,9 +210,9 @@ namespace GeneXus.Programs {
             AV124CRMov2VlrAberto = 0;
             /* Using cursor W009B8 */
             pr_default.execute(6, new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq});
-            // The cursor returns a single aggregate row, so only element 0 is read and the cursor
-            // is closed at once.
-            c2843CRMov3VlAb = W009B8_A2843CRMov3VlAb[0];
+            // The cursor returns at most one aggregate row, so only element 0 is read (zero when
+            // no row comes back) and the cursor is closed at once.
+            c2843CRMov3VlAb = (pr_default.getStatus(6) != 101) ? W009B8_A2843CRMov3VlAb[0] : 0;
             pr_default.close(6);
             AV124CRMov2VlrAberto += c2843CRMov3VlAb;
             // Any difference, even a cent, raises the message; the check is exact decimal
