@@ -99,18 +99,18 @@ namespace GeneXus.Programs {
                      // the three note fields.
                      if ( StringUtil.StrCmp(AV147Pesquisar, "") != 0 )
                      {
-                        // The note field is padded with "%" up to its length (40 here, 35 for the
-                        // other two), and the search text is matched against that pattern. The
+                        // The search text is padded with "%" up to the note length (40 here, 35 for
+                        // the other two), and each note field is matched against that pattern. The
                         // note fields are tried in order, and the first match accepts the row.
-                        if ( StringUtil.Like( AV147Pesquisar, StringUtil.PadR( A2745CRMov2Obs, 40, "%"), ' ') )
+                        if ( StringUtil.Like( A2745CRMov2Obs, StringUtil.PadR( StringUtil.RTrim( AV147Pesquisar), 40, "%"), ' ') )
                         {
                            AV78OK = "S";
                         }
-                        else if ( StringUtil.Like( AV147Pesquisar, StringUtil.PadR( A2749CRMov2Obs1, 35, "%"), ' ') )
+                        else if ( StringUtil.Like( A2749CRMov2Obs1, StringUtil.PadR( StringUtil.RTrim( AV147Pesquisar), 35, "%"), ' ') )
                         {
                            AV78OK = "S";
                         }
-                        else if ( StringUtil.Like( AV147Pesquisar, StringUtil.PadR( A2750CRMov2Obs2, 35, "%"), ' ') )
+                        else if ( StringUtil.Like( A2750CRMov2Obs2, StringUtil.PadR( StringUtil.RTrim( AV147Pesquisar), 35, "%"), ' ') )
                         {
                            AV78OK = "S";
                         }
