@@ -345,8 +345,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Handles the rental order action. Unlike the other actions, it makes no evlavo07a access check
-      /// when AV136CfgAutPrg is not "S". It opens pcr10g directly with the company, branch, client
+      /// Handles the rental order action. Like the other actions, it makes an evlavo07a access check
+      /// when AV136CfgAutPrg is not "S". It opens pcr10g with the company, branch, client
       /// and user variables, not with the selected entry's fields.
       /// </summary>
       protected void E36V9B2( )
@@ -369,23 +369,37 @@ namespace GeneXus.Programs {
          }
          else
          {
-            args = new Object[] {AV15Ec, AV16FilCod, AV17CliCod, AV18CliDes, AV20UsuNom} ;
-            ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr10g", new Object[] {context, remoteHandle, base.context}, "execute", args);
-            if ( ( args != null ) && ( args.Length == 5 ) )
+            args = new Object[] {AV15Ec, AV33SGPrgNom, AV20UsuNom, AV34AcesOk} ;
+            ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+            if ( ( args != null ) && ( args.Length == 4 ) )
             {
                AV15Ec = (short)(args[0]) ;
-               AV16FilCod = (short)(args[1]) ;
-               AV17CliCod = (long)(args[2]) ;
-               AV18CliDes = (string)(args[3]) ;
-               AV20UsuNom = (string)(args[4]) ;
+               AV33SGPrgNom = (string)(args[1]) ;
+               AV20UsuNom = (string)(args[2]) ;
+               AV34AcesOk = (string)(args[3]) ;
             }
-            // pcr10g may change the company, branch and client, so all of them are pushed back to
-            // their screen fields.
             edtavEc.setValue( AV15Ec );
-            edtavFilcod.setValue( AV16FilCod );
-            edtavClicod.setValue( AV17CliCod );
-            edtavClides.setValue( AV18CliDes );
             edtavUsunom.setValue( AV20UsuNom );
+            if ( StringUtil.StrCmp(AV34AcesOk, "S") == 0 )
+            {
+               args = new Object[] {AV15Ec, AV16FilCod, AV17CliCod, AV18CliDes, AV20UsuNom} ;
+               ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr10g", new Object[] {context, remoteHandle, base.context}, "execute", args);
+               if ( ( args != null ) && ( args.Length == 5 ) )
+               {
+                  AV15Ec = (short)(args[0]) ;
+                  AV16FilCod = (short)(args[1]) ;
+                  AV17CliCod = (long)(args[2]) ;
+                  AV18CliDes = (string)(args[3]) ;
+                  AV20UsuNom = (string)(args[4]) ;
+               }
+               // pcr10g may change the company, branch and client, so all of them are pushed back to
+               // their screen fields.
+               edtavEc.setValue( AV15Ec );
+               edtavFilcod.setValue( AV16FilCod );
+               edtavClicod.setValue( AV17CliCod );
+               edtavClides.setValue( AV18CliDes );
+               edtavUsunom.setValue( AV20UsuNom );
+            }
          }
          eventLevelResetContext();
       }
