@@ -222,6 +222,7 @@ namespace GeneXus.Programs
             // A fresh grid element is created before each load so the load starts from an empty
             // buffer element.
             subwcr01cd__gridelement1 = new subwcr01cd__gridelement1();
+            AV22TotalAber = 0;
             /* Using cursor W009J2 */
             pr_default.execute(0, new Object[] {AV15Ec, AV17CliCod, AV24DtaIni, AV19V1, AV16FilCod, AV23DtaFin});
             // The load stops at end of cursor (status 101) or once the grid holds 100000 rows,
@@ -544,9 +545,9 @@ namespace GeneXus.Programs
          }
          else if ( GXCursor("AV23DtaFin") )
          {
-            AV23DtaFin = (DateTime)(DateTimeUtil.DateEndOfMonth( AV23DtaFin));
-            edtavDtafin.setValue( AV23DtaFin );
             AV23DtaFin = DateTimeUtil.AddMth( AV23DtaFin, -1);
+            edtavDtafin.setValue( AV23DtaFin );
+            AV23DtaFin = (DateTime)(DateTimeUtil.DateEndOfMonth( AV23DtaFin));
             edtavDtafin.setValue( AV23DtaFin );
             // When the new end falls before the start, the start is moved to the first day of the
             // end's month so the period is never reversed.
@@ -589,9 +590,9 @@ namespace GeneXus.Programs
          }
          else if ( GXCursor("AV23DtaFin") )
          {
-            AV23DtaFin = (DateTime)(DateTimeUtil.DateEndOfMonth( AV23DtaFin));
-            edtavDtafin.setValue( AV23DtaFin );
             AV23DtaFin = DateTimeUtil.AddMth( AV23DtaFin, 1);
+            edtavDtafin.setValue( AV23DtaFin );
+            AV23DtaFin = (DateTime)(DateTimeUtil.DateEndOfMonth( AV23DtaFin));
             edtavDtafin.setValue( AV23DtaFin );
             // Moving forward the end cannot fall before the start, so this check does not change
             // anything for a forward move.
@@ -722,8 +723,8 @@ namespace GeneXus.Programs
          // An empty row separates one purchase from the next.
          AV21Char73 = "";
          subGridelement1.loadCommand();
-         // The open-amount total is added per shown purchase and never reset in this method, so a
-         // repeated load adds again to the previous total unless it is cleared first.
+         // The open-amount total is added per shown purchase; the load clears it before the first
+         // one, so a repeated load does not add again to the previous total.
          AV22TotalAber += A2755CRMov2VlrA;
       }
 
