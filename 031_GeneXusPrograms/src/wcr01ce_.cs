@@ -400,6 +400,8 @@ namespace GeneXus.Programs
          edtavTotest.setValue( AV32TotEst );
          AV36TotChq = 0;
          edtavTotchq.setValue( AV36TotChq );
+         AV39TotCCr = 0;
+         edtavTotccr.setValue( AV39TotCCr );
          AV28TotAcr = 0;
          edtavTotacr.setValue( AV28TotAcr );
          AV58CRMov5VlrCre = 0;
@@ -408,8 +410,8 @@ namespace GeneXus.Programs
          AV50CXCxaCheOut = 0;
          AV52GerTabTmp = "S";
          AV73Tst = DateTime.MinValue;
-         // pcx01k is called only for a single-day range. For longer ranges, AV39TotCCr is not
-         // refreshed here.
+         // pcx01k is called only for a single-day range. For longer ranges, AV39TotCCr keeps the
+         // zero set above.
          if ( AV25DtaIni == AV26DtaFin )
          {
             args = new Object[] {AV18Ec, AV23FilCod, AV51CMFilLctCxaUnc, AV25DtaIni, AV26DtaFin, AV50CXCxaCheOut, AV39TotCCr, AV52GerTabTmp, AV73Tst, "N", (decimal)(0), AV24V1} ;
