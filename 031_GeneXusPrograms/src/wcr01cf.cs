@@ -1409,12 +1409,14 @@ namespace GeneXus.Programs {
                AV64Excel.get_Cells(((int)AV65Linha), 2, 1, 1).Date = GXt_dtime2;
                AV64Excel.get_Cells(((int)AV65Linha), 3, 1, 1).Text = A3125CRMov6DesC;
                AV64Excel.get_Cells(((int)AV65Linha), 4, 1, 1).Number = (double)(A3126CRMov6VLrE);
-               // Columns 5 to 8 hold values shifted by one from the header captions. Column 5 gets
-               // the payment type code, not the due date.
-               AV64Excel.get_Cells(((int)AV65Linha), 5, 1, 1).Number = (double)(A3140CRMov6Sit);
-               AV64Excel.get_Cells(((int)AV65Linha), 6, 1, 1).Number = (double)(A3127CRMov6VLrD);
-               AV64Excel.get_Cells(((int)AV65Linha), 7, 1, 1).Number = (double)(A3128CRMov6VlrA);
-               AV64Excel.get_Cells(((int)AV65Linha), 8, 1, 1).Number = (double)(A3129CRMov6VlrT);
+               // Columns 5 to 8 follow the header captions: due date, payment type, discount and
+               // surcharge.
+               GXt_dtime2 = DateTimeUtil.ResetTime( A3139CRMov6DtaP ) ;
+               AV64Excel.SetDateFormat(context, 8, 5, 0, 3, "/", ":", " ");
+               AV64Excel.get_Cells(((int)AV65Linha), 5, 1, 1).Date = GXt_dtime2;
+               AV64Excel.get_Cells(((int)AV65Linha), 6, 1, 1).Number = (double)(A3140CRMov6Sit);
+               AV64Excel.get_Cells(((int)AV65Linha), 7, 1, 1).Number = (double)(A3127CRMov6VLrD);
+               AV64Excel.get_Cells(((int)AV65Linha), 8, 1, 1).Number = (double)(A3128CRMov6VlrA);
                AV64Excel.get_Cells(((int)AV65Linha), 9, 1, 1).Text = A2960CRMov6Hor;
                AV64Excel.get_Cells(((int)AV65Linha), 10, 1, 1).Number = (double)(A3130CRMov6VlrR);
                AV64Excel.get_Cells(((int)AV65Linha), 11, 1, 1).Number = (double)(A3123CRMov6Cxa);
