@@ -1465,6 +1465,7 @@ namespace GeneXus.Programs {
                {
                   // When the company requires a password for this, the person authorising is taken
                   // from the login dialog. Otherwise the logged-in user authorises.
+                  AV45CMUsuFun = "";
                   if ( StringUtil.StrCmp(AV29UsaSenBai, "S") == 0 )
                   {
                      args = new Object[] {AV16Ec, AV30UsuNomAux, AV45CMUsuFun} ;
