@@ -285,7 +285,7 @@ namespace GeneXus.Programs
 			// loaded rows; MinValue marks it as not yet set.
 			if ( ( StringUtil.StrCmp(AV123RenDiv, "S") != 0 ) && ( StringUtil.StrCmp(AV156CalcJrsAoAbrir, "S") != 0 ) )
 			{
-				if ( ( AV119ResMovDta < A2802CRMovDta ) || ( AV119ResMovDta == DateTime.MinValue ) )
+				if ( ( AV119ResMovDta > A2802CRMovDta ) || ( AV119ResMovDta == DateTime.MinValue ) )
 				{
 					AV119ResMovDta = A2802CRMovDta;
 				}
