@@ -282,10 +282,9 @@ namespace GeneXus.Programs
       public void autoRefresh_flow02( GXSubfile subfile ,
                                       bool loadedFirstTime )
       {
-         // The grid reloads when the company or the client filter differs from the values cached
-         // at the last load, or when it has not been loaded yet. A change to the development combo
-         // alone does not trigger a reload here.
-         if( ( AV45Ec != cV45Ec || StringUtil.StrCmp(AV92CRCliDes, cV92CRCliDes) != 0 ) || !( loadedFirstTime || isLoadAtStartup_flow02( ) ) )
+         // The grid reloads when the company, the client filter or the development combo differs
+         // from the values cached at the last load, or when it has not been loaded yet.
+         if( ( AV45Ec != cV45Ec || StringUtil.StrCmp(AV92CRCliDes, cV92CRCliDes) != 0 || AV91CEGrpCod != cV91CEGrpCod ) || !( loadedFirstTime || isLoadAtStartup_flow02( ) ) )
          {
             subfile.refresh() ;
             resetSubfileConditions_flow02( ) ;
@@ -304,6 +303,7 @@ namespace GeneXus.Programs
       {
          cV45Ec = AV45Ec ;
          cV92CRCliDes = AV92CRCliDes ;
+         cV91CEGrpCod = AV91CEGrpCod ;
       }
 
       public void resetSearchConditions_flow02( bool defaults )
@@ -1811,6 +1811,7 @@ namespace GeneXus.Programs
       protected short AV77V1 ;
       protected short A25CMEmpCod ;
       protected short cV45Ec ;
+      protected short cV91CEGrpCod ;
       protected short AV91CEGrpCod ;
       protected short A519CEGrpCod ;
       protected short A537CEProQtdPa ;
