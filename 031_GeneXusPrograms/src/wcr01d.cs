@@ -485,7 +485,7 @@ namespace GeneXus.Programs {
          eventLevelContext();
          // AV36OK acts as a gate. Each check runs only while it is still "S", so only the first
          // failure is reported and later checks are not run. The order is: due date, sale date,
-         // amount, customer.
+         // amount, customer, revenue code.
          AV36OK = "S";
          if ( DateTime.MinValue == AV12DtaVct )
          {
@@ -523,11 +523,13 @@ namespace GeneXus.Programs {
             }
             else
             {
+               AV60GXLvl239 = 0;
                /* Using cursor W009R3 */
                pr_default.execute(1, new Object[] {AV7Ec, AV9CRCliCod});
                while ( (pr_default.getStatus(1) != 101) )
                {
                   A511CRCliCod = W009R3_A511CRCliCod[0];
+                  AV60GXLvl239 = 1;
                   A25CMEmpCod = W009R3_A25CMEmpCod[0];
                   A502CRCliDes = W009R3_A502CRCliDes[0];
                   // The typed description has to match the stored one exactly, compared character
@@ -546,6 +548,33 @@ namespace GeneXus.Programs {
                   break;
                }
                pr_default.close(1);
+               if ( AV60GXLvl239 == 0 )
+               {
+                  GXutil.msg(me(), "* E R R O * Cliente Não Cadastrado !!!");
+                  AV36OK = "N";
+                  setFocus(edtavCrclicod);
+               }
+            }
+         }
+         if ( StringUtil.StrCmp(AV36OK, "S") == 0 )
+         {
+            if ( ( edtavCrmov2dspcod.getVisible() == 1 ) && ( AV29CRMov2DspCod != 0 ) )
+            {
+               /* Using cursor W009R4 */
+               pr_default.execute(2, new Object[] {AV7Ec, AV29CRMov2DspCod});
+               while ( (pr_default.getStatus(2) != 101) )
+               {
+                  A400DSDspRecDs = W009R4_A400DSDspRecDs[0];
+                  if ( StringUtil.StrCmp(A400DSDspRecDs, "D") == 0 )
+                  {
+                     GXutil.msg(me(), "* E R R O * O Código Lançado é de Uma Despesa !!!");
+                     AV36OK = "N";
+                     setFocus(edtavCrmov2dspcod);
+                  }
+                  /* Exiting from a For First loop. */
+                  break;
+               }
+               pr_default.close(2);
             }
          }
          if ( StringUtil.StrCmp(AV36OK, "S") == 0 )
