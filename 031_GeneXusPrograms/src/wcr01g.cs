@@ -635,6 +635,7 @@ namespace GeneXus.Programs {
 		protected void E16V1F12( )
 		{
 			eventLevelContext();
+			A3686CRTX2Cod = AV34Grid_CRTX2Cod;
 			// The first-level and second-level codes come from the current grid rows, which
 			// eventLevelContext has just loaded into the variables.
 			args = new Object[] {AV7Ec, AV9FilCod, A3685CRTX1Cod, A3686CRTX2Cod, AV6CMEmpNomFa, "UPD", AV14UsuNom} ;
@@ -718,6 +719,8 @@ namespace GeneXus.Programs {
 		protected void E18V1F12( )
 		{
 			eventLevelContext();
+			A3686CRTX2Cod = AV34Grid_CRTX2Cod;
+			A3680CRTX2Des = AV35Grid_CRTX2Des;
 			// Same label format as the description change. The delete runs through pcr01g5 only
 			// after confirmation.
 			Gx_msg = "Deletar: " + StringUtil.Trim( StringUtil.Str( (decimal)(A3685CRTX1Cod), 2, 0)) + "-" + StringUtil.Trim( A3679CRTX1Des) + " / " + StringUtil.Trim( StringUtil.Str( (decimal)(A3686CRTX2Cod), 2, 0)) + "-" + StringUtil.Trim( A3680CRTX2Des);
