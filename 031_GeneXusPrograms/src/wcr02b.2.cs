@@ -282,6 +282,7 @@ namespace GeneXus.Programs
 		private void E11V9S2( )
 		{
 			AV77Sel = "";
+			AV23Vlr = 0;
 			AV52Carregar = "S";
 			if ( StringUtil.StrCmp(A3101CRMov3FunP, "S") != 0 )
 			{
