@@ -236,6 +236,7 @@ namespace GeneXus.Programs {
 				AV35PExcell.get_Cells((int)(AV36Linha), 1, 1, 1).Text = "Cliente";
 				AV35PExcell.get_Cells((int)(AV36Linha), 2, 1, 1).Text = "Versão do Programa Instalado";
 				AV35PExcell.AutoFit = 0;
+				bool primeiraLinha = true;
 				java.util.Enumeration subfileLines = subSf1.elements();
 				while ( subfileLines.hasMoreElements() )
 				{
@@ -244,8 +245,9 @@ namespace GeneXus.Programs {
 					// A row is written only when the client code differs from the previous line's
 					// code. Duplicates are therefore collapsed only when they are adjacent, which
 					// is why the prompt demands the grid be ordered by client code.
-					if ( ! ( AV37CRCliCod == A2747CRMov2CodC ) )
+					if ( primeiraLinha || ! ( AV37CRCliCod == A2747CRMov2CodC ) )
 					{
+						primeiraLinha = false;
 						AV37CRCliCod = A2747CRMov2CodC;
 						AV36Linha = (long)(AV36Linha+1);
 						// The code is padded to 14 characters with no decimals, followed by the
