@@ -142,12 +142,13 @@ namespace GeneXus.Programs {
       /// </summary>
       private void E11V9X2( )
       {
+         AV48Ler = "N";
          if ( StringUtil.StrCmp(AV47MosSomSPC, "S") == 0 )
          {
             if ( StringUtil.StrCmp(A3268CRCliSpc, "") != 0 )
             {
-               // AV48Ler is never set back to "N" in this method. Once any record sets it to "S",
-               // later records that fail the A3268CRCliSpc test are still counted and loaded.
+               // AV48Ler is set back to "N" for each record, so only records that pass the
+               // A3268CRCliSpc test are counted and loaded.
                AV48Ler = "S";
             }
          }
