@@ -1077,7 +1077,7 @@ namespace GeneXus.Programs {
                // With no ledger entry, the whole sold quantity goes to the exit column.
                AV70QtdSaida = A2901CRMov4Qtd ;
             }
-            else
+            else if ( AV61cnt <= 1 )
             {
                AV67CECdx2Qtd = 0 ;
             }
@@ -1338,14 +1338,14 @@ namespace GeneXus.Programs {
                   // pce02b writes the ledger entry. Its 31 positions must stay in this order. The
                   // literal "SUPERVISOR", the "VDA" type, the "WCR02C4" origin and the sale keys
                   // identify the posting source.
-                  args = new Object[] {A25CMEmpCod, A2911CRMov4FilS, A424CEProCod, A2911CRMov4FilS, "SUPERVISOR", A2742CRMov2NroC, A2743CRMov2SerN, A2744CRMov2DtaN, "LANÇAMENTO CORREÇÃO BELNOVO", A2747CRMov2CodC, "VDA", AV31CRMov4Qtd, AV49CECdx2Sal, (decimal)(0), A2903CRMov4CusP, A2903CRMov4CusP, (short)(0), "WCR02C4", A2802CRMovDta, (long)(A2803CRMovSeq), A26CMFilCod, A2911CRMov4FilS, A2910CRMov4PreT, "", (int)(0), A2950CRMov4Ite, (short)(0), "N", (short)(0), AV48CECdx2LotVct, (long)(0)} ;
+                  args = new Object[] {A25CMEmpCod, AV50CRMov4FilSai, A424CEProCod, AV50CRMov4FilSai, "SUPERVISOR", A2742CRMov2NroC, A2743CRMov2SerN, A2744CRMov2DtaN, "LANÇAMENTO CORREÇÃO BELNOVO", A2747CRMov2CodC, "VDA", AV31CRMov4Qtd, AV49CECdx2Sal, (decimal)(0), A2903CRMov4CusP, A2903CRMov4CusP, (short)(0), "WCR02C4", A2802CRMovDta, (long)(A2803CRMovSeq), A26CMFilCod, A2911CRMov4FilS, A2910CRMov4PreT, "", (int)(0), A2950CRMov4Ite, (short)(0), "N", (short)(0), AV48CECdx2LotVct, (long)(0)} ;
                   ClassLoader.Execute("fldcepro","GeneXus.Programs.pce02b", new Object[] {context, remoteHandle, base.context }, "execute", args);
                   if ( ( args != null ) && ( args.Length == 31 ) )
                   {
                      A25CMEmpCod = (short)(args[0]) ;
-                     A2911CRMov4FilS = (short)(args[1]) ;
+                     AV50CRMov4FilSai = (short)(args[1]) ;
                      A424CEProCod = (long)(args[2]) ;
-                     A2911CRMov4FilS = (short)(args[3]) ;
+                     AV50CRMov4FilSai = (short)(args[3]) ;
                      A2742CRMov2NroC = (long)(args[5]) ;
                      A2743CRMov2SerN = (string)(args[6]) ;
                      A2744CRMov2DtaN = (DateTime)(args[7]) ;
