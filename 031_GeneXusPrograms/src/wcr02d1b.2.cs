@@ -202,6 +202,7 @@ namespace GeneXus.Programs {
 							{
 								AV59PrcDes = AV127CRCCr_PerDesVdaPrz;
 							}
+							AV113PerDisAnt = 0;
 						}
 						else
 						{
