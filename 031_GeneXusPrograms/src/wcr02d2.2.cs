@@ -116,7 +116,7 @@ namespace GeneXus.Programs
 			// Warns only when an installment due earlier than the current row was loaded.
 			// Answering "SIM" (returned in slot 19) lets the settlement go ahead; any other answer
 			// shows a cancel notice and stops it.
-			if ( AV121CRMov3DtaVcto_1 > A2844CRMov3DtaV )
+			if ( AV121CRMov3DtaVcto_1 < A2844CRMov3DtaV )
 			{
 				// All 20 message slots are cleared first so that text left from an earlier prompt
 				// does not show. Slots 15 to 19 carry program name and control flags rather than
