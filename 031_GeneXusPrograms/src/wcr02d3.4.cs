@@ -68,10 +68,10 @@ namespace GeneXus.Programs{
 				}
 				edtavPgmname.setValue( AV89Pgmname );
 			}
-			else
+			else if ( StringUtil.StrCmp(AV61Erro, "N") == 0 )
 			{
-				// Runs when Erro is "N", and also when it is "S" from an issued slip, because that
-				// break leaves Erro at "S".
+				// Runs only when Erro is "N"; an issued slip leaves Erro at "S" after the break,
+				// so this call is skipped.
 				args = new Object[] {AV15Ec, AV16FilCod, AV25CRCliCod, AV40CRMov3CodB, Gx_msg, AV62Status};
 				ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr29f1", new Object[] {context, remoteHandle, base.context}, "execute", args);
 				// Values are copied back only if the callee returned all six arguments; otherwise
