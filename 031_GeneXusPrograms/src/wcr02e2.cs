@@ -553,6 +553,7 @@ namespace GeneXus.Programs {
             AV19Clides = "";
             // The parsed value is truncated to a long, so "12.7" searches for code 12.
             AV26CRCLiCodAux = (long)(NumberUtil.Val( AV41Pesquisa, "."));
+            this.GXRefresh();
          }
          else
          {
