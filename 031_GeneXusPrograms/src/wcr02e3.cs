@@ -289,6 +289,17 @@ namespace GeneXus.Programs
             ((GUIObject) edtavDscper).setValue( AV59DscPer );
          }
          setFocus((IFocusableControl)edtavVlrpag);
+         AV88Vetor[49] = "XX";
+         refreshArray("Vetor") ;
+         args = new Object[] {AV28Ec, AV30FilCod, "BXA+PARCELA", AV88Vetor};
+         GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+         if (args != null && args.Length == 4)
+         {
+            AV28Ec = (short)args[0];
+            AV30FilCod = (short)args[1];
+            AV88Vetor = (string[])args[3];
+         }
+         AV140BxaApeDeb = StringUtil.Trim( AV88Vetor[59]);
          // AV57OK is reused here as a flag meaning "the credit-account list has at least one
          // item".
          AV57OK = "N";
