@@ -439,6 +439,7 @@ namespace GeneXus.Programs {
                      // Ratings 3 and 4 only warn when the sale status is 1 or 5. For any other
                      // status a release is needed, and its result goes to AV213LibConceito, which
                      // is checked near the end.
+                     AV213LibConceito = "";
                      if ( AV286Grid_CRCliCon == 3 )
                      {
                         if ( ( AV169CRMov2Sit == 1 ) || ( AV169CRMov2Sit == 5 ) )
@@ -592,6 +593,7 @@ namespace GeneXus.Programs {
                                        }
                                        else
                                        {
+                                          AV222Dias = 0;
                                           if ( StringUtil.StrCmp(AV219LibPgto30Dias, "S") == 0 )
                                           {
                                              // The customer code is copied into AV121CRCliCod
@@ -600,9 +602,8 @@ namespace GeneXus.Programs {
                                              AV121CRCliCod = AV269Grid_CRCliCod;
                                              /* Execute user subroutine: 'Pcrp_ULTIMO_PGTO' */
                                              new GeneXus.Programs.pcr09l(context ).execute(  AV15Ec,  AV121CRCliCod, out  AV221CRMov5DtaPgto) ;
-                                             // When no payment is found, AV222Dias is left as it
-                                             // was. Only the date test in the next condition
-                                             // guards against an empty date.
+                                             // When no payment is found, AV222Dias stays at zero,
+                                             // so the next condition does not release the sale.
                                              if ( AV221CRMov5DtaPgto != DateTime.MinValue )
                                              {
                                                 AV222Dias = DateTimeUtil.DDiff( Gx_date, AV221CRMov5DtaPgto);
@@ -747,6 +748,7 @@ namespace GeneXus.Programs {
                                     }
                                     else
                                     {
+                                       AV222Dias = 0;
                                        AV252CharDebug = StringUtil.Trim( AV316Pgmname) + " DEBUG - LINHA 1533";
                                        S272 ();
                                        if (returnInSub) return;
