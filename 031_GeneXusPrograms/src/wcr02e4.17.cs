@@ -143,7 +143,7 @@ namespace GeneXus.Programs {
          ((GXComboBox)subSf1.getColumn(32).getGXComponent()).addItem("", "Ativo");
          ((GXComboBox)subSf1.getColumn(32).getGXComponent()).addItem("D", "Desativado");
          ((GXComboBox)subSf1.getColumn(36).getGXComponent()).addItem("", "Todos Usuários (Recomendado)");
-         ((GXComboBox)subSf1.getColumn(36).getGXComponent()).addItem("3", "Somente Usuário SUPERVISOR");
+         ((GXComboBox)subSf1.getColumn(36).getGXComponent()).addItem("1", "Somente Usuário SUPERVISOR");
          ((GXComboBox)subSf1.getColumn(36).getGXComponent()).addItem("2", "Somente Usuário Supervisor e Função Supervisor");
          ((GXComboBox)subSf1.getColumn(36).getGXComponent()).addItem("3", "Somente Supervisor/Função Supervisor/Função Gerente");
          ((GXComboBox)subSf1.getColumn(39).getGXComponent()).addItem("", "Branco: Imprimir");
