@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
                // A blank status leads to a plain confirmation. "F" means the client is already in
                // the lost fund. Any other status is looked up and shown to the user before they
                // confirm.
-               if ( StringUtil.StrCmp(A3268CRCliSpc, " ") == 0 )
+               if ( StringUtil.StrCmp(AV287Grid_CRCliSpc, " ") == 0 )
                {
                   // The 20 message slots are cleared first so no text is left over from an earlier
                   // dialog. Each write to an element is followed by refreshArray so the bound
