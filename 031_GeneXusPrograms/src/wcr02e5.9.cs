@@ -108,8 +108,8 @@ namespace GeneXus.Programs {
          else
          {
             // DDiff(payment, due) > 0 means a late payment and < 0 an early one. An exact due-date
-            // payment matches neither branch, so nothing beyond the zeroed grace and fine is
-            // recalculated.
+            // payment matches neither branch, so beyond the zeroed grace and fine only the late
+            // charge is cleared.
             if ( DateTimeUtil.DDiff(AV14CRMov5DtaP, A2844CRMov3DtaV) > 0 )
             {
                // Situation 6 with its own grace days uses the AV188/AV189/AV190 set; every other
@@ -231,6 +231,17 @@ namespace GeneXus.Programs {
                      edtavVlrdes.setValue(AV10VlrDes);
                      AV23VlrDesDevC = 0;
                   }
+                  else
+                  {
+                     if ( StringUtil.StrCmp(AV82FixAcr, "S") != 0 )
+                     {
+                        AV9VlrAcr = 0;
+                        edtavVlracr.setValue(AV9VlrAcr);
+                     }
+                     AV197VlrSomJrs = (decimal)(AV9VlrAcr-AV93VlrMul);
+                     edtavVlrsomjrs.setValue(AV197VlrSomJrs);
+                     AV22VlrAcrDevC = 0;
+                  }
                }
             }
             else if ( DateTimeUtil.DDiff(AV14CRMov5DtaP, A2844CRMov3DtaV) < 0 )
@@ -292,6 +303,17 @@ namespace GeneXus.Programs {
                      }
                   }
                }
+            }
+            else
+            {
+               if ( ( StringUtil.StrCmp(AV29CalOk, "N") != 0 ) && ( StringUtil.StrCmp(AV82FixAcr, "S") != 0 ) )
+               {
+                  AV9VlrAcr = 0;
+                  edtavVlracr.setValue(AV9VlrAcr);
+                  AV22VlrAcrDevC = 0;
+               }
+               AV197VlrSomJrs = (decimal)(AV9VlrAcr-AV93VlrMul);
+               edtavVlrsomjrs.setValue(AV197VlrSomJrs);
             }
          }
       }
