@@ -115,8 +115,11 @@ namespace GeneXus.Programs
 			{
 				AV40Conceito = "VENDA PROIBIDA";
 			}
-			AV51TotCre = (decimal)(AV51TotCre+A3312CRCliVlrCr);
-			subGridelement1.loadCommand();
+			if ( StringUtil.StrCmp(AV48OK, "S") == 0 )
+			{
+				AV51TotCre = (decimal)(AV51TotCre+A3312CRCliVlrCr);
+				subGridelement1.loadCommand();
+			}
 		}
 
 		protected void E12VAG2( )
