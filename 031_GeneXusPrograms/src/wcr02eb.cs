@@ -259,6 +259,8 @@ namespace GeneXus.Programs {
          // A fresh working element is created before loading, so values from the row last selected
          // by an event do not carry into the rows built during the load.
          this.subwcr02eb__gridelement1 = new subwcr02eb__gridelement1();
+         AV34TotAtr = (decimal)(0) ;
+         AV35TotAbe = (decimal)(0) ;
          /* Using cursor W00AJ3 */
          pr_default.execute(0, new Object[] {AV15Ec, AV29VlrAtr, AV30VlrAbe, AV26DtaAtr, AV21CliIni, AV22CliFin});
          // Rows are read until the cursor reports status 101, which marks the end of the result
