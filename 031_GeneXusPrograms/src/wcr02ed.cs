@@ -883,10 +883,10 @@ namespace GeneXus.Programs {
             AV39CRCliVlrAtuMen = A2805CRCliVlrAt;
             AV44CRCliTipBol = A2806CRCliTipBo;
             // A client counts as not yet processed ("N") only when its stored due date lies
-            // strictly inside the period, or when it has no due date at all. A due date exactly on
-            // the first or last day of the period, or outside it, marks the client as processed
+            // inside the period, first and last day included, or when it has no due date at all.
+            // A due date outside the period marks the client as processed
             // ("S").
-            if ( ( ( A2804CRCliDtaBo > AV22DtaIni ) && ( A2804CRCliDtaBo < AV23DtaFin ) ) || ( DateTime.MinValue == A2804CRCliDtaBo ) )
+            if ( ( ( A2804CRCliDtaBo >= AV22DtaIni ) && ( A2804CRCliDtaBo <= AV23DtaFin ) ) || ( DateTime.MinValue == A2804CRCliDtaBo ) )
             {
                AV42Gerado = "N";
             }
