@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -218,6 +219,7 @@ namespace GeneXus.Programs{
 				return ;
 			}
 			subwcr02ee__sf1 = new subwcr02ee__sf1();
+			gxCliVlrCr.Clear();
 			/* Using cursor W00AM2 */
 			pr_default.execute(0, new Object[] {AV15Ec});
 			// Stops at 100000 rows even when the cursor has more. Each row fetched runs E11VAM2,
@@ -232,6 +234,7 @@ namespace GeneXus.Programs{
 				A502CRCliDes = W00AM2_A502CRCliDes[0];
 				/* Execute user event: E11VAM2 */
 				E11VAM2 ();
+				gxCliVlrCr[A511CRCliCod] = A3312CRCliVlrCr;
 				pr_default.readNext(0);
 			}
 			// The limit message is shown only when the cap was hit and rows were still left
@@ -1158,6 +1161,7 @@ namespace GeneXus.Programs{
 								// empty. If the user chose to use credit, "S" is sent so the
 								// credit can be applied automatically. The panel may change the
 								// total collected.
+								gxCliVlrCr.TryGetValue(A511CRCliCod, out A3312CRCliVlrCr);
 								if ( ( A3312CRCliVlrCr > Convert.ToDecimal(0) ) && String.IsNullOrEmpty(StringUtil.RTrim( AV51CMFilUsaCreBxaPar)) )
 								{
 									if ( StringUtil.StrCmp(AV97Usar_Credito, "S") == 0 )
@@ -2327,6 +2331,7 @@ namespace GeneXus.Programs{
 		protected long AV29CRMov6CliCod ;
 		protected long AV31CRMov6Seq ;
 		protected decimal A3312CRCliVlrCr ;
+		private Dictionary<long, decimal> gxCliVlrCr = new Dictionary<long, decimal>() ;
 		protected decimal AV19VLrAbe ;
 		protected decimal AV58VlrAbeJrs ;
 		protected decimal AV81VlrDesAux ;
