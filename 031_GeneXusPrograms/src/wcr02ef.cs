@@ -172,6 +172,7 @@ namespace GeneXus.Programs {
                                     while (@as.hasMoreElements()) {
                                         this.subwcr02ef__sf1 = (subwcr02ef__sf1)((Object)@as.nextElement());
                                         subfileToVariables25();
+                                        AV24OK = "N";
                                         if (StringUtil.StrCmp(AV25Sel, "S") == 0 && AV19VLrAbe > Convert.ToDecimal(0)) {
                                             // Sets the flag to "N" before the per-customer check.
                                             // That way a row can only be processed once it passes
@@ -229,8 +230,8 @@ namespace GeneXus.Programs {
                                             }
                                         }
                                         // Processing happens only when the flag is "S". Rows that
-                                        // are not selected, or that have no open balance, leave
-                                        // the flag as it was set by the last selected row. They
+                                        // are not selected, or that have no open balance, keep
+                                        // the "N" set when the row was loaded. They
                                         // still reach this test.
                                         if (StringUtil.StrCmp(AV24OK, "S") == 0) {
                                             args = new object[] { AV15Ec, AV16FilCod, (short)1, Gx_date, AV30DtaVct, A511CRCliCod, A502CRCliDes, "S", 0L, "", AV18UsuNom };
