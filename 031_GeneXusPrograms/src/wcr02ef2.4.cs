@@ -351,9 +351,9 @@ namespace GeneXus.Programs
                   this.subwcr02ef2__sf1 = (subwcr02ef2__sf1)processRows.nextElement() ;
                   subfileToVariables65();
                   // Second pass: creation. The condition here is not the one used in the
-                  // validation pass. It tests A3319CRCliVlrUl, and it requires a customer code
+                  // validation pass. It tests A2805CRCliVlrAt, and it also requires a customer code
                   // above 1.
-                  if ( ( StringUtil.StrCmp(AV24Sel, "S") == 0 ) && ( A3319CRCliVlrUl > Convert.ToDecimal( 0 )) && ( A511CRCliCod > 1 ) )
+                  if ( ( StringUtil.StrCmp(AV24Sel, "S") == 0 ) && ( A2805CRCliVlrAt > Convert.ToDecimal( 0 )) && ( A511CRCliCod > 1 ) )
                   {
                      AV23OK = "N" ;
                      if ( ( AV33CMFilModBolBco == 0 ) && ( StringUtil.StrCmp(AV103TipImp, "B") == 0 ) )
