@@ -503,9 +503,9 @@ namespace GeneXus.Programs {
                                        A2931CRMov4VlrL = 0;
                                     }
                                  }
-                                 AV54VlrCom = (decimal)(AV54VlrCom+A2931CRMov4VlrL);
-                                 AV56CRMov2Qtd = (decimal)(AV56CRMov2Qtd+A2901CRMov4Qtd);
-                                 AV58TotCom = (long)(AV58TotCom+1);
+                                 AV103VlrComAnt = (decimal)(AV103VlrComAnt+A2931CRMov4VlrL);
+                                 AV104CRMov2QtdAnt = (int)(AV104CRMov2QtdAnt+A2901CRMov4Qtd);
+                                 AV105TotComAnt = (long)(AV105TotComAnt+1);
                               }
                               pr_default.readNext(11);
                            }
@@ -577,9 +577,9 @@ namespace GeneXus.Programs {
                                           A2931CRMov4VlrL = 0;
                                        }
                                     }
-                                    AV54VlrCom = (decimal)(AV54VlrCom+A2931CRMov4VlrL);
-                                    AV56CRMov2Qtd = (decimal)(AV56CRMov2Qtd+A2901CRMov4Qtd);
-                                    AV58TotCom = (long)(AV58TotCom+1);
+                                    AV103VlrComAnt = (decimal)(AV103VlrComAnt+A2931CRMov4VlrL);
+                                    AV104CRMov2QtdAnt = (int)(AV104CRMov2QtdAnt+A2901CRMov4Qtd);
+                                    AV105TotComAnt = (long)(AV105TotComAnt+1);
                                  }
                                  pr_default.readNext(12);
                               }
@@ -663,8 +663,8 @@ namespace GeneXus.Programs {
                                     A2931CRMov4VlrL = 0;
                                  }
                               }
-                              AV54VlrCom = (decimal)(AV54VlrCom+A2931CRMov4VlrL);
-                              AV56CRMov2Qtd = (decimal)(AV56CRMov2Qtd+A2901CRMov4Qtd);
+                              AV103VlrComAnt = (decimal)(AV103VlrComAnt+A2931CRMov4VlrL);
+                              AV104CRMov2QtdAnt = (int)(AV104CRMov2QtdAnt+A2901CRMov4Qtd);
                            }
                            pr_default.readNext(13);
                         }
