@@ -411,6 +411,7 @@ namespace GeneXus.Programs {
 							// AutoFit is switched off before the file is opened.
 							AV96Excell.AutoFit = 0;
 							AV96Excell.Open(AV59Planilha);
+							AV96Excell.Clear();
 							AV96Excell.get_Cells(1, 1, 1, 1).Text = "Cliente";
 							AV96Excell.get_Cells(1, 2, 1, 1).Text = "SPC";
 							AV96Excell.get_Cells(1, 3, 1, 1).Text = "QT COMPRAS";
