@@ -276,6 +276,7 @@ namespace GeneXus.Programs {
 						}
 						AV54VlrCom = (decimal)(AV54VlrCom+A2931CRMov4VlrL);
 						AV56CRMov2Qtd = (decimal)(AV56CRMov2Qtd+A2901CRMov4Qtd);
+						AV58TotCom = (int)(AV58TotCom+1);
 						pr_default.readNext(2);
 					}
 					pr_default.close(2);
