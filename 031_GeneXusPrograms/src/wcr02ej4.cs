@@ -703,9 +703,11 @@ namespace GeneXus.Programs {
             AV50Excel.get_Cells((int)AV51Linha, 4, 1, 1).Text = "Quantidade de Vendas";
             AV50Excel.get_Cells((int)AV51Linha, 5, 1, 1).Text = "Quantidade de Itens Vendidos";
             AV50Excel.get_Cells((int)AV51Linha, 6, 1, 1).Text = "Valor Vendas";
-            // This does not run the query again. It keeps reading the still-open cursor from where
-            // the grid load stopped, and only while the index and program key match the last
-            // loaded row, so the sheet can hold fewer rows than the grid, or none at all.
+            // The query is run again from the start, and the index and program key are kept equal
+            // to the row just read, so every row of the result is read.
+            pr_default.execute(0, new Object[] {AV23CETm2Prg, AV15Ec});
+            A1229CETm2Idx = W00VF2_A1229CETm2Idx[0] ;
+            A1234CETm2Prg = W00VF2_A1234CETm2Prg[0] ;
             while ( (pr_default.getStatus(0) != 101) && ( StringUtil.StrCmp(W00VF2_A1234CETm2Prg[0], A1234CETm2Prg) == 0 ) && ( StringUtil.StrCmp(W00VF2_A1229CETm2Idx[0], A1229CETm2Idx) == 0 ) )
             {
                BRKVVF2 = false ;
@@ -733,6 +735,8 @@ namespace GeneXus.Programs {
                }
                BRKVVF2 = true ;
                pr_default.readNext(0);
+               A1229CETm2Idx = W00VF2_A1229CETm2Idx[0] ;
+               A1234CETm2Prg = W00VF2_A1234CETm2Prg[0] ;
             }
             // Show, Unbind and Save are called in that order, and the file that gets saved is the
             // one opened under AV25Planilha.
@@ -1748,13 +1752,13 @@ namespace GeneXus.Programs {
           new Object[] {"@AV15Ec",SqlDbType.SmallInt,3,0}
           };
           // The query has two parameters, the program key (a varchar of up to 10) and the code
-          // AV15Ec, which is matched against CMFilCod. A LEFT JOIN keeps rows that have no
+          // AV15Ec, which is matched against CMEmpCod. A LEFT JOIN keeps rows that have no
           // description, and their city name comes back empty. Because barcode and product are in
           // GROUP BY, each group is a single product line, and the COUNT DISTINCT columns are per
           // group, not per city. Rows are ordered by index and then program key, and the export
           // loop depends on that order.
           def= new CursorDef[] {
-              new CursorDef("W00VF2", "SELECT T1.[CMFilCod], T1.[CETM2CodBarras], T1.[CETm2ProCod], T1.[CETm2Idx], T1.[CMEmpCod], T1.[CETm2Prg], T2.[CETm2DesPr], COUNT(DISTINCT T1.[CETM2CodBarras]) AS CETM2VN13, COUNT(DISTINCT T1.[CMFilCod]) AS CETM2VN11, COUNT(DISTINCT T1.[CETM2CodBarras]) AS CETM2VN12, SUM(T1.[CETM2Qtd]) AS CETM2VV21 FROM ([CETM2] T1 LEFT JOIN [CETm2DESCR] T2 ON T2.[CETm2Prg] = T1.[CETm2Prg]) WHERE (T1.[CETm2Prg] = @AV23CETm2Prg) AND (T1.[CMFilCod] = @AV15Ec) GROUP BY T1.[CMFilCod], T1.[CETM2CodBarras], T1.[CETm2ProCod], T1.[CETm2Idx], T1.[CMEmpCod], T1.[CETm2Prg], T2.[CETm2DesPr] ORDER BY T1.[CETm2Idx], T1.[CETm2Prg] ",true, GxErrorMask.GX_NOMASK, false, this,prmW00VF2,100, GxCacheFrequency.FORWARD_ONLY,false,false )
+              new CursorDef("W00VF2", "SELECT T1.[CMFilCod], T1.[CETM2CodBarras], T1.[CETm2ProCod], T1.[CETm2Idx], T1.[CMEmpCod], T1.[CETm2Prg], T2.[CETm2DesPr], COUNT(DISTINCT T1.[CETM2CodBarras]) AS CETM2VN13, COUNT(DISTINCT T1.[CMFilCod]) AS CETM2VN11, COUNT(DISTINCT T1.[CETM2CodBarras]) AS CETM2VN12, SUM(T1.[CETM2Qtd]) AS CETM2VV21 FROM ([CETM2] T1 LEFT JOIN [CETm2DESCR] T2 ON T2.[CETm2Prg] = T1.[CETm2Prg]) WHERE (T1.[CETm2Prg] = @AV23CETm2Prg) AND (T1.[CMEmpCod] = @AV15Ec) GROUP BY T1.[CMFilCod], T1.[CETM2CodBarras], T1.[CETm2ProCod], T1.[CETm2Idx], T1.[CMEmpCod], T1.[CETm2Prg], T2.[CETm2DesPr] ORDER BY T1.[CETm2Idx], T1.[CETm2Prg] ",true, GxErrorMask.GX_NOMASK, false, this,prmW00VF2,100, GxCacheFrequency.FORWARD_ONLY,false,false )
           };
        }
     }
