@@ -1537,21 +1537,24 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            // This block runs for every row reached while no error is pending, whether the row is
-            // selected or not. It hands that row's branch, date, sequence, fiscal operation and
-            // carrier to pcr51e5.
+            // This block runs for every row reached while no error is pending. For a selected
+            // row it hands that row's branch, date, sequence, fiscal operation and carrier to
+            // pcr51e5.
             if ( StringUtil.StrCmp(AV44Erro, "N") == 0 )
             {
-               args = new Object[] {AV9Ec,A26CMFilCod,A2802CRMovDta,A2803CRMovSeq,AV49CMTOPCod,AV40CMTraCod} ;
-               ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51e5", new Object[] {context, remoteHandle, base.context}, "execute", args);
-               if ( ( args != null ) && ( args.Length == 6 ) )
+               if ( StringUtil.StrCmp(AV17Sel, "S") == 0 )
                {
-                  AV9Ec = (short)(args[0]);
-                  A26CMFilCod = (short)(args[1]);
-                  A2802CRMovDta = (DateTime)(args[2]);
-                  A2803CRMovSeq = (int)(args[3]);
-                  AV49CMTOPCod = (short)(args[4]);
-                  AV40CMTraCod = (short)(args[5]);
+                  args = new Object[] {AV9Ec,A26CMFilCod,A2802CRMovDta,A2803CRMovSeq,AV49CMTOPCod,AV40CMTraCod} ;
+                  ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51e5", new Object[] {context, remoteHandle, base.context}, "execute", args);
+                  if ( ( args != null ) && ( args.Length == 6 ) )
+                  {
+                     AV9Ec = (short)(args[0]);
+                     A26CMFilCod = (short)(args[1]);
+                     A2802CRMovDta = (DateTime)(args[2]);
+                     A2803CRMovSeq = (int)(args[3]);
+                     AV49CMTOPCod = (short)(args[4]);
+                     AV40CMTraCod = (short)(args[5]);
+                  }
                }
             }
             else
