@@ -122,9 +122,9 @@ namespace GeneXus.Programs
 							edtavDtapriabe.setValue( AV40DtaPriAbe );
 							edtavDtaultcom.setValue( AV41DtaUltCom );
 							// Days overdue are the days from the first open date to today. For
-							// example, an open date 12 days ago gives 12. A future date, or the
-							// MinValue reset, could give a negative or overflowing short.
-							AV286QtdDiaAtr = (short)(DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe)) ;
+							// example, an open date 12 days ago gives 12. A future date gives a
+							// negative count, and the MinValue reset gives 0.
+							AV286QtdDiaAtr = (short)(( AV40DtaPriAbe == DateTime.MinValue ) ? 0 : DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe)) ;
 							edtavQtddiaatr.setValue( (long)(AV286QtdDiaAtr) );
 							// A negative count is shown as 0.
 							if ( AV286QtdDiaAtr < 0 )
