@@ -445,8 +445,8 @@ namespace GeneXus.Programs {
 			((com.genexus.ui.GUIObject)edtavPgmname).setValue(AV74Pgmname);
 			((com.genexus.ui.GUIObject)edtavV1).setValue((long)(AV9V1));
 			((com.genexus.ui.GUIObject)edtavUsunom).setValue(AV6UsuNom);
-			// Gx_msg is cleared after being copied back from the call, so the logo below is set
-			// from an empty path.
+			// The logo path is kept before Gx_msg is cleared after being copied back from the call.
+			AV11Logotipo = Gx_msg;
 			Gx_msg = "";
 			// When the called procedure sets OK to "N", the screen closes before any filter
 			// defaults are set or the grid is loaded.
@@ -459,8 +459,8 @@ namespace GeneXus.Programs {
 				}
 				return;
 			}
-			imgavLogotipo.setBitmap(Gx_msg);
-			AV78Logotipo_GXI = GXDbFile.PathToUrl(Gx_msg);
+			imgavLogotipo.setBitmap(AV11Logotipo);
+			AV78Logotipo_GXI = GXDbFile.PathToUrl(AV11Logotipo);
 			// S112 can set returnInSub, and in that case startup stops here with the panel cleaned
 			// up.
 			S112 ();
