@@ -308,6 +308,7 @@ namespace GeneXus.Programs {
             // ends the loop.
             while ( StringUtil.StrCmp(AV52OK, "N") == 0 )
             {
+               AV74OperacaoAux = AV65Operacao;
                // With only one day left, this is the last pass. OK is set before the request so
                // the loop ends after it.
                if ( StringUtil.StrCmp(AV78Falta1Dia, "S") == 0 )
@@ -390,8 +391,7 @@ namespace GeneXus.Programs {
                AV38Idx = (long)(AV38Idx+1);
                AV79v_codigoSolicitacao[(int)(AV38Idx)-1] = AV69codigoSolicitacao;
                refreshArray("V_codigosolicitacao");
-               // Marks the request stage as done. Both the collect block and later passes of this
-               // loop use this value.
+               // Marks the request stage as done. The collect block uses this value.
                AV74OperacaoAux = "getsolicitacao";
             }
             if ( ( StringUtil.StrCmp(AV30Erro, "N") == 0 ) && ( StringUtil.StrCmp(AV74OperacaoAux, "getsolicitacao") == 0 ) )
