@@ -216,10 +216,14 @@ namespace GeneXus.Programs
 							AV37AcesOK = (string)(args[3]) ;
 						}
 						// Under rule A the entered user is approved only when the access check for
-						// ESTOQNEGAT returns S; otherwise OK1 keeps its earlier value.
+						// ESTOQNEGAT returns S; otherwise OK1 is set to N.
 						if ( StringUtil.StrCmp(AV37AcesOK, "S") == 0 )
 						{
 							AV374OK1 = "S";
+						}
+						else
+						{
+							AV374OK1 = "N";
 						}
 					}
 					else if ( StringUtil.StrCmp(AV245CMFilVdaEstNeg, "U") == 0 )
