@@ -236,7 +236,7 @@ namespace GeneXus.Programs
          AV318Char15 = StringUtil.Substring( AV15ProCha, 1, AV14PosMul);
          // Dots are turned into commas before the text is read as the quantity value.
          AV318Char15 = StringUtil.StringReplace( AV318Char15, ".", ",");
-         AV287CRMov4QtdAux = NumberUtil.Val( AV318Char15, ".");
+         AV287CRMov4QtdAux = NumberUtil.Val( AV318Char15, ",");
          // Skip past the '*'. For "12*7891234" the code is read from position 4, for up to 18
          // characters.
          AV14PosMul = (short)(AV14PosMul+2);
