@@ -226,6 +226,10 @@ namespace GeneXus.Programs
 					pr_default.readNext(1);
 				}
 				pr_default.close(1);
+				if ( AV41Idx < AV50V_CMUsuNom.Length )
+				{
+					AV50V_CMUsuNom[(int)(AV41Idx)] = "";
+				}
 				AV12OK = "N";
 				AV41Idx = 0;
 				// The record passes only if its salesperson matches a loaded name. The scan checks
