@@ -154,6 +154,10 @@ namespace GeneXus.Programs {
                pr_default.readNext(1);
             }
             pr_default.close(1);
+            if ( AV41Idx < 99 )
+            {
+               AV51V_CMUsuNom[(int)(AV41Idx)] = "";
+            }
             AV12OK = "N";
             AV41Idx = 0;
             // Scans at most 99 names. It stops at the first match or at the first empty slot,
@@ -497,6 +501,15 @@ namespace GeneXus.Programs {
                   // existing collecting user. Otherwise nothing changes and no message is shown.
                   if ( StringUtil.StrCmp(AV25Acesso_OK, "S") == 0 )
                   {
+                     args = new Object[] {AV7Ec, AV23UsuNomAux, AV24CMUsuFun};
+                     ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm0a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+                     if ( ( args != null ) && ( args.Length == 3 ) )
+                     {
+                        AV7Ec = (short)(args[0]);
+                        AV23UsuNomAux = (string)(args[1]);
+                        AV24CMUsuFun = (string)(args[2]);
+                     }
+                     edtavEc.setValue((long)(AV7Ec));
                      args = new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq, A2877CRMov3Par, AV23UsuNomAux, "G"};
                      ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.pcr02j3", new Object[] {context, remoteHandle, base.context}, "execute", args);
                      if ( ( args != null ) && ( args.Length == 7 ) )
