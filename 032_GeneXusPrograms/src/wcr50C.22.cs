@@ -312,7 +312,7 @@ namespace GeneXus.Programs {
             }
             edtavCepropre1tab.setValue( AV19CEProPre1Tab );
             AV519MsgTeclado2 = StringUtil.Str( AV13CRMov4Qtd, 9, 3) + " X " + AV568CEProPVU1 + " = " + StringUtil.Str( AV26TotPro, 12, 2) ;
-            ExecuteProgram( "fldout3", "GeneXus.Programs.wwap025", new object[] {(short)(2), "", ""}) ;
+            ExecuteProgram( "fldout3", "GeneXus.Programs.wwap025", new object[] {(short)(7), AV518MsgTeclado1, AV519MsgTeclado2}) ;
          }
          // S162 is skipped when the menu option is "5".
          if ( StringUtil.StrCmp(AV883PrePrzDir, "S") == 0 )
