@@ -340,8 +340,8 @@ namespace GeneXus.Programs {
                      if ( StringUtil.StrCmp(AV131Operacao, "E") == 0 )
                      {
                         // Customer codes 0 and 1 are refused when the setting is "N". In mode "S"
-                        // the discount from before the promotion is then restored, but in mode "A"
-                        // it is not.
+                        // or "A" the value and discount from before the promotion are then
+                        // restored.
                         if ( ( StringUtil.StrCmp(AV697Permitir_Codigo_1, "N") == 0 ) && ( AV38CRCliCod <= 1 ) )
                         {
                            args = new object[] {(short)99, "NÃO PERMITIDO VENDER PARA O CLIENTE 1 (VENDA A VISTA)", "HABILITADO PARÂMETRO 60 DA VENDA !!!", "", "", "", "(Linha 2787)", AV930Pgmname};
@@ -350,7 +350,7 @@ namespace GeneXus.Programs {
                            {
                               AV930Pgmname = (string)args[7];
                            }
-                           if ( StringUtil.StrCmp(AV731CMPM1ScUsa, "S") == 0 )
+                           if ( ( StringUtil.StrCmp(AV731CMPM1ScUsa, "S") == 0 ) || ( StringUtil.StrCmp(AV731CMPM1ScUsa, "A") == 0 ) )
                            {
                               AV60CRMov2VlrOrg = AV747PrmCRMov2VlrOrg;
                               edtavCrmov2vlrorg.setValue( AV60CRMov2VlrOrg) ;
