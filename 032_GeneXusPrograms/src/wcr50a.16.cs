@@ -416,6 +416,7 @@ namespace GeneXus.Programs {
 				{
 					if ( StringUtil.StrCmp(AV449InfSenSup, "S") == 0 )
 					{
+						AV374OK1 = "S" ;
 					}
 					else
 					{
@@ -545,6 +546,8 @@ namespace GeneXus.Programs {
 							{
 								AV448OK2 = "S" ;
 								AV374OK1 = "S" ;
+								AV38CRCliCod = A511CRCliCod ;
+								edtavCrclicod.setValue( AV38CRCliCod );
 							}
 							else
 							{
