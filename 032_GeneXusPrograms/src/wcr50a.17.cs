@@ -355,8 +355,8 @@ namespace GeneXus.Programs {
                // percentage, as text.
                AV684CRMov4PerImp = NumberUtil.Val( StringUtil.Trim( AV683M_Produto[AV85PosEliPro-1][4]), ".");
                AV692CRMov4PeIE = NumberUtil.Val( StringUtil.Trim( AV683M_Produto[AV85PosEliPro-1][7]), ".");
-               AV643CRMov2VrTImp -= AV27CRMov2VlrProd * ((AV684CRMov4PerImp/ (decimal)(100)));
-               AV691CRMov2VrTEst -= AV27CRMov2VlrProd * ((AV692CRMov4PeIE/ (decimal)(100)));
+               AV643CRMov2VrTImp -= NumberUtil.Val( StringUtil.Substring( AV12Cha100, 60, 20), ".") * ((AV684CRMov4PerImp/ (decimal)(100)));
+               AV691CRMov2VrTEst -= NumberUtil.Val( StringUtil.Substring( AV12Cha100, 60, 20), ".") * ((AV692CRMov4PeIE/ (decimal)(100)));
                // The tax totals are kept at zero or above.
                if ( AV643CRMov2VrTImp < Convert.ToDecimal( 0) )
                {
