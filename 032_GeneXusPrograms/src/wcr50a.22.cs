@@ -301,7 +301,7 @@ namespace GeneXus.Programs {
             }
             edtavCepropre1tab.setValue( AV19CEProPre1Tab );
             AV519MsgTeclado2 = StringUtil.Str( AV13CRMov4Qtd, 9, 3) + " X " + AV568CEProPVU1 + " = " + StringUtil.Str( AV26TotPro, 12, 2);
-            args = new object[] {(short)(2),"",""} ;
+            args = new object[] {(short)(7), AV518MsgTeclado1, AV519MsgTeclado2} ;
             ClassLoader.Execute("fldout3", "GeneXus.Programs.wwap025", new object[] {context, remoteHandle, base.context}, "execute", args);
          }
          // Direct price lookup is skipped when main menu option "5" is active.
