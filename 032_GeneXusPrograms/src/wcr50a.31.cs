@@ -173,6 +173,11 @@ using System.Xml.Serialization;
                AV93CEPro1Cus = 0;
                AV633CROrc2Pre1Tab = 0;
             }
+            else
+            {
+               args = new Object[] {(short)(2),"","","","","","","","","",""} ;
+               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context ,remoteHandle, base.context }, "execute", args);
+            }
          }
          else
          {
