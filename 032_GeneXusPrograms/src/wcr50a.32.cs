@@ -494,7 +494,7 @@ namespace GeneXus.Programs {
 		protected void E102VFW2( )
 		{
 			eventLevelContext();
-			AV44SgPrgNom = "WCR03E2";
+			AV44SgPrgNom = "WCR02MC";
 			if ( StringUtil.StrCmp(AV317CfgAutPrg, "S") == 0 )
 			{
 				S592 ();
