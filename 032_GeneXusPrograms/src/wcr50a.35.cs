@@ -32,6 +32,7 @@ namespace GeneXus.Programs {
 						AV458CROrc1OSR = (String)(args[2]) ;
 						Gx_msg = (String)(args[3]) ;
 					}
+					AV448OK2 = "S";
 					if ( StringUtil.StrCmp(StringUtil.RTrim( Gx_msg), "") != 0 )
 					{
 						AV448OK2 = "N";
