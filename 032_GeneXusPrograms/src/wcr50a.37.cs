@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
                   refreshArray("Vparametros");
                   AV312VParametros[1] = StringUtil.Str( AV502VlrAux, 12, 2);
                   refreshArray("Vparametros");
-                  AV312VParametros[2] = StringUtil.Str( AV46CRMov2VlrEntPag, 12, 2);
+                  AV312VParametros[2] = StringUtil.Str( AV502VlrAux, 12, 2);
                   refreshArray("Vparametros");
                   args = new Object[] {(short)5, AV312VParametros, AV142CMFilModImpFis, AV147Retorno} ;
                   ClassLoader.Execute("fldout4","GeneXus.Programs.pimpfis01", new Object[] {context, remoteHandle, base.context}, "execute", args);
