@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
                      // Days overdue are counted from the first open date to Gx_date. If that date
                      // comes after today, the result is negative and is set to 0. The cast to
                      // short cannot hold spans longer than about 32767 days.
-                     AV286QtdDiaAtr = (short)(DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe));
+                     AV286QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe));
                      edtavQtddiaatr.setValue( (short)(AV286QtdDiaAtr));
                      if ( AV286QtdDiaAtr < 0 )
                      {
