@@ -100,7 +100,7 @@ namespace GeneXus.Programs {
             // characters 2 to 6.
             if ( AV235CMFilCli == 16 )
             {
-               AV304CRCliMesCli = (short)(NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 5), "."));
+               AV304CRCliMesCli = (short)(( StringUtil.StrCmp(StringUtil.Substring( AV15ProCha, 1, 1), "M") == 0 ) ? NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 5), ".") : 0);
                if ( ( StringUtil.StrCmp(StringUtil.Substring( AV15ProCha, 1, 1), "M") == 0 ) && ( AV304CRCliMesCli != 0 ) )
                {
                   AV250TipVdaAux = StringUtil.Trim( AV15ProCha);
@@ -898,6 +898,7 @@ namespace GeneXus.Programs {
                                  {
                                     AV15ProCha = "";
                                     edtavProcha.setValue( AV15ProCha);
+                                    AV437ConPro = "N";
                                  }
                               }
                               else
@@ -1037,7 +1038,7 @@ namespace GeneXus.Programs {
                                  AV340PosDes = (short)(AV340PosDes-1);
                                  AV318Char15 = StringUtil.Substring( AV15ProCha, 1, AV340PosDes);
                                  AV318Char15 = StringUtil.StringReplace( AV318Char15, ".", ",");
-                                 AV341CRMov4PerDescAux = NumberUtil.Val( AV318Char15, ".");
+                                 AV341CRMov4PerDescAux = NumberUtil.Val( AV318Char15, ",");
                                  AV340PosDes = (short)(AV340PosDes+2);
                                  AV9CEProCod = 0;
                                  AV15ProCha = "";
@@ -1538,7 +1539,7 @@ namespace GeneXus.Programs {
                                  {
                                     if ( StringUtil.StrCmp(AV804RetDigCom, "S") == 0 )
                                     {
-                                       AV805Nro4 = (short)(NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 10), "."));
+                                       AV805Nro4 = (short)(NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 10), ".") % 10000);
                                        AV806Char4 = StringUtil.Str( (decimal)(AV805Nro4), 4, 0);
                                        AV806Char4 = StringUtil.Substring( AV806Char4, 2, 3);
                                        AV301Nro3 = (short)(NumberUtil.Val( AV806Char4, "."));
@@ -1868,7 +1869,7 @@ namespace GeneXus.Programs {
                                        edtavDtaultcom.setValue( AV41DtaUltCom );
                                        AV126PreVisPrz = "P";
                                        lblTippre.setCaption( AV727DesPrazo);
-                                       AV286QtdDiaAtr = (short)(DateTimeUtil.DDiff(Gx_date, AV40DtaPriAbe));
+                                       AV286QtdDiaAtr = (short)(( DateTime.MinValue==AV40DtaPriAbe ) ? 0 : DateTimeUtil.DDiff(Gx_date, AV40DtaPriAbe));
                                        edtavQtddiaatr.setValue( AV286QtdDiaAtr );
                                        if ( AV286QtdDiaAtr < 0 )
                                        {
