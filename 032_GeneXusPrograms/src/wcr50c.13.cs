@@ -344,8 +344,8 @@ namespace GeneXus.Programs
 							if ( StringUtil.StrCmp(AV131Operacao, "E") == 0 )
 							{
 								// Customer codes 1 and below are the walk-in customer. When that
-								// is not allowed, the sale is refused. Values are restored only in
-								// mode "S", even though mode "A" also changed them.
+								// is not allowed, the sale is refused. Values are restored in modes
+								// "S" and "A", since both changed them.
 								if ( ( StringUtil.StrCmp(AV692Permitir_Codigo_1, "N") == 0 ) && ( AV38CRCliCod <= 1 ) )
 								{
 									args = new Object[] {(short)99, "NÃO PERMITIDO VENDER PARA O CLIENTE 1 (VENDA A VISTA)", "HABILITADO PARÂMETRO 60 DA VENDA !!!", "", "", "", "(Linha 2787)", AV908Pgmname} ;
@@ -354,7 +354,7 @@ namespace GeneXus.Programs
 									{
 										AV908Pgmname = (string)(args[7]) ;
 									}
-									if ( StringUtil.StrCmp(AV724CMPM1ScUsa, "S") == 0 )
+									if ( ( StringUtil.StrCmp(AV724CMPM1ScUsa, "S") == 0 ) || ( StringUtil.StrCmp(AV724CMPM1ScUsa, "A") == 0 ) )
 									{
 										AV60CRMov2VlrOrg = AV739PrmCRMov2VlrOrg;
 										edtavCrmov2vlrorg.setValue(AV60CRMov2VlrOrg);
