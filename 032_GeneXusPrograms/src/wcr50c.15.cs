@@ -118,9 +118,9 @@ namespace GeneXus.Programs {
 						edtavDtaultcom.setValue( AV41DtaUltCom );
 						// DDiff from Gx_date back to AV40DtaPriAbe gives the number of days the
 						// oldest open item is overdue. A first-open date in the future comes out
-						// negative and is clamped to 0 just below. A DateTime.MinValue date gives
-						// a very large difference, and the short cast does not check for overflow.
-						AV286QtdDiaAtr = (short)(DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
+						// negative and is clamped to 0 just below. A DateTime.MinValue date means
+						// there is no open item, so it counts as 0 days.
+						AV286QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
 						edtavQtddiaatr.setValue( AV286QtdDiaAtr );
 						if ( AV286QtdDiaAtr < 0 )
 						{
@@ -155,10 +155,10 @@ namespace GeneXus.Programs {
 					// S742) and does nothing more.
 					if ( ( AV27CRMov2VlrProd > Convert.ToDecimal( 0 )) && ( String.IsNullOrEmpty(StringUtil.RTrim( AV15ProCha)) ) && ( StringUtil.StrCmp(AV30Flag, "S") == 0 ) )
 					{
-						// This is read after S172 and S742, so customer code 1 set above still
-						// counts as "no customer" here. Payment is skipped unless a real customer
-						// code greater than 1 is present.
-						if ( AV38CRCliCod > 1 )
+						// This is read after S172 and S742, so customer code 1 set above counts
+						// as a customer here. Payment is skipped unless a customer code greater
+						// than 0 is present.
+						if ( AV38CRCliCod > 0 )
 						{
 							edtavProcha.setEnabled( 0);
 							if ( AV485PerDscTel > Convert.ToDecimal( 0 ) )
