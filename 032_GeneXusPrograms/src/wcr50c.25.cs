@@ -276,8 +276,8 @@ namespace GeneXus.Programs {
             args = new Object[] {(short)3,"","","","","","","","","","",} ;
             ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context ,remoteHandle ,base.context }, "execute", args);
             // The loop repeats while wcm0a returns an empty user name, so startup cannot go on
-            // without a valid user. Note that the caption later shows AV226CMUsuNom and not
-            // AV314UsuNomAux.
+            // without a valid user. The caption later shows AV226CMUsuNom, which takes the name
+            // entered here.
             while ( StringUtil.StrCmp(AV314UsuNomAux, "") == 0 )
             {
                if ( StringUtil.StrCmp(AV517TecladoGertec, "S") == 0 )
@@ -318,6 +318,7 @@ namespace GeneXus.Programs {
                   }
                }
             }
+            AV226CMUsuNom = AV314UsuNomAux;
             // evlavo67a is called with operation 2 once the password prompt has ended, which reverses
             // the operation-3 call made before the loop.
             args = new Object[] {(short)2,"","","","","","","","","","",} ;
