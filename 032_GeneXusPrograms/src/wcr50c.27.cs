@@ -153,8 +153,9 @@ namespace GeneXus.Programs {
             AV544CRMov4IDEPCN = A1232CETM2PCNID;
             AV643Valor_Veio_Etiqueta = A6439CETM2VdaAu;
             AV681Recalcular_Impostos = "S";
-            // AV448OK2 starts at "1" and is set to "2" here, so the undiscounted total only takes
-            // the first row read, not every row.
+            // AV448OK2 is set to "1" for each row and to "2" here, so the undiscounted total takes
+            // every row read.
+            AV448OK2 = "1";
             if ( StringUtil.StrCmp(AV448OK2, "1") == 0 )
             {
                AV448OK2 = "2";
