@@ -192,6 +192,8 @@ namespace GeneXus.Programs {
             AV679CRMov4PerImp = (decimal)(args[10]);
          }
          edtavCrmov4qtd.setValue(AV13CRMov4Qtd);
+         args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""} ;
+         ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
       }
 
       protected void S722( )
@@ -224,6 +226,7 @@ namespace GeneXus.Programs {
             refreshArray("Vlistaaux2");
             GX_I = (int)(GX_I+1);
          }
+         AV83PosVet = 1;
          /* Using cursor W00FY32 */
          pr_default.execute(29, new Object[] {AV17CMEmpCod, AV70CXCxaCheOut});
          while ( (pr_default.getStatus(29) != 101) )
