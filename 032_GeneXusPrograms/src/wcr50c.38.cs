@@ -232,8 +232,8 @@ namespace GeneXus.Programs {
 			{
 				AV14PosMul = (short)(AV14PosMul-1);
 				AV318Char15 = StringUtil.Substring( AV15ProCha, 1, AV14PosMul);
-				// The dot is turned into a comma before the text is converted to the quantity.
-				AV318Char15 = StringUtil.StringReplace( AV318Char15, ".", ",");
+				// A comma is turned into a dot before the text is converted to the quantity.
+				AV318Char15 = StringUtil.StringReplace( AV318Char15, ",", ".");
 				AV287CRMov4QtdAux = NumberUtil.Val( AV318Char15, ".");
 				// The position is moved from the last quantity character past the '*' to the first
 				// code character. For "12*789" it goes 3 -> 2 -> 4.
