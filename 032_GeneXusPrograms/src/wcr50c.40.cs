@@ -80,7 +80,7 @@ namespace GeneXus.Programs
                   refreshArray("Vparametros") ;
                   AV312VParametros[1] = StringUtil.Str( AV502VlrAux, 12, 2);
                   refreshArray("Vparametros") ;
-                  AV312VParametros[2] = StringUtil.Str( AV46CRMov2VlrEntPag, 12, 2);
+                  AV312VParametros[2] = StringUtil.Str( AV502VlrAux, 12, 2);
                   refreshArray("Vparametros") ;
                   args = new Object[] {(short)5,(String[])AV312VParametros,(short)AV142CMFilModImpFis,(short)AV147Retorno} ;
                   ClassLoader.Execute("fldout4","GeneXus.Programs.pimpfis01", new Object[] {context ,remoteHandle, base.context}, "execute", args);
@@ -128,10 +128,17 @@ namespace GeneXus.Programs
          {
             GXutil.msg( me(), AV908Pgmname+" LINHA 10414");
          }
-         // The approximate-tax percentage divides by the sale total with no zero check, so a zero
-         // AV60CRMov2VlrOrg throws here; the result is rounded to 2 places, e.g. 12.34 of tax on
+         // The approximate-tax percentage divides by the sale total, and a zero
+         // AV60CRMov2VlrOrg gives 0; the result is rounded to 2 places, e.g. 12.34 of tax on
          // 100.00 gives 12.34.
-         AV640CRMov2PerImp = NumberUtil.Round( AV638Crmov2vrtimp/ (decimal)(AV60CRMov2VlrOrg)*new decimal(100), 2);
+         if ( (decimal)(AV60CRMov2VlrOrg) != Convert.ToDecimal( 0) )
+         {
+            AV640CRMov2PerImp = NumberUtil.Round( AV638Crmov2vrtimp/ (decimal)(AV60CRMov2VlrOrg)*new decimal(100), 2);
+         }
+         else
+         {
+            AV640CRMov2PerImp = 0;
+         }
          if ( StringUtil.StrCmp(AV659Debug, "3") == 0 )
          {
             GXutil.msg( me(), AV908Pgmname+" LINHA 10422");
