@@ -992,6 +992,12 @@ namespace GeneXus.Programs {
 											{
 												AV15ProCha = "";
 												((com.genexus.ui.GUIObject)edtavProcha).setValue( AV15ProCha);
+												AV9CEProCod = 0;
+												AV19CEProPre1Tab = 0;
+												edtavCepropre1tab.setValue( AV19CEProPre1Tab);
+												AV157CRMov4VlrUntCor = 0;
+												AV437ConPro = "N";
+												AV455CEProFabAux = "";
 											}
 										}
 										else
