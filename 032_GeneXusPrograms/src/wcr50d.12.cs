@@ -372,9 +372,9 @@ namespace GeneXus.Programs
                            {
                               AV912Pgmname = (String)(args[7]);
                            }
-                           // Only the "S" mode restores the totals on this refusal. The "A" mode
-                           // keeps its discounted totals.
-                           if ( StringUtil.StrCmp(AV728CMPM1ScUsa, "S") == 0 )
+                           // Both discount modes restore the totals on this refusal, so the
+                           // promotion discount does not stack on the next checkout.
+                           if ( ( StringUtil.StrCmp(AV728CMPM1ScUsa, "S") == 0 ) || ( StringUtil.StrCmp(AV728CMPM1ScUsa, "A") == 0 ) )
                            {
                               AV60CRMov2VlrOrg = AV743PrmCRMov2VlrOrg;
                               edtavCrmov2vlrorg.setValue( AV60CRMov2VlrOrg);
