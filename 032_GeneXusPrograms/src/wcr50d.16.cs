@@ -474,6 +474,10 @@ namespace GeneXus.Programs
                      AV377OK1 = "S";
                   }
                }
+               else
+               {
+                  AV377OK1 = "S";
+               }
             }
             else if ( ( StringUtil.StrCmp(StringUtil.Trim( A3196CRCliCPF), "") == 0 ) && ( StringUtil.StrCmp(StringUtil.Trim( A3178CRCliCGC1), "") == 0 ) && ( StringUtil.StrCmp(AV635Exigir_CPF_Cliente, "G") == 0 ) )
             {
