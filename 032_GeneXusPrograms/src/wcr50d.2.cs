@@ -1690,9 +1690,9 @@ namespace GeneXus.Programs
 								}
 							}
 							// The stock field is shown again only when slot 29 is not "N". This is
-							// the index read earlier from the WCR50A set, but AV243CMPrgCmp now
+							// the value Gx_msg kept from the WCR50A set, since AV243CMPrgCmp now
 							// holds the WCR50AAUX set.
-							if ( StringUtil.StrCmp(AV243CMPrgCmp[29], "N") != 0 )
+							if ( StringUtil.StrCmp(Gx_msg, "N") != 0 )
 							{
 								edtavCeprofqtdatu.setVisible( 1 );
 							}
