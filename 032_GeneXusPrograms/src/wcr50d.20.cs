@@ -321,7 +321,7 @@ namespace GeneXus.Programs {
             }
             edtavCepropre1tab.setValue( AV19CEProPre1Tab );
             AV523MsgTeclado2 = StringUtil.Str( AV13CRMov4Qtd, 9, 3) + " X " + AV572CEProPVU1 + " = " + StringUtil.Str( AV26TotPro, 12, 2);
-            args = new Object[] {(short)(2), "", ""} ;
+            args = new Object[] {(short)(7), AV522MsgTeclado1, AV523MsgTeclado2} ;
             ClassLoader.Execute("fldout3","GeneXus.Programs.wwap025", new Object[] {context, remoteHandle, base.context}, "execute", args);
          }
          // When the price-direct flag is set and the menu is not option "5", the screen goes back
