@@ -74,6 +74,7 @@ namespace GeneXus.Programs
 						}
 					}
 				}
+				AV226CMUsuNom = AV316UsuNomAux;
 				args = new Object[] {(short)2, "", "", "", "", "", "", "", "", "", ""};
 				ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
 			}
