@@ -410,6 +410,10 @@ public partial class wcr50d : GXWorkpanel {
 						AV69CRMov2VlrDesc = (decimal)(AV69CRMov2VlrDesc-A3810CROrc2Qtd*A3820CROrc2VlrD);
 						edtavCrmov2vlrdesc.setValue( AV69CRMov2VlrDesc );
 					}
+					if ( AV83PosVet > 495 )
+					{
+						if (true) break;
+					}
 					pr_default.readNext(24);
 				}
 				pr_default.close(24);
