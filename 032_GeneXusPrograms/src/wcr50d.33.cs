@@ -274,6 +274,7 @@ namespace GeneXus.Programs {
 				if ( ( StringUtil.StrCmp(AV375UsrNomAux, "SUPERVISOR") == 0 ) || ( StringUtil.StrCmp(AV512CMUsuFun, "S") == 0 ) || ( StringUtil.StrCmp(AV512CMUsuFun, "G") == 0 ) )
 				{
 					AV868Aux_CRMov2VlrOrg = AV60CRMov2VlrOrg;
+					AV865Ficha = 0;
 					// Unlike E115VFZ2, the description goes in empty and is not read back, and
 					// AV31CMEmpNomFa is not passed at all.
 					args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV865Ficha, "", AV868Aux_CRMov2VlrOrg, "", "", (short)(2), AV228UsuNom} ;
@@ -289,24 +290,27 @@ namespace GeneXus.Programs {
 					edtavCmempcod.setValue( AV17CMEmpCod ) ;
 					edtavCmfilcod.setValue( AV18CMFilCod ) ;
 					edtavUsunom.setValue( AV228UsuNom ) ;
-					// pcr08k1 runs with whatever folio number the picker left in AV865Ficha. No
-					// positive-number check is made here, unlike in E115VFZ2.
-					args = new Object[] {AV17CMEmpCod, AV865Ficha, AV228UsuNom} ;
-					ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr08k1", new Object[] {context, remoteHandle, base.context}, "execute", args);
-					if ( ( args != null ) && ( args.Length == 3 ) )
+					// pcr08k1 runs only when the picker returns a positive folio number, as in
+					// E115VFZ2.
+					if ( AV865Ficha > 0 )
 					{
-						AV17CMEmpCod = (short)(args[0]) ;
-						AV865Ficha = (long)(args[1]) ;
-						AV228UsuNom = (string)(args[2]) ;
-					}
-					edtavCmempcod.setValue( AV17CMEmpCod ) ;
-					edtavUsunom.setValue( AV228UsuNom ) ;
-					// Code 10 selects which message wcm08h1 shows after the close.
-					args = new Object[] {(short)(10), "", "", "", "", "", "", AV912Pgmname} ;
-					ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
-					if ( ( args != null ) && ( args.Length == 8 ) )
-					{
-						AV912Pgmname = (string)(args[7]) ;
+						args = new Object[] {AV17CMEmpCod, AV865Ficha, AV228UsuNom} ;
+						ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr08k1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+						if ( ( args != null ) && ( args.Length == 3 ) )
+						{
+							AV17CMEmpCod = (short)(args[0]) ;
+							AV865Ficha = (long)(args[1]) ;
+							AV228UsuNom = (string)(args[2]) ;
+						}
+						edtavCmempcod.setValue( AV17CMEmpCod ) ;
+						edtavUsunom.setValue( AV228UsuNom ) ;
+						// Code 10 selects which message wcm08h1 shows after the close.
+						args = new Object[] {(short)(10), "", "", "", "", "", "", AV912Pgmname} ;
+						ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+						if ( ( args != null ) && ( args.Length == 8 ) )
+						{
+							AV912Pgmname = (string)(args[7]) ;
+						}
 					}
 				}
 				else
