@@ -204,6 +204,7 @@ namespace GeneXus.Programs
 				refreshArray("Vlistaaux2");
 				GX_I = (int)(GX_I+1);
 			}
+			AV83PosVet = 1;
 			/* Using cursor W00FZ32 */
 			pr_default.execute(29, new Object[] {AV17CMEmpCod, AV70CXCxaCheOut});
 			while ( (pr_default.getStatus(29) != 101) )
