@@ -124,7 +124,7 @@ namespace GeneXus.Programs {
             }
             // Days since the oldest open purchase, for example today minus a date 10 days earlier
             // gives 10.
-            AV287QtdDiaAtr = (short)(DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe)) ;
+            AV287QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe)) ;
             ((com.genexus.ui.GUIObject)(edtavQtddiaatr)).setValue((long)(AV287QtdDiaAtr));
             // A first-open date after today would give a negative count, so it is clamped to zero.
             if ( AV287QtdDiaAtr < 0 )
