@@ -134,7 +134,7 @@ namespace GeneXus.Programs
 				// ordinary input.
 				if ( AV235CMFilCli == 16 )
 				{
-					AV305CRCliMesCli = (short)(NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 5), "."));
+					AV305CRCliMesCli = (short)(StringUtil.StrCmp(StringUtil.Substring( AV15ProCha, 1, 1), "M")==0 ? NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 5), ".") : 0);
 					if ( ( StringUtil.StrCmp(StringUtil.Substring( AV15ProCha, 1, 1), "M") == 0 ) && ( AV305CRCliMesCli != 0 ) )
 					{
 						AV250TipVdaAux = StringUtil.Trim( AV15ProCha);
@@ -1118,7 +1118,7 @@ namespace GeneXus.Programs
 											AV342PosDes -= 1;
 											AV320Char15 = StringUtil.Substring( AV15ProCha, 1, AV342PosDes);
 											AV320Char15 = StringUtil.StringReplace( AV320Char15, ".", ",");
-											AV343CRMov4PerDescAux = NumberUtil.Val( AV320Char15, ".");
+											AV343CRMov4PerDescAux = NumberUtil.Val( AV320Char15, ",");
 											AV342PosDes += 2;
 											AV9CEProCod = 0;
 											AV15ProCha = "";
@@ -2040,11 +2040,11 @@ namespace GeneXus.Programs
 													edtavCrclicod.setValue( AV38CRCliCod );
 													edtavDtapriabe.setValue( AV40DtaPriAbe );
 													edtavDtaultcom.setValue( AV41DtaUltCom );
-													// On the block path AtrasoOk keeps its previous
-													// value, so the closing steps may still run if an
-													// earlier keystroke set it to "S".
+													// On the block path AtrasoOk is set to "N", so the
+													// closing steps do not run.
 													if ( ( ! ( AV40DtaPriAbe == DateTime.MinValue ) ) && ( DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe) > AV880CMFilQtdBloCliAtr ) && ( AV880CMFilQtdBloCliAtr != 0 ) && ( AV605CRCliCon != 1 ) && ( AV605CRCliCon != 9 ) )
 													{
+														AV881AtrasoOk = "N";
 														args = new Object[] {(short)(99), "", "VENDA NÃO PERMITIDA", "CLIENTE EM ATRASO!!!", "", "(Informar a Senha do Supervisor)", "", AV912Pgmname};
 														ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, context}, "execute", args);
 														if ( ( args != null ) && ( args.Length == 8 ) )
