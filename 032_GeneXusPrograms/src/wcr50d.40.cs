@@ -512,6 +512,10 @@ public partial class wcr50d : GXWorkpanel
                   }
                }
             }
+            else
+            {
+               AV452OK2 = "S";
+            }
             // Forces the loop to end after the first match or empty entry.
             AV383Cnt = 500;
          }
