@@ -77,9 +77,8 @@ namespace GeneXus.Programs {
                   refreshArray("Vparametros");
                   AV314VParametros[1] = StringUtil.Str( AV506VlrAux, 12, 2);
                   refreshArray("Vparametros");
-                  // The third parameter carries the down-payment value, not the remaining amount,
-                  // for this second payment line.
-                  AV314VParametros[2] = StringUtil.Str( AV46CRMov2VlrEntPag, 12, 2);
+                  // The third parameter carries the remaining amount for this second payment line.
+                  AV314VParametros[2] = StringUtil.Str( AV506VlrAux, 12, 2);
                   refreshArray("Vparametros");
                   args = new Object[] {(short)(5),AV314VParametros,AV142CMFilModImpFis,AV147Retorno} ;
                   ClassLoader.Execute("fldout4","GeneXus.Programs.pimpfis01", new Object[] { context, remoteHandle, context},"execute", args);
