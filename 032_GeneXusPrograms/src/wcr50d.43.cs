@@ -165,11 +165,14 @@ namespace GeneXus.Programs
 								this.args= new Object[] {AV17CMEmpCod,AV44SgPrgNom,AV725UsuAux,AV37AcesOK}; GeneXus.Metadata.ClassLoader.Execute( "fldcmpro", "GeneXus.Programs.evlavo07a", new Object[] { context,remoteHandle, base.context}, "execute", args); if ( ( args!=null ) && ( args.Length == 4 ) ) {AV17CMEmpCod = (short)(((short)args[0])) ; AV44SgPrgNom = (string)(((string)args[1])) ; AV725UsuAux = (string)(((string)args[2])) ; AV37AcesOK = (string)(((string)args[3])) ; };
 								edtavCmempcod.setValue(AV17CMEmpCod);
 								// Under rule A the sale is cleared only when the access check
-								// returns "S"; otherwise AV377OK1 keeps whatever value it had
-								// before.
+								// returns "S"; otherwise AV377OK1 is set to "N".
 								if ( StringUtil.StrCmp(AV37AcesOK, "S") == 0 )
 								{
 									AV377OK1 = "S";
+								}
+								else
+								{
+									AV377OK1 = "N";
 								}
 							}
 							else
