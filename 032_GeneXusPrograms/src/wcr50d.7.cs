@@ -147,10 +147,10 @@ namespace GeneXus.Programs {
                edtavDtaultcom.setValue( AV41DtaUltCom );
                // The overdue day count is today minus the first open date. Example: today 10/03
                // and first open 01/03 give 9.
-               AV287QtdDiaAtr = (short)(DateTimeUtil.DDiff( Gx_date,AV40DtaPriAbe));
+               AV287QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff( Gx_date,AV40DtaPriAbe));
                edtavQtddiaatr.setValue( (long)(AV287QtdDiaAtr) );
-               // A first open date in the future, or one still at MinValue, can make the
-               // difference negative or too large. A negative count is shown as 0.
+               // A first open date in the future makes the difference negative. A negative
+               // count is shown as 0.
                if ( AV287QtdDiaAtr < 0 )
                {
                   AV287QtdDiaAtr = 0;
