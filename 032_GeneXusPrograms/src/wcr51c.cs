@@ -651,6 +651,8 @@ namespace GeneXus.Programs {
                      AV46DB = "D";
                      AV45CRMov2Sit = 5;
                   }
+                  A2802CRMovDta = AV13CRMovDta;
+                  A2803CRMovSeq = AV14CRMovSeq;
                   args = new Object[] {AV7Ec, AV8FilCod, A2802CRMovDta, A2803CRMovSeq, AV46DB, AV45CRMov2Sit, AV6UsuNom} ;
                   ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo80g", new Object[] {context, remoteHandle, base.context}, "execute", args);
                   if ( ( args != null ) && ( args.Length == 7 ) )
@@ -673,9 +675,8 @@ namespace GeneXus.Programs {
                      AV7Ec = (short)(args[0]) ;
                      AV8FilCod = (short)(args[1]) ;
                      // A2802CRMovDta and A2803CRMovSeq are the sale keys passed to evlavo80g, pcr91a
-                     // and wcr51a. They were last written by whichever cursor ran most recently
-                     // (W00YI2 in standAlone, W00YI3 in S132 or W00YI4 in S142), so changing the
-                     // cursor order changes which sale gets updated and printed.
+                     // and wcr51a. They are taken from the current sale keys (AV13CRMovDta and
+                     // AV14CRMovSeq) just before evlavo80g is called.
                      A2802CRMovDta = (DateTime)(args[2]) ;
                      A2803CRMovSeq = (int)(args[3]) ;
                      AV34V_MsgCRMov8 = (String[])(args[4]) ;
