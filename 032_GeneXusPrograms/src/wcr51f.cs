@@ -828,6 +828,8 @@ namespace GeneXus.Programs {
 			}
 			edtavCeprocod.setValue( AV10Ceprocod );
 			edtavUsunom.setValue( AV6UsuNom );
+			AV17CEProCodBar = AV16ProCodBar ;
+			edtavCeprocodbar.setValue( AV17CEProCodBar );
 			GXRefreshCommand();
 		}
 
@@ -1103,10 +1105,10 @@ namespace GeneXus.Programs {
 					CallToledo( 2);
 				}
 				// The quantity field is a long, so the cast to long drops any fraction of the
-				// decimal weight before the total is computed.
+				// decimal weight. The total is computed from the weight itself.
 				AV22Quantidade = (long)(AV34PesoToledo) ;
 				edtavQuantidade.setValue( AV22Quantidade );
-				AV23VlrTot = (decimal)(AV22Quantidade*A554CEProPre1T) ;
+				AV23VlrTot = (decimal)(AV34PesoToledo*A554CEProPre1T) ;
 				edtavVlrtot.setValue( AV23VlrTot );
 			}
 			else
