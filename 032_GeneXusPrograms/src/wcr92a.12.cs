@@ -283,7 +283,10 @@ namespace GeneXus.Programs {
                {
                   // Same markup formula, but based on the invoice cost (AV187CustoLiq). This
                   // branch is taken when the mode is not "U" or the product cost is zero or less.
-                  AV166MrgLuc = (decimal)(((AV112PrePro-AV187CustoLiq)/ (decimal)(AV187CustoLiq))*100);
+                  if ( AV187CustoLiq != Convert.ToDecimal( 0 ) )
+                  {
+                     AV166MrgLuc = (decimal)(((AV112PrePro-AV187CustoLiq)/ (decimal)(AV187CustoLiq))*100);
+                  }
                }
                // A price below cost gives a negative margin. Both margin and price are then reset
                // to zero rather than keeping a loss-making price.
