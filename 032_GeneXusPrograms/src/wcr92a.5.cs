@@ -169,7 +169,7 @@ namespace GeneXus.Programs {
                }
                if ( ( AV257MargemLucro == Convert.ToDecimal( 0 )) )
                {
-                  AV166MrgLuc = 0;
+                  AV166MrgLuc = AV169TabMrgPro[AV29Idx-1];
                }
                else
                {
