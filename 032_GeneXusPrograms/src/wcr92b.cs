@@ -759,12 +759,20 @@ namespace GeneXus.Programs {
 					AV62ForCEP = StringUtil.Trim( AV31DadosXML[14-1]);
 					AV63ForFone = StringUtil.Trim( AV31DadosXML[17-1]);
 					AV64ForIE = StringUtil.Trim( AV31DadosXML[18-1]);
-					// When a key is typed, only files whose note number equals the key's numeric
-					// value are added to the grid. The totals above are still accumulated for
-					// every file read.
+					// When a key is typed, only files whose note number matches it are added to
+					// the grid. A 44-digit access key is matched by its nNF part (positions
+					// 26-34); any other value by its numeric value. The totals above are still
+					// accumulated for every file read.
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV52ChaveNFe)) )
 					{
-						if ( AV44NumNF == NumberUtil.Val( StringUtil.Trim( AV52ChaveNFe), ".") )
+						if ( StringUtil.Len( StringUtil.Trim( AV52ChaveNFe)) == 44 )
+						{
+							if ( AV44NumNF == NumberUtil.Val( StringUtil.Substring( StringUtil.Trim( AV52ChaveNFe), 26, 9), ".") )
+							{
+								subSf1.loadCommand();
+							}
+						}
+						else if ( AV44NumNF == NumberUtil.Val( StringUtil.Trim( AV52ChaveNFe), ".") )
 						{
 							subSf1.loadCommand();
 						}
