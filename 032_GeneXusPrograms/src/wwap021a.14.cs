@@ -50,7 +50,8 @@ namespace GeneXus.Programs
          AV168CRChAOrg = "";
          // AV365OK1 is the gate for building the instalments further down. Each check below may
          // set it to "N". A supervisor authorisation may set it back to "S", so the last check
-         // that runs decides the outcome.
+         // that runs decides the outcome, except for the situation 8 rule, which is applied again
+         // after the authorisations.
          AV365OK1 = "S";
          // Situation 8 must use exactly two instalments unless the whole sale is free
          // (AV454TudoGratis "S"). No authorisation is offered here, so the only way past this is
@@ -154,6 +155,10 @@ namespace GeneXus.Programs
                AV365OK1 = "S";
             }
          }
+         if ( ( AV200CRMov2Sit == 8 ) && ( AV437QtdPar != 2 ) && ( StringUtil.StrCmp(AV454TudoGratis, "N") == 0 ) )
+         {
+            AV365OK1 = "N";
+         }
          base.context.msgStatus( AV631Pgmname+" LINHA 1135");
          if ( StringUtil.StrCmp(AV365OK1, "S") == 0 )
          {
@@ -249,7 +254,10 @@ namespace GeneXus.Programs
                      if ( ! GXutil.Confirmed )
                      {
                         setFocus( cmbavQtdpar);
+                        AV365OK1 = "N";
                      }
+                     else
+                     {
                      // This builds the single instalment directly: position 1, the first due date,
                      // the full sale value and the cheque number. The item is cloned on Add
                      // because the same AV614SDTCRMov3Item object is reused for every instalment.
@@ -285,6 +293,7 @@ namespace GeneXus.Programs
                      if (returnInSub) return;
                      base.context.msgStatus( AV631Pgmname+" LINHA 1186");
                      AV365OK1 = "N";
+                     }
                   }
                }
                else if ( StringUtil.StrCmp(AV456UsaCredito, "S") == 0 )
