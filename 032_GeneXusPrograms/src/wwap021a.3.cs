@@ -325,8 +325,8 @@ namespace GeneXus.Programs {
          else
          {
             // Margin in percent is (1 - cost / sale) * 100. For example, cost 60 and sale 100 give
-            // 40. A sale value of 0 makes the division throw.
-            AV357MrgFin2 = (1-AV201CRMov2VlrCPr/ (decimal)(AV205CRMov2VlrOrg))*100;
+            // 40. A sale value of 0 shows a margin of 0.
+            AV357MrgFin2 = ( ( AV205CRMov2VlrOrg == Convert.ToDecimal( 0 )) ? 0 : (1-AV201CRMov2VlrCPr/ (decimal)(AV205CRMov2VlrOrg))*100 );
             edtavMrgfin2.setValue( AV357MrgFin2 );
          }
          // A positive customer-type discount takes priority over the passed discount percentage.
