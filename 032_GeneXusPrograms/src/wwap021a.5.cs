@@ -54,10 +54,13 @@ namespace GeneXus.Programs {
                // Percent discount = (1 - final / products) * 100. For example, products 200.00 and
                // final 170.00 give (1 - 0.85) * 100 = 15.00 %. A final above the products gives a
                // negative percent, which means a surcharge. This runs only when AV11CalcAut is not
-               // "S". Otherwise the percent already on screen is kept and used for every check
-               // below.
-               AV199CRMov2PerDesc = (decimal)((1-AV205CRMov2VlrOrg/(decimal)(AV206CRMov2VlrProd))*100);
-               edtavCrmov2perdesc.setValue( AV199CRMov2PerDesc );
+               // "S" and the products' value is not zero. Otherwise the percent already on screen
+               // is kept and used for every check below.
+               if ( AV206CRMov2VlrProd != 0 )
+               {
+                  AV199CRMov2PerDesc = (decimal)((1-AV205CRMov2VlrOrg/(decimal)(AV206CRMov2VlrProd))*100);
+                  edtavCrmov2perdesc.setValue( AV199CRMov2PerDesc );
+               }
             }
             if ( StringUtil.StrCmp(AV322Debug, "P") == 0 )
             {
