@@ -82,20 +82,20 @@ namespace GeneXus.Programs {
                AV627Ano = (short)(DateTimeUtil.Year( Gx_date));
                AV615Mes = (short)(DateTimeUtil.Month( Gx_date));
                // February with a fixed day above 28 cannot be built with YMDToD. It takes the last
-               // day of the current February and does not move it a month ahead, unlike the branch
-               // below.
+               // day of the current February (of next month when today is that day) and does not
+               // move it a month ahead, unlike the branch below.
                if ( AV615Mes == 2 && AV626DiaVctFix > 28 )
                {
-                  AV334DtaPriVct = DateTimeUtil.DateEndOfMonth( Gx_date);
+                  AV334DtaPriVct = DateTimeUtil.DateEndOfMonth( DateTimeUtil.DAdd( Gx_date, 1));
                   edtavDtaprivct.setValue( AV334DtaPriVct );
                }
                else
                {
-                  // Day 31 also takes the end of the current month rather than next month, so a
-                  // month with 30 days is never asked for day 31.
+                  // Day 31 also takes the end of the current month (of next month when today is
+                  // that day), so a month with 30 days is never asked for day 31.
                   if ( AV626DiaVctFix == 31 )
                   {
-                     AV334DtaPriVct = DateTimeUtil.DateEndOfMonth( Gx_date);
+                     AV334DtaPriVct = DateTimeUtil.DateEndOfMonth( DateTimeUtil.DAdd( Gx_date, 1));
                      edtavDtaprivct.setValue( AV334DtaPriVct );
                   }
                   else
