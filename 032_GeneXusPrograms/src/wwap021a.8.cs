@@ -518,7 +518,7 @@ public partial class wwap021a : com.genexus.ui.GXWorkpanel
                      // For pharmacy sales (situation 8), the first instalment may not move from
                      // the computed value by more than 0.01. It may fall below that value only
                      // when AV454TudoGratis is not "N".
-                     AV569VlrAux = AV573VlrPriPar - AV519Vlr01;
+                     AV569VlrAux = AV519Vlr01 - AV573VlrPriPar;
                      if ( ( AV569VlrAux > .01m ) || ( ( AV569VlrAux < -.01m ) && ( StringUtil.StrCmp(AV454TudoGratis, "N") == 0 ) ) )
                      {
                         GXutil.msg( me(), "* E R R O * Venda FARMÁCIA POPULAR, Não Pode Alterar o Valor das Parcelas !!! (WAP021)");
