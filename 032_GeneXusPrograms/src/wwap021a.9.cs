@@ -287,7 +287,7 @@ namespace GeneXus.Programs
 				if ( ( AV362NroAux == 2 ) && ( AV341Idx < AV362NroAux ) )
 				{
 					// The last installment is not given an even share. S282 sets it to
-					// AV207CRMov2VTF minus the item values numbered above it.
+					// AV207CRMov2VTF minus the item values numbered below it.
 					if ( AV362NroAux == AV437QtdPar )
 					{
 						S282 ();
@@ -501,7 +501,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Computes AV574VlrTotUltPar as AV207CRMov2VTF minus the sum of AV613SDTCRMov3 items whose
-		/// number is greater than AV362NroAux. It depends on AV362NroAux being set by the caller's
+		/// number is less than AV362NroAux. It depends on AV362NroAux being set by the caller's
 		/// loop.
 		/// </summary>
 		protected void S282( )
@@ -512,7 +512,7 @@ namespace GeneXus.Programs
 			while ( AV649GXV5 <= AV613SDTCRMov3.Count )
 			{
 				AV614SDTCRMov3Item = (SdtSdtCRMov3_SdtCRMov3Item)AV613SDTCRMov3.Item(AV649GXV5);
-				if ( AV362NroAux < AV614SDTCRMov3Item.gxTpr_Crmov3par )
+				if ( AV362NroAux > AV614SDTCRMov3Item.gxTpr_Crmov3par )
 				{
 					AV608AV122 = (decimal)(AV608AV122+AV614SDTCRMov3Item.gxTpr_Crmov3vlrorg);
 				}
