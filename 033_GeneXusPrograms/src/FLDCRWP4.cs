@@ -949,6 +949,7 @@ namespace GeneXus.Programs {
                   else
                   {
                      AV25UsuNomAux = AV15UsuNom ;
+                     AV38CMUsuFun = "" ;
                   }
                   // A blank name is rejected only when the password setting is on. Otherwise
                   // AV25UsuNomAux is the logged-in name and is not checked here.
@@ -993,8 +994,8 @@ namespace GeneXus.Programs {
                         // Confirmation alone is not enough. AV19Estorno is reset to "N" and set
                         // back to "S" in only three cases: AV38CMUsuFun is "S", the supervisor
                         // prompt returns "S", or AV46Informar_Supervisor_Estorno is not "S".
-                        // AV38CMUsuFun is set only by wcm0a. Without the password setting it keeps
-                        // its earlier value, which is "" at first.
+                        // AV38CMUsuFun is set by wcm0a. Without the password setting it is cleared
+                        // to "" before this point.
                         if ( StringUtil.StrCmp(AV19Estorno, "S") == 0 )
                         {
                            AV19Estorno = "N" ;
