@@ -215,6 +215,7 @@ namespace GeneXus.Programs {
          if ( ! exitExecuted )
          {
             this.subwcr01e__gridelement1 = new subwcr01e__gridelement1();
+            AV12OK = "S";
             /* Using cursor W011D2 */
             pr_default.execute(0, new Object[] {AV7Ec, AV8FilCod, AV18DtaIni, AV19DtaFim});
             // Reads the cursor until it is exhausted (status 101) or the grid holds 100000 rows,
