@@ -718,7 +718,7 @@ namespace GeneXus.Programs {
 		{
 			eventLevelContext();
 			/* 'ALTERAR_CONTEUDO_j' Routine */
-			if ( StringUtil.StrCmp(AV23Senha_Norsatix, "N") == 0 )
+			if ( StringUtil.StrCmp(AV23Senha_Norsatix, "S") != 0 )
 			{
 				this.args = new object[] {(Object)(AV8Ec), (Object)(AV9FilCod), (Object)(AV24CMUsuNomAux), (Object)(AV32Pgmname), (Object)("T"), (Object)(AV23Senha_Norsatix), (Object)(AV7UsuNom)};
 				/* Module GeneXus.Programs.wcm0d invoked dynamically */
@@ -739,7 +739,7 @@ namespace GeneXus.Programs {
 			}
 			// The flag is tested again after the dialog. A failed or cancelled check still leaves
 			// "N", and the denial message with code 99 is shown instead of the edit.
-			if ( StringUtil.StrCmp(AV23Senha_Norsatix, "N") == 0 )
+			if ( StringUtil.StrCmp(AV23Senha_Norsatix, "S") != 0 )
 			{
 				this.args = new object[] {(Object)((short)(99)), (Object)(""), (Object)("SENHA INVÁLIDA !!!"), (Object)("APENAS USUÁRIO MASTER"), (Object)("PODE ACESSAR ESSE PROGRAMA !!!"), (Object)(""), (Object)(""), (Object)(AV32Pgmname)};
 				/* Module GeneXus.Programs.wcm08h1 invoked dynamically */
