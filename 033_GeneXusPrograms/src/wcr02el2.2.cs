@@ -392,7 +392,7 @@ namespace GeneXus.Programs
             // this branch only rows in that range are added.
             if ( ( A8278CRCLDVct01 >= AV27CRCLDVct01 ) && ( A8278CRCLDVct01 <= AV28CRCLDVct02 ) && ( StringUtil.StrCmp(A3222CRCliVen, AV32CRCliVen) == 0 ) )
             {
-               if ( A8278CRCLDVct01 == DateTime.MinValue )
+               if ( A8277CRCLDPgt01 == DateTime.MinValue )
                {
                   AV35Total_Aberto = (decimal)(AV35Total_Aberto+A8275CRCLDVlr01) ;
                }
@@ -403,7 +403,7 @@ namespace GeneXus.Programs
             }
             if ( ( A8279CRCLDVct02 >= AV27CRCLDVct01 ) && ( A8279CRCLDVct02 <= AV28CRCLDVct02 ) && ( ( StringUtil.StrCmp(A3367CRCLICPC, AV32CRCliVen) == 0 ) || ( StringUtil.StrCmp(A3367CRCLICPC, "") == 0 ) ) )
             {
-               if ( A8279CRCLDVct02 == DateTime.MinValue )
+               if ( A8280CRCLDPgt02 == DateTime.MinValue )
                {
                   AV35Total_Aberto = (decimal)(AV35Total_Aberto+A8276CRCLDVlr02) ;
                }
