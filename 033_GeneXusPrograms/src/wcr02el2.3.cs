@@ -243,7 +243,7 @@ namespace GeneXus.Programs {
 					AV22CRCLDVlr01 += A8275CRCLDVlr01;
 					edtavCrcldvlr01.setValue( AV22CRCLDVlr01 );
 				}
-				else if ( ( A2879CRCliQPP >= 12 ) && ( A8280CRCLDPgt02 == DateTime.MinValue ) && ( ( StringUtil.StrCmp(A3367CRCLICPC, "") == 0 ) || ( StringUtil.StrCmp(A3367CRCLICPC, AV32CRCliVen) == 0 ) ) )
+				else if ( ( A2879CRCliQPP >= 12 ) && ( A8280CRCLDPgt02 == DateTime.MinValue ) && ( ( ( StringUtil.StrCmp(A3367CRCLICPC, "") == 0 ) && ( StringUtil.StrCmp(A3222CRCliVen, AV32CRCliVen) == 0 ) ) || ( StringUtil.StrCmp(A3367CRCLICPC, AV32CRCliVen) == 0 ) ) )
 				{
 					AV21Sel2 = "S";
 					AV22CRCLDVlr01 += A8276CRCLDVlr02;
