@@ -512,6 +512,7 @@ namespace GeneXus.Programs {
          edtavCrmov3dtavctoinf.setValue( AV17CRMov3DtaVctoInf );
          // The access check runs before anything else; when it fails, returnInSub stops the start
          // routine and the screen closes.
+         AV28Erro = "S";
          S112 ();
          if (returnInSub)
          {
