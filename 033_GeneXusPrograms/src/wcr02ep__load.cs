@@ -1621,7 +1621,7 @@ namespace GeneXus.Programs {
             new ParDef("@AV37CRCliDtaUltCom",GXType.Date,8,0)
             };
             def= new CursorDef[] {
-                new CursorDef("W00SL2", "SELECT CRCliSpc, CRCliCon, CRCliImpEt, CRCliFecMe, CRCliDtaUl, CRCliDes, CRCliCod, CMEmpCod FROM CRCLIENTE WHERE (CMEmpCod = @AV15Ec) AND (CRCliDes >= @AV30CRCliDesINI) AND (CRCliDes <= @AV31CRCliDesFIN) AND (CRCliSpc = 'A') AND (CRCliFecMe = @AV29CRCliFecMes) AND (CRCliDtaUl >= @AV37CRCliDtaUltCom) AND (CRCliImpEt = 'A') AND (CRCliImpEt = @AV32CRCliImpEtq) ORDER BY CMEmpCod, CRCliSpc,CRCliDes ,CRCliCod  OPTION (FAST 100) ",true, GxErrorMask.GX_NOMASK, false, this,prmW00SL2,100,0,false )
+                new CursorDef("W00SL2", "SELECT CRCliSpc, CRCliCon, CRCliImpEt, CRCliFecMe, CRCliDtaUl, CRCliDes, CRCliCod, CMEmpCod FROM CRCLIENTE WHERE (CMEmpCod = @AV15Ec) AND (CRCliDes >= @AV30CRCliDesINI) AND (CRCliDes <= @AV31CRCliDesFIN) AND (CRCliSpc = 'A') AND (CRCliFecMe = @AV29CRCliFecMes) AND (CRCliDtaUl >= @AV37CRCliDtaUltCom) AND (@AV32CRCliImpEtq <> 'A' OR CRCliImpEt = 'A') ORDER BY CMEmpCod, CRCliSpc,CRCliDes ,CRCliCod  OPTION (FAST 100) ",true, GxErrorMask.GX_NOMASK, false, this,prmW00SL2,100,0,false )
              };
          }
       }
