@@ -83,6 +83,33 @@ namespace Belnovo.Tests
 			finally { clean(); }
 		}
 
+		/// <summary>wcr02g6 loads its grid again on a refresh or a change of the status filter: the total then counts the rows
+		/// of that load only, not those of the load before.</summary>
+		[Fact]
+		public void BankSlipsPanelTotalCountsOnlyTheLastLoad()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMovA", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 706"); };
+			clean();
+			try
+			{
+				var day = new DateTime(2026, 11, 10);
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2BcoC, CRMov2CodC, CRMov2DesC) VALUES (706, 1, ?, 1, 237, 7, 'ANA')", day);
+				Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovASeq, CRMovASts, CRMovAVlr1) VALUES (706, 1, ?, 1, 0, ?, 1, 'A', 100)", day, day);
+				var context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp", "wcr02g6");
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Action<string, object> set = (name, value) => panel.GetType().GetField(name, flags).SetValue(panel, value);
+				set("AV7Ec", (short)706); set("AV8FilCod", (short)1); set("AV19DtaIni", day.AddDays(-1)); set("AV20DtaFin", day);
+				set("AV28Remessa", "A"); set("AV21CCBcoCod", (short)237); set("AV55CRTipCod", (short)9999);
+				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+				Assert.Equal(100m, (decimal)panel.GetType().GetField("AV58Total", flags).GetValue(panel));
+			}
+			finally { clean(); }
+		}
+
 		/// <summary>wcr20a, as 029's ttcr20a opens it for an invoice batch, lists the batch's receipt numbers (COO), each with
 		/// the customer's sale of that number: its product and its value, the sum of its lines.</summary>
 		[Fact]
