@@ -223,6 +223,38 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+		/// <summary>wcr02e6 in its default name search ("N"): a customer code typed as the search text (PROCURAR keeps it in
+		/// AV56CRCliCodAux) lists that customer only, not every customer of the name range.</summary>
+		[Fact]
+		public void SelectionPanelListsTheTypedCodeInNameSearch()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 708");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod) VALUES (708, 802, 'CARLA', 1), (708, 801, 'BRUNO', 1), (708, 803, 'ANA', 1)");
+				var context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp1", "wcr02e6");
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				Db.Build(panel);
+				var v = new object[] { "AV15Ec", (short)708, "AV69CRCliDes_INI", "", "AV70CRCliDes_Fin", "ZZZZZZZZZZ", "AV59TipCon", "N",
+					"AV72Load_CRCliDes", "", "AV56CRCliCodAux", 802L };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load68").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02e6__sf1)e.nextElement();
+					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim());
+				}
+				Assert.Equal(new[] { "802 CARLA" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 		/// <summary>wcr02ek, the customers-by-type panel (its English-named pieces joined to the generated ones), opened by
 		/// name from fldcrwp1: with one type chosen and "show all" off it lists the company's active customers of that type in
 		/// the name range, by name, with the type's description; another type, a deactivated customer and another company's
