@@ -615,5 +615,41 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02ed, the monthly fees panel, opened by name from fldcrwp1: over its one-month period a customer whose
+		/// stored due date lies in the period, the first and the last day included, is not yet billed: its row adds the fee
+		/// and shows the next due date a month later; one due after the period counts as billed (its sales alone, no date).</summary>
+		[Fact]
+		public void MonthlyFeesPanelBillsTheCustomersDueOnThePeriodsFirstAndLastDay()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 734");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliVlrAt, CRCliTipBo, CRCliDtaBo) VALUES "
+					+ "(734, 1, 'PRIMEIRO DIA', 80, '', '2026-05-01'), (734, 2, 'ULTIMO DIA', 60, '', '2026-05-31'), "
+					+ "(734, 3, 'MEIO DO MES', 50, '', '2026-05-15'), (734, 4, 'JA GERADO', 70, '', '2026-06-01')");
+				var context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp1", "wcr02ed");
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				Db.Build(panel);
+				var v = new object[] { "AV17Ec", (short)734, "AV22DtaIni", new DateTime(2026, 5, 1), "AV23DtaFin", new DateTime(2026, 5, 31) };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02ed__sf1)e.nextElement();
+					rows.Add(row.getVCRCliCod() + " " + row.getVGerado().Trim() + " " + row.getVVlr().ToString("0", System.Globalization.CultureInfo.InvariantCulture)
+						+ " " + (row.getVCRCliDtaBolUlt() == DateTime.MinValue ? "-" : row.getVCRCliDtaBolUlt().ToString("MM-dd")));
+				}
+				Assert.Equal(new[] { "1 N 80 06-01", "2 N 60 06-30", "3 N 50 06-15", "4 S 0 -" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
