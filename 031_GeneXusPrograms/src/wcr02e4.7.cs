@@ -60,9 +60,8 @@ namespace GeneXus.Programs{
 					if ( StringUtil.StrCmp(AV25AcesOk, "S") == 0 )
 					{
 						// "F" marks the row's client status that leads to the confirmation prompt.
-						// Note that this test reads A3268CRCliSpc, while the other branch tests
-						// the grid variable AV287Grid_CRCliSpc.
-						if ( StringUtil.StrCmp(A3268CRCliSpc, "F") == 0 )
+						// Like the other branch, this test reads the grid variable AV287Grid_CRCliSpc.
+						if ( StringUtil.StrCmp(AV287Grid_CRCliSpc, "F") == 0 )
 						{
 							// All 20 message slots are blanked first so no text from an earlier
 							// prompt shows in this one. The array must hold at least 20 entries.
