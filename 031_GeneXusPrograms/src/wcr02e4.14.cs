@@ -629,7 +629,7 @@ namespace GeneXus.Programs {
 							// customer is unblocked through pcr14a when there is no due date, or
 							// when the days counted by DDiff between the session date and
 							// AV262DtaVcto do not exceed AV264CMFilQtdBloCliAtr.
-							if ( ( AV113CMFilCli == 19 ) && ( StringUtil.StrCmp(A3268CRCliSpc, "N") == 0 ) )
+							if ( ( AV113CMFilCli == 19 ) && ( StringUtil.StrCmp(AV287Grid_CRCliSpc, "N") == 0 ) )
 							{
 								args = new Object[] {AV275Grid_CMEmpCod, AV269Grid_CRCliCod, AV262DtaVcto} ;
 								ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr18j", new Object[] {context, remoteHandle, base.context}, "execute", args);
