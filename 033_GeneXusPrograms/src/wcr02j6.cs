@@ -237,6 +237,7 @@ namespace GeneXus.Programs {
 			if ( exitExecuted )
 				return;
 			subwcr02j6__gridelement1 = new subwcr02j6__gridelement1 ();
+			AV22TotalAber = 0;
 			/* Using cursor W00BP2 */
 			pr_default.execute(0, new Object[] {AV15Ec, AV50TipVda, AV20V1, AV16FilIni, AV17FilFin, AV18DtaIni, AV19DtaFin, AV43CCuIni, AV44CCuFin, AV49PerDes});
 			// Status 101 means the cursor is exhausted. Reading also stops once the grid holds
