@@ -651,5 +651,38 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr01c3, a customer's open sales, opened by name from fldcrwp1: its total of what is open sums the shown
+		/// sales once, however often the grid is loaded (its refresh button loads it again).</summary>
+		[Fact]
+		public void OpenSalesTotalIsTheSameAfterAReload()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 712");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRCliCod, CRMov2Flag, CRMov2VdaC, CRMov2ComV, CRMov2VlrO, CRMov2VlrA) VALUES "
+					+ "(712, 1, '2026-03-01', 1, 31, 'A', '', '', 40, 40), (712, 1, '2026-03-02', 2, 31, 'A', '', '', 60, 60)");
+				var context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp1", "wcr01c3");
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				Db.Build(panel);
+				panel.GetType().GetField("AV15Ec", flags).SetValue(panel, (short)712);
+				panel.GetType().GetField("AV17CliCod", flags).SetValue(panel, 31L);
+				panel.GetType().GetField("AV19V1", flags).SetValue(panel, (short)1);
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridelement1");
+				for (int i = 0; i < 2; i++)
+				{
+					grid.startLoad();
+					panel.GetType().GetMethod("runLoad_load26").Invoke(panel, null);
+				}
+				Assert.Equal(100m, (decimal)Db.Field(panel, "AV22TotalAber"));
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
 	}
 }
