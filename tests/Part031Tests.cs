@@ -684,5 +684,38 @@ namespace Belnovo.Tests
 			}
 		}
 
+		/// <summary>wce02sc, the invoices by status, opened by name from fldcrwp1 as wcr02j5 (033) opens it: its totals by status
+		/// sum the listed invoices once, however often the grid is loaded (a new status choice or its refresh button loads it
+		/// again).</summary>
+		[Fact]
+		public void InvoiceStatusTotalsAreTheSameAfterAReload()
+		{
+			Action clean = () => Db.Run("DELETE FROM CENFC WHERE CMEmpCod = 714");
+			clean();
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCSts, CENFC_CRMovDta, CENFCDTAEM, DtaFin, CENFCVlrPr) VALUES (714, 1, 1, 'E', ?, ?, ?, 100), (714, 1, 2, 'E', ?, ?, ?, 50)",
+					today, today, today, today, today, today);
+				var context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp1", "wce02sc");
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				Db.Build(panel);
+				var v = new object[] { "AV26Ec", (short)714, "AV28FilCod", (short)1, "AV63DtaIni", today, "AV64DtaFin", today, "AV91CENFCSts", "E" };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridcontrol1");
+				for (int i = 0; i < 2; i++)
+				{
+					grid.startLoad();
+					panel.GetType().GetMethod("runLoad_load23").Invoke(panel, null);
+				}
+				Assert.Equal(new[] { 150m, 0m, 0m, 0m, 0m }, (decimal[])Db.Field(panel, "AV88TotVlrOrg"));
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
