@@ -590,10 +590,10 @@ namespace GeneXus.Programs {
          }
          else if ( GXCursor("AV19DtaFin") )
          {
-            // The end date is first moved to its month's end and then shifted one month.
+            // The end date steps to the end of the previous month.
             AV19DtaFin = DateTimeUtil.DateEndOfMonth( (DateTime)(AV19DtaFin));
             edtavDtafin.setValue( AV19DtaFin);
-            AV19DtaFin = DateTimeUtil.AddMth( AV19DtaFin, -1);
+            AV19DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DtaFin, -1));
             edtavDtafin.setValue( AV19DtaFin);
             // This keeps start ≤ end. If the shift moves the end date before the start date, the
             // start date moves to day 1 of the end date's month.
@@ -633,7 +633,7 @@ namespace GeneXus.Programs {
          {
             AV19DtaFin = DateTimeUtil.DateEndOfMonth( (DateTime)(AV19DtaFin));
             edtavDtafin.setValue( AV19DtaFin);
-            AV19DtaFin = DateTimeUtil.AddMth( AV19DtaFin, 1);
+            AV19DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DtaFin, 1));
             edtavDtafin.setValue( AV19DtaFin);
             if ( AV19DtaFin < AV18DtaIni )
             {
