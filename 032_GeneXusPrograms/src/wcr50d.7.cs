@@ -253,7 +253,8 @@ namespace GeneXus.Programs {
                               edtavUsunom.setValue( AV228UsuNom );
                               // The total and the discount are saved before the promotional
                               // discount is applied. If the operator declines, or the sale is
-                              // refused, these saved values are put back, but only in mode "S".
+                              // refused, these saved values are put back (in mode "A" only when
+                              // parameter 60 refuses the sale).
                               AV743PrmCRMov2VlrOrg = AV60CRMov2VlrOrg;
                               AV352PrmCRMov2VlrDesc = AV69CRMov2VlrDesc;
                               // The promotional discount is added to the discount already there
@@ -296,8 +297,8 @@ namespace GeneXus.Programs {
                                  edtavCmfilcod.setValue( (long)(AV18CMFilCod) );
                                  edtavCmempnomfa.setValue( AV31CMEmpNomFa );
                                  edtavUsunom.setValue( AV228UsuNom );
-                                 // The saved values are stored in mode "A" too, but only mode "S"
-                                 // restores them later.
+                                 // The saved values are stored in mode "A" too; it restores them
+                                 // only when parameter 60 refuses the sale.
                                  AV743PrmCRMov2VlrOrg = AV60CRMov2VlrOrg;
                                  AV352PrmCRMov2VlrDesc = AV69CRMov2VlrDesc;
                                  AV69CRMov2VlrDesc = (decimal)(AV69CRMov2VlrDesc+AV742DescontoSc);
@@ -947,8 +948,8 @@ namespace GeneXus.Programs {
                                           AV912Pgmname = (string)((string)args[7]) ;
                                        }
                                        // When parameter 60 blocks the cash customer, the
-                                       // promotional discount is rolled back in mode "S".
-                                       if ( StringUtil.StrCmp(AV728CMPM1ScUsa, "S") == 0 )
+                                       // promotional discount is rolled back in mode "S" or "A".
+                                       if ( ( StringUtil.StrCmp(AV728CMPM1ScUsa, "S") == 0 ) || ( StringUtil.StrCmp(AV728CMPM1ScUsa, "A") == 0 ) )
                                        {
                                           AV60CRMov2VlrOrg = AV743PrmCRMov2VlrOrg;
                                           edtavCrmov2vlrorg.setValue( AV60CRMov2VlrOrg );
