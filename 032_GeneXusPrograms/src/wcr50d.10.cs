@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
                      // Days since the first open purchase. DDiff gives today minus AV40DtaPriAbe,
                      // e.g. 10 days for a date ten days ago. A future date gives a negative count,
                      // which is clamped to 0 below.
-                     AV287QtdDiaAtr = (short)(DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe)) ;
+                     AV287QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe)) ;
                      ((com.genexus.ui.GUIObject)edtavQtddiaatr).setValue( (long)(AV287QtdDiaAtr) );
                      if ( AV287QtdDiaAtr < 0 )
                      {
