@@ -115,7 +115,7 @@ namespace GeneXus.Programs
 						// Days in arrears are counted from the first open item to today, for
 						// example today 10th and first open on 3rd gives 7; a future date gives a
 						// negative count, which is clamped to 0 below.
-						AV287QtdDiaAtr = (short)(DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe)) ;
+						AV287QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe)) ;
 						edtavQtddiaatr.setValue( (long)(AV287QtdDiaAtr) );
 						if ( AV287QtdDiaAtr < 0 )
 						{
