@@ -202,7 +202,7 @@ namespace GeneXus.Programs
 						edtavDtaultcom.setValue( AV41DtaUltCom );
 						// This counts the days since the first open item. A negative count, from a
 						// date in the future, is shown as 0.
-						AV287QtdDiaAtr = (short)(DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
+						AV287QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
 						edtavQtddiaatr.setValue( AV287QtdDiaAtr );
 						if ( AV287QtdDiaAtr < 0 )
 						{
