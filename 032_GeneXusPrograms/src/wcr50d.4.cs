@@ -1988,7 +1988,7 @@ namespace GeneXus.Programs
 													// Days overdue are counted from the oldest open
 													// date. A future date gives a negative value, which
 													// is clamped to 0.
-													AV287QtdDiaAtr = (short)(DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
+													AV287QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
 													edtavQtddiaatr.setValue( AV287QtdDiaAtr );
 													if ( AV287QtdDiaAtr < 0 )
 													{
