@@ -248,10 +248,10 @@ public partial class wcr50d : GXWorkpanel
          // StringSearch gives 2, so the quantity is "3".
          AV14PosMul = (short)(AV14PosMul-1);
          AV320Char15 = StringUtil.Substring( AV15ProCha, 1, AV14PosMul);
-         // Dots are turned into commas before parsing with "." as the decimal point, so only text
-         // up to the first comma counts; "1.5" becomes "1,5" and its fraction is not read.
+         // Dots are turned into commas before parsing with "," as the decimal point, so "1.5" and
+         // "1,5" both give 1.5.
          AV320Char15 = StringUtil.StringReplace( AV320Char15, ".", ",");
-         AV288CRMov4QtdAux = NumberUtil.Val( AV320Char15, ".");
+         AV288CRMov4QtdAux = NumberUtil.Val( AV320Char15, ",");
          // Skip past the asterisk: for "3*789" the code starts at position 3 and at most 18
          // characters are taken.
          AV14PosMul = (short)(AV14PosMul+2);
