@@ -1519,7 +1519,7 @@ namespace GeneXus.Programs {
 						edtavImpreccup.setValue( AV140ImpRecCup);
 					}
 				}
-				if ( StringUtil.StrCmp(AV243CMPrgCmp[29], "N") != 0 )
+				if ( StringUtil.StrCmp(Gx_msg, "N") != 0 )
 				{
 					edtavCeprofqtdatu.setVisible(1);
 				}
