@@ -406,8 +406,8 @@ namespace GeneXus.Programs {
 								AV675QtdProAut = 0;
 							}
 							// Stops adding entries past position 495 so the fixed-size arrays are
-							// not overrun; this only leaves the repeat loop, and later items can
-							// still be read.
+							// not overrun; this leaves the repeat loop, and the same check below
+							// leaves the item loop.
 							if ( AV83PosVet > 495 )
 							{
 								if (true) break;
@@ -424,6 +424,10 @@ namespace GeneXus.Programs {
 						edtavCrmov2vlrorg.setValue( AV60CRMov2VlrOrg );
 						AV69CRMov2VlrDesc = (decimal)(AV69CRMov2VlrDesc-A3810CROrc2Qtd*A3820CROrc2VlrD);
 						edtavCrmov2vlrdesc.setValue( AV69CRMov2VlrDesc );
+					}
+					if ( AV83PosVet > 495 )
+					{
+						if (true) break;
 					}
 					pr_default.readNext(24);
 				}
