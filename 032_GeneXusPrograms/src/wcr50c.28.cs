@@ -387,8 +387,7 @@ protected void S1042( )
                   AV671QtdProAut = 0;
                }
                // Stops adding copies once the position passes 495, keeping AV83PosVet-1 within the
-               // arrays; the outer item loop keeps reading but further items hit this check on
-               // their first pass.
+               // arrays; the same check below then leaves the outer item loop.
                if ( AV83PosVet > 495 )
                {
                   if (true) break;
@@ -406,6 +405,10 @@ protected void S1042( )
             edtavCrmov2vlrorg.setValue( AV60CRMov2VlrOrg );
             AV69CRMov2VlrDesc = (decimal)(AV69CRMov2VlrDesc-(A3810CROrc2Qtd*A3820CROrc2VlrD));
             edtavCrmov2vlrdesc.setValue( AV69CRMov2VlrDesc );
+         }
+         if ( AV83PosVet > 495 )
+         {
+            if (true) break;
          }
          pr_default.readNext(24);
       }
