@@ -362,6 +362,7 @@ namespace GeneXus.Programs
 				if ( ( GeneXus.Utils.StringUtil.StrCmp(AV372UsrNomAux, "SUPERVISOR") == 0 ) || ( GeneXus.Utils.StringUtil.StrCmp(AV508CMUsuFun, "S") == 0 ) || ( GeneXus.Utils.StringUtil.StrCmp(AV508CMUsuFun, "G") == 0 ) )
 				{
 					AV878Aux_CRMov2VlrOrg = AV60CRMov2VlrOrg;
+					AV875Ficha = 0;
 					// The description slot is sent empty here. Unlike E115, the description is not
 					// read back.
 					args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV875Ficha, "", AV878Aux_CRMov2VlrOrg, "", "", (short)2, AV228UsuNom} ;
@@ -374,23 +375,25 @@ namespace GeneXus.Programs
 						AV878Aux_CRMov2VlrOrg = (decimal)(args[4]) ;
 						AV228UsuNom = (string)(args[8]) ;
 					}
-					// pcr08k1 receives whatever tab number the dialog left in AV875Ficha. Nothing
-					// here checks that it is positive.
-					args = new Object[] {AV17CMEmpCod, AV875Ficha, AV228UsuNom} ;
-					ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr08k1", new Object[] {context, remoteHandle, base.context}, "execute", args);
-					if ( ( args != null ) && ( args.Length == 3 ) )
+					// pcr08k1 runs only when the dialog returns a positive tab number, as in E115.
+					if ( AV875Ficha > 0 )
 					{
-						AV17CMEmpCod = (short)(args[0]) ;
-						AV875Ficha = (long)(args[1]) ;
-						AV228UsuNom = (string)(args[2]) ;
-					}
-					// The wcm08h1 call with code 10 runs after the close, whatever pcr08k1
-					// returned.
-					args = new Object[] {(short)10, "", "", "", "", "", "", AV930Pgmname} ;
-					ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
-					if ( ( args != null ) && ( args.Length == 8 ) )
-					{
-						AV930Pgmname = (string)(args[7]) ;
+						args = new Object[] {AV17CMEmpCod, AV875Ficha, AV228UsuNom} ;
+						ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr08k1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+						if ( ( args != null ) && ( args.Length == 3 ) )
+						{
+							AV17CMEmpCod = (short)(args[0]) ;
+							AV875Ficha = (long)(args[1]) ;
+							AV228UsuNom = (string)(args[2]) ;
+						}
+						// The wcm08h1 call with code 10 runs after the close, whatever pcr08k1
+						// returned.
+						args = new Object[] {(short)10, "", "", "", "", "", "", AV930Pgmname} ;
+						ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+						if ( ( args != null ) && ( args.Length == 8 ) )
+						{
+							AV930Pgmname = (string)(args[7]) ;
+						}
 					}
 				}
 				else
