@@ -268,13 +268,16 @@ namespace GeneXus.Programs
             if ( (StringUtil.StrCmp(AV372UsrNomAux, "SUPERVISOR")==0) || ( StringUtil.StrCmp(AV508CMUsuFun, "S") == 0 || StringUtil.StrCmp(AV508CMUsuFun, "G") == 0 ) )
             {
                AV864Aux_CRMov2VlrOrg = AV60CRMov2VlrOrg;
+               AV862Ficha = 0;
                this.args=new object[]{AV17CMEmpCod,AV18CMFilCod,AV862Ficha,"",AV864Aux_CRMov2VlrOrg,"","",(short)(2),AV228UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08ky",new Object[]{context,remoteHandle,(Object)(this.context)},"execute", args); AV17CMEmpCod = (short)(System.Convert.ToInt16(args[0])); AV18CMFilCod = (short)(System.Convert.ToInt16(args[1])); AV862Ficha = (long)(System.Math.Round(NumberUtil.Val( args[2].ToString(), "."), 18, MidpointRounding.ToEven)); AV864Aux_CRMov2VlrOrg = (decimal)(System.Convert.ToDecimal(args[4])); AV228UsuNom = (string)args[8];
-               // pcr08k1 runs whenever the role check passes, even if the ficha selector returns
-               // AV862Ficha as zero; unlike E115VFY2 there is no "> 0" guard here, so any guard
-               // added later must also cover the confirmation at 237.
-               this.args=new object[]{AV17CMEmpCod,AV862Ficha,AV228UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldcrpro","GeneXus.Programs.pcr08k1",new Object[]{context,remoteHandle,(Object)(this.context)},"execute", args); AV17CMEmpCod = (short)(System.Convert.ToInt16(args[0])); AV862Ficha = (long)(System.Math.Round(NumberUtil.Val( args[1].ToString(), "."), 18, MidpointRounding.ToEven)); AV228UsuNom = (string)args[2];
-               // Message 10 is shown after pcr08k1 returns, once the ficha step is done.
-               this.args=new object[]{(short)(10),"","","","","","",AV908Pgmname}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1",new Object[]{context,remoteHandle,(Object)(this.context)},"execute", args); AV908Pgmname = (string)args[7];
+               // pcr08k1 and the confirmation run only when the ficha selector returns a positive
+               // number, as in E115VFY2.
+               if ( AV862Ficha > 0 )
+               {
+                  this.args=new object[]{AV17CMEmpCod,AV862Ficha,AV228UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldcrpro","GeneXus.Programs.pcr08k1",new Object[]{context,remoteHandle,(Object)(this.context)},"execute", args); AV17CMEmpCod = (short)(System.Convert.ToInt16(args[0])); AV862Ficha = (long)(System.Math.Round(NumberUtil.Val( args[1].ToString(), "."), 18, MidpointRounding.ToEven)); AV228UsuNom = (string)args[2];
+                  // Message 10 is shown after pcr08k1 returns, once the ficha step is done.
+                  this.args=new object[]{(short)(10),"","","","","","",AV908Pgmname}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1",new Object[]{context,remoteHandle,(Object)(this.context)},"execute", args); AV908Pgmname = (string)args[7];
+               }
             }
             else
             {
