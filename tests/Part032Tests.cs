@@ -188,6 +188,49 @@ namespace Belnovo.Tests
 		[Fact]
 		public void CashSaleOnWcr50dFromPcr08fRecordsTheTypedProducts() => CashSale(970, 8);
 
+		/// <summary>wcr50d (pcr08f, CMFilCRMod 8) of a branch whose CMFilCli is 16 reads a table number from "M<n>" only: a
+		/// product code whose digits 2 to 6 pass 32767 (140000) is sold as any other code.</summary>
+		[Fact]
+		public void Wcr50dOfATableBranchSellsALongProductCode()
+		{
+			const short company = 766;
+			var tables = new[] { "CmEmp", "CMFil", "CMFIA", "CmUsu", "CEPro", "CEProF", "CRMov1", "CRMov2", "CRMov4", "CRMov9", "CMPrg" };
+			Action clean = () => { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = ?", company); };
+			clean();
+			var seen = new List<string>();
+			// The screens' licence check (S112) blocks a branch without a key after 09:30, as in CashSale.
+			var blocked = string.CompareOrdinal(DateTime.Now.ToString("HH:mm:ss"), "09:30:00") > 0;
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDtaDi) VALUES (?, 'LOJA', ?)", company, DateTime.Today);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilComVd, CMFilCRMod, CMFilCli) VALUES (?, 1, 'S', 8, 16)", company);
+				Db.Run("INSERT INTO CMFIA (CMEmpCod, CMFiACod, CMFIAAleVl) VALUES (?, 1, 1000)", company);
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMFilCod) VALUES (?, 'SUPERVISOR', 1)", company);
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (?, 140000, 'GASOLINA COMUM', 6.50)", company);
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (?, 140000, 1, 100)", company);
+				com.genexus.GXutil.PanelSink = p =>
+				{
+					if (p.GetType().Name != "wcr50d") return;
+					var produto = (com.genexus.ui.GUIObject)Db.Field(p, "edtavProcha");
+					produto.setValue("140000");
+					p.updateAttributes(produto);
+					p.focusEventDispatch(produto);
+					seen.Add(((string[])Db.Field(p, "AV82VLista"))[0].Substring(40).Trim() + " | " + Db.Field(p, "AV27CRMov2VlrProd"));
+				};
+				var today = DateTime.Today;
+				Db.Call(Db.Connect(), "fldcrpro1", "pcr08f", new object[] { company, (short)1, "LOJA", (short)1, (short)1, 0L, "N", (short)0, "N", "N", "N", (short)1, "N", "N", (short)0, (short)0, 0m, "N", "N", "N", "N", "N", "N", "", "", (short)8, "", (short)0, (short)0, (short)0, "N", "N", "N", (short)0, "N", "N", today, (short)0, (short)0, "N", today.AddYears(1), "SUPERVISOR" });
+				if (blocked)
+					Assert.Empty(seen);
+				else
+					Assert.Equal(new[] { "1X    6.50=      6.50 | 6.50" }, seen);
+			}
+			finally
+			{
+				com.genexus.GXutil.PanelSink = null;
+				clean();
+			}
+		}
+
 		/// <summary>Sells products 1 (6.50) and 2 (30.00) and tries 3 (no price) on the sales screen of a branch whose
 		/// CMFilCRMod is mode: 0 through wcr02j5a's "Realizar Vendas" (wcr50a), else through pcr08f with the menu's 42
 		/// values; then checks the lines, the change, the written sale and wcr02j5a's list of the day.</summary>
