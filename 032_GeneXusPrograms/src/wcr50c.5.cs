@@ -2155,7 +2155,7 @@ namespace GeneXus.Programs {
 													// Days late, counted from the oldest open date. A
 													// future date would be negative, so it is clamped to
 													// 0.
-													AV286QtdDiaAtr = (short)(DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe));
+													AV286QtdDiaAtr = (short)(( AV40DtaPriAbe == DateTime.MinValue ) ? 0 : DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe));
 													((com.genexus.ui.GUIObject)edtavQtddiaatr).setValue( (long)(AV286QtdDiaAtr));
 													if ( AV286QtdDiaAtr < 0 )
 													{
