@@ -127,7 +127,7 @@ namespace GeneXus.Programs {
                // Days overdue is today minus the first open date. If the first open date is in the
                // future, the difference is negative and is clamped to 0. For example, today 10th
                // and first open 5th gives 5.
-               AV286QtdDiaAtr = (short)(DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe));
+               AV286QtdDiaAtr = (short)(( AV40DtaPriAbe == DateTime.MinValue ) ? 0 : DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe));
                edtavQtddiaatr.setValue( (long)(AV286QtdDiaAtr) );
                if ( AV286QtdDiaAtr < 0 )
                {
