@@ -323,7 +323,7 @@ namespace GeneXus.Programs
 				}
 				// Days overdue are counted from the first open purchase; a date in the future
 				// gives a negative value, which is clamped to 0.
-				AV286QtdDiaAtr = (short)(DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
+				AV286QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
 				edtavQtddiaatr.setValue( AV286QtdDiaAtr );
 				if ( AV286QtdDiaAtr < 0 )
 				{
