@@ -387,8 +387,8 @@ namespace GeneXus.Programs {
          ((GUIObject)edtavPgmname).setValue( AV33Pgmname);
          ((GUIObject)edtavV1).setValue( (long)(AV9V1));
          ((GUIObject)edtavUsunom).setValue( AV6UsuNom);
-         // Gx_msg is cleared before it is used as the logo path, so the logo is always set from an
-         // empty path.
+         // The logo path is kept before Gx_msg is cleared after being copied back from the call.
+         AV11Logotipo = Gx_msg;
          Gx_msg = "";
          if ( StringUtil.StrCmp(AV12OK, "N") == 0 )
          {
@@ -399,8 +399,8 @@ namespace GeneXus.Programs {
             }
             return ;
          }
-         imgavLogotipo.setBitmap( Gx_msg);
-         AV37Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+         imgavLogotipo.setBitmap( AV11Logotipo);
+         AV37Logotipo_GXI = GXDbFile.PathToUrl( AV11Logotipo);
          // The start period comes from the parameters given to execute. Without a prior call to
          // execute, both dates stay at DateTime.MinValue.
          AV19DtaIni = AV22Prm_DtaIni;
