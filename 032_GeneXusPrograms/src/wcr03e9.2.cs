@@ -59,6 +59,8 @@ namespace GeneXus.Programs
 			edtavPgmname.setValue( AV78Pgmname );
 			edtavV1.setValue( AV9V1 );
 			edtavUsunom.setValue( AV6UsuNom );
+			// The logo path is kept before Gx_msg is cleared after being copied back from the call.
+			AV11Logotipo = Gx_msg;
 			Gx_msg = "";
 			// "N" from the startup check ends the load before anything else runs, including the
 			// configuration read and S112.
@@ -71,8 +73,8 @@ namespace GeneXus.Programs
 				}
 				if (true) return;
 			}
-			imgavLogotipo.setBitmap(Gx_msg);
-			AV82Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+			imgavLogotipo.setBitmap(AV11Logotipo);
+			AV82Logotipo_GXI = GXDbFile.PathToUrl( AV11Logotipo);
 			// Slot 49 is set before the configuration call and is sent with the array, so it must
 			// be assigned before evlavo07e runs.
 			AV29Vetor[49] = "XX";
