@@ -166,8 +166,7 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // On this path AV23UsuNomAux is not picked again. pcr02j3 gets whatever name the
-                  // variable last held on this screen.
+                  // On this path the new user is picked through wcm0a once the access check passes.
                   args = new Object[] {AV7Ec, AV26SGPrgNom, AV6UsuNom, AV25Acesso_OK} ;
                   ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07a", new Object[] {context, remoteHandle, base.context}, "execute", args);
                   if ( ( args != null ) && ( args.Length == 4 ) )
@@ -182,6 +181,15 @@ namespace GeneXus.Programs {
                   // Any answer other than "S" ends the event with no message.
                   if ( StringUtil.StrCmp(AV25Acesso_OK, "S") == 0 )
                   {
+                     args = new Object[] {AV7Ec, AV23UsuNomAux, AV24CMUsuFun} ;
+                     ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm0a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+                     if ( ( args != null ) && ( args.Length == 3 ) )
+                     {
+                        AV7Ec = (short)(args[0]) ;
+                        AV23UsuNomAux = (String)(args[1]) ;
+                        AV24CMUsuFun = (String)(args[2]) ;
+                     }
+                     edtavEc.setValue( AV7Ec );
                      args = new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq, A2877CRMov3Par, AV23UsuNomAux, "G"} ;
                      ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.pcr02j3", new Object[] {context, remoteHandle, base.context}, "execute", args);
                      if ( ( args != null ) && ( args.Length == 7 ) )
