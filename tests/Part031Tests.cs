@@ -717,5 +717,35 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02ej4, the sales by city of wcr02ej's commission program (CETM2, which pce21g fills under the company and the
+		/// branch), opened by name from fldcrwp1: it lists the program's rows of the company it is given; another company's rows
+		/// are not listed, not even when their branch has that company's number.</summary>
+		[Fact]
+		public void SalesByCityPanelListsTheRowsOfTheCompany()
+		{
+			Action clean = () => Db.Run("DELETE FROM CETM2 WHERE CETm2Prg = 'WCR02EJ748'");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CETM2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CETM2CodBarras, CETm2ProCod, CETm2Idx, CETM2Qtd) VALUES "
+					+ "(748, 1, 'JOINVILLE', 'WCR02EJ748', 11, 11, 11, 11, 'A', '3'), (749, 748, 'BLUMENAU', 'WCR02EJ748', 12, 12, 12, 12, 'A', '5')");
+				var context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp1", "wcr02ej4");
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				Db.Build(panel);
+				panel.GetType().GetField("AV15Ec", flags).SetValue(panel, (short)748);
+				panel.GetType().GetField("AV23CETm2Prg", flags).SetValue(panel, "WCR02EJ748");
+				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+					rows.Add(((subwcr02ej4__sf1)e.nextElement()).getCETM2VV21().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+				Assert.Equal(new[] { "3" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
