@@ -747,5 +747,55 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02jl, the quick issue of invoices, opened by name from fldcrwp1: its check (F7) stores the fiscal operation and
+		/// the carrier (pcr51e5, 023) on the sales selected in the grid; a sale listed but not selected keeps its carrier.</summary>
+		[Fact]
+		public void InvoiceCheckStoresTheCarrierOnTheSelectedSalesOnly()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 749"); Db.Run("DELETE FROM CMTra WHERE CMTraCod = 749"); Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 749"); };
+			clean();
+			try
+			{
+				var day = new DateTime(2026, 3, 2);
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CMTraCod, CRMov2RPS) VALUES (749, 1, ?, 1, NULL, ''), (749, 1, ?, 2, NULL, '')", day, day);
+				Db.Run("INSERT INTO CMTra (CMTraCod, CMTraRazSo) VALUES (749, 'TRANSPORTES 749')");
+				Db.Run("INSERT INTO CMTOP (CMTOPCod, CMTOPDes, CMTopIntEs, CMTOPAvOpI) VALUES (749, 'VENDA', '', 1)");
+				var context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp1", "wcr02jl");
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				Db.Build(panel);
+				// The branches the start reads (CMFil): branch 1, in SC.
+				panel.GetType().GetField("AV9Ec", flags).SetValue(panel, (short)749);
+				panel.GetType().GetField("AV11FilCod", flags).SetValue(panel, (short)1);
+				panel.GetType().GetField("AV19UsuNom", flags).SetValue(panel, "SUPERVISOR");
+				panel.GetType().GetField("AV53QtdFil", flags).SetValue(panel, (short)1);
+				((short[])Db.Field(panel, "AV54VetFil"))[0] = 1;
+				((string[])Db.Field(panel, "AV56VetFUF"))[0] = "SC";
+				((com.genexus.ui.GXWorkpanel)panel).VariablesToControls();
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1");
+				foreach (var seq in new[] { 1, 2 })
+				{
+					var row = new subwcr02jl__sf1();
+					row.setVSel(seq == 1 ? "S" : "N");
+					row.setVNF_CMFilCod(1);
+					row.setCMEmpCod(749);
+					row.setCMFilCod(1);
+					row.setCRMovDta(day);
+					row.setCRMovSeq(seq);
+					row.setCMUFCod("SC");
+					row.setVCRMov2VlrVdaLiq(100m);
+					row.setVCMTraCod(749);
+					row.setVCMTOPCod(749);
+					grid.addElement(row);
+				}
+				panel.GetType().GetMethod("E19V1EQ2", flags).Invoke(panel, null);
+				Assert.Equal("1:749:749,2::", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMovSeq, ':', COALESCE(CMTraCod, ''), ':', TRIM(CRMov2RPS) ORDER BY CRMovSeq) FROM CRMov2 WHERE CMEmpCod = 749")));
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
