@@ -797,5 +797,59 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02ef, the closing of the customers' accounts, opened by name from fldcrwp1: with no slip layout (both
+		/// confirmations answered "S") it closes (pcr37a, 024) the accounts of the customers selected in the grid; a customer
+		/// listed but not selected keeps his account open.</summary>
+		[Fact]
+		public void AccountClosingClosesTheSelectedCustomersOnly()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRTipV", "CRMov3", "CRMov2", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 750"); };
+			clean();
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.PanelSink = p => { if (p.GetType().Name == "wcm08h2") ((string[])Db.Field(p, "AV23Mensagens"))[19] = "S"; };
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpFecCn) VALUES (750, 'S')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilFecCn) VALUES (750, 1, 'P')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrA, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES "
+					+ "(750, 1, ?, 1, 7, 100, 'A', 'N', 'D'), (750, 1, ?, 2, 8, 60, 'A', 'N', 'D')", today.AddDays(-20), today.AddDays(-20));
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3Flag, CRMov3VlAb) VALUES "
+					+ "(750, 1, ?, 1, 1, ?, 'A', 100), (750, 1, ?, 2, 1, ?, 'A', 60)", today.AddDays(-20), today.AddDays(-5), today.AddDays(-20), today.AddDays(-5));
+				var context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp1", "wcr02ef");
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				Db.Build(panel);
+				var v = new object[] { "AV15Ec", (short)750, "AV16FilCod", (short)1, "AV18UsuNom", "SUPERVISOR", "Gx_date", today, "AV37CRMov3CodB", 500L,
+					"AV31MosTotCli", "N", "AV44CMFilModBolBco", (short)0, "AV26CRCliFecDia", (short)5 };
+				for (int i = 0; i < v.Length; i += 2)
+				{
+					var f = panel.GetType().GetField((string)v[i], flags);
+					f.SetValue(panel, Convert.ChangeType(v[i + 1], f.FieldType));
+				}
+				((com.genexus.ui.GXWorkpanel)panel).VariablesToControls();
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1");
+				foreach (var customer in new[] { 7L, 8L })
+				{
+					var row = new subwcr02ef__sf1();
+					row.setVSel(customer == 7 ? "S" : "N");
+					row.setCMEmpCod(750);
+					row.setCRCliCod(customer);
+					row.setCRCliDes(customer == 7 ? "JOAO" : "MARIA");
+					row.setVVLrAbe(customer == 7 ? 100m : 60m);
+					row.setVDtaVct(today.AddDays(10));
+					grid.addElement(row);
+				}
+				panel.GetType().GetMethod("E15VAO2", flags).Invoke(panel, null);
+				Assert.Equal("7:1,8:0", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CAST(CRMov2CodC AS SIGNED), ':', COALESCE(CRMov2TipC, 0) ORDER BY CRMovSeq) FROM CRMov2 WHERE CMEmpCod = 750")));
+			}
+			finally
+			{
+				com.genexus.GXutil.PanelSink = null;
+				com.genexus.GXutil.MessageSink = null;
+				clean();
+			}
+		}
 	}
 }
