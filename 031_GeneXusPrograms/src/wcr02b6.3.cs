@@ -259,6 +259,7 @@ namespace GeneXus.Programs {
       private void E11V1GN2( )
       {
          AV67Sel = "" ;
+         AV13Vlr = 0 ;
          // Same branch test as the start event. Such branches load a row only if a phase record
          // falls between AV128CRClrFasCodINI and AV129CRClrFasCodFin, unless AV131MosFas is "S".
          if ( ( AV88CMFilCli == 19 ) || ( ( AV29FilCod >= 501 ) && ( AV29FilCod <= 599 ) ) )
