@@ -165,6 +165,7 @@ namespace GeneXus.Programs
 		{
 			/* Subfile_Load Routine */
 			AV52Sel = "";
+			AV20Vlr = 0;
 			AV113CRCliObs4 = "";
 			// A row counts toward totals only if its type code is inside the selected range,
 			// equals the alternate type when one is set, or, when type 1 is selected and the
