@@ -55,6 +55,7 @@ namespace GeneXus.Programs {
             {
                Gx_msg = "* E R R O * Foi Selecionado para Transferir Apenas Uma Venda, Mas Essa Venda Não se Encontra em Aberto !!!" + StringUtil.NewLine( ) + "Somente a BELNOVO Pode Realizar Essa Operação !!!" ;
                com.genexus.GXutil.msg( me(), Gx_msg) ;
+               AV122OK = "N";
                args = new Object[] {"N",AV123UsrNomAux,Gx_msg} ;
                // wcm0b is called with "N". Only the user name and message are read back, and only
                // when three entries come back.
