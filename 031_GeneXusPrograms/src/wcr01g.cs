@@ -670,6 +670,8 @@ namespace GeneXus.Programs {
 		protected void E17V1F12( )
 		{
 			eventLevelContext();
+			A3686CRTX2Cod = AV34Grid_CRTX2Cod;
+			A3680CRTX2Des = AV35Grid_CRTX2Des;
 			// Each code is formatted two digits wide and then trimmed. For example, code 5 "AAA"
 			// with code 3 "BBB" gives "Alterar: 5-AAA / 3-BBB".
 			Gx_msg = "Alterar: " + StringUtil.Trim( StringUtil.Str( (decimal)(A3685CRTX1Cod), 2, 0)) + "-" + StringUtil.Trim( A3679CRTX1Des) + " / " + StringUtil.Trim( StringUtil.Str( (decimal)(A3686CRTX2Cod), 2, 0)) + "-" + StringUtil.Trim( A3680CRTX2Des);
