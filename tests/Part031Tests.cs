@@ -851,5 +851,48 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr01g, the rebate rates panel: F6 on a second-level rate of the lower grid that is not the last one it
+		/// loaded asks to delete that rate; answered no, nothing is deleted.</summary>
+		[Fact]
+		public void RebatePanelAsksToDeleteTheSelectedSecondLevelRate()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CRTX1 WHERE CMEmpCod = 719 OR CM_EmpCod = 719"); Db.Run("DELETE FROM CRTX2 WHERE CMEmpCod = 719"); };
+			clean();
+			string asked = null;
+			var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+			Func<object, System.Windows.Forms.DataGridView> view = grid => (System.Windows.Forms.DataGridView)typeof(com.genexus.ui.GXSubfileBase).GetProperty("View", flags).GetValue(grid);
+			Action<System.Windows.Forms.DataGridView, int> select = (grid, row) =>
+			{
+				foreach (System.Windows.Forms.DataGridViewCell cell in grid.Rows[row].Cells)
+					if (cell.Visible) { grid.CurrentCell = cell; break; }
+			};
+			com.genexus.GXutil.ConfirmSink = t => { asked = t; return false; };
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				if (!(p is wcr01g)) return;
+				select(view(Db.Field(p, "subSf1")), Rows(Db.Field(p, "subSf1")).IndexOf("2 CREDIARIO"));
+				p.itemEventDispatch(Db.Field(p, "subSf1"));
+				select(view(Db.Field(p, "subSf2")), Rows(Db.Field(p, "subSf2")).IndexOf("1 ATE 30 DIAS"));
+				p.keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF6());
+			};
+			try
+			{
+				Db.Run("INSERT INTO CRTX1 (CM_EmpCod, CM_CRTX1_Cod1, CMEmpCod, CRTX1Cod, CRTX1Des, CRTX1Sts) VALUES (719, 1, 719, 1, 'CARTAO', 'A'), (719, 2, 719, 2, 'CREDIARIO', 'A')");
+				Db.Run("INSERT INTO CRTX2 (CMEmpCod, CRTX1Cod, CRTX2Cod, CRTX2Des, CRTX2Sts) VALUES (719, 2, 1, 'ATE 30 DIAS', 'A'), (719, 2, 2, 'ATE 60 DIAS', 'A')");
+				var panel = new wcr01g(-1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr01g))));
+				short company = 719, branch = 1, v1 = 0;
+				string name = "", user = "SUPERVISOR";
+				panel.execute(ref company, ref branch, ref name, ref v1, ref user);
+				Assert.Equal("Deletar: 2-CREDIARIO / 1-ATE 30 DIAS", asked);
+				Assert.Equal("1,2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRTX2Cod ORDER BY CRTX2Cod) FROM CRTX2 WHERE CMEmpCod = 719")));
+			}
+			finally
+			{
+				com.genexus.GXutil.ConfirmSink = null;
+				com.genexus.GXutil.PanelSink = null;
+				clean();
+			}
+		}
 	}
 }
