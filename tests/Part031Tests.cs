@@ -894,5 +894,42 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr01d, the posting of a receivable, opened for free entry as wcr00 opens it: Enter with a customer code
+		/// that is not registered refuses the posting ("Cliente Não Cadastrado") and asks no confirmation.</summary>
+		[Fact]
+		public void PostingPanelRefusesACustomerNotRegistered()
+		{
+			Action clean = () => Db.Run("DELETE FROM crclit1 WHERE CMEmpCod = 727");
+			clean();
+			var messages = new List<string>();
+			string asked = null;
+			var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => { asked = t; return false; };
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				if (!(p is wcr01d)) return;
+				var v = new object[] { "AV9CRCliCod", 7271L, "AV10CRCliDes", "JOSE", "AV11Valor", 100m };
+				for (int i = 0; i < v.Length; i += 2)
+					p.GetType().GetField((string)v[i], flags).SetValue(p, v[i + 1]);
+				p.VariablesToControls();
+				p.GXEnter();
+			};
+			try
+			{
+				Db.Run("INSERT INTO crclit1 (CMEmpCod, CRCliCod, CRCliDes) VALUES (727, 7270, 'JOSE')");
+				Db.Call(Db.Connect(), "fldcrwp1", "wcr01d", new object[] { (short)727, (short)1, "", 0L, "", DateTime.Today, 0m, "SUPERVISOR" });
+				Assert.Null(asked);
+				Assert.Contains(messages, m => m.Contains("Cliente Não Cadastrado"));
+			}
+			finally
+			{
+				com.genexus.GXutil.MessageSink = null;
+				com.genexus.GXutil.ConfirmSink = null;
+				com.genexus.GXutil.PanelSink = null;
+				clean();
+			}
+		}
 	}
 }
