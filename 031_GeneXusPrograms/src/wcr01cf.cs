@@ -868,6 +868,7 @@ namespace GeneXus.Programs {
                   // When the company requires a password, the user must sign in through wcm0a.
                   // Otherwise the logged-in user is taken as the signing user, so the empty-user
                   // check below can only fail in password mode.
+                  AV46CMUsuFun = "";
                   if ( StringUtil.StrCmp(AV29UsaSenBai, "S") == 0 )
                   {
                      args = new Object[] {(Object)(AV16Ec),(Object)(AV30UsuNomAux),(Object)(AV46CMUsuFun)} ;
