@@ -692,8 +692,9 @@ namespace GeneXus.Programs {
                return  ;
             }
             // When the company requires a password on write-offs, wcm0a returns the user name and
-            // a function flag. Otherwise the current user is used and the function flag keeps its
-            // previous value.
+            // a function flag. Otherwise the current user is used and the function flag stays
+            // cleared.
+            AV44CMUsuFun = "";
             if ( StringUtil.StrCmp(AV30UsaSenBai, "S") == 0 )
             {
                args = new Object[] {AV16Ec, AV31UsuNomAux, AV44CMUsuFun} ;
