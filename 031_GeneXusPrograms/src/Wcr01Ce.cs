@@ -66,7 +66,8 @@ namespace GeneXus.Programs {
 								// When AV37UsaSenBai is "S" the operator is asked for a password,
 								// and wcm0a returns the user name and the AV59CMUsuFun permission
 								// flag. Otherwise the logged-in user name is used and AV59CMUsuFun
-								// keeps whatever value it already had.
+								// stays cleared.
+								AV59CMUsuFun = "";
 								if ( StringUtil.StrCmp(AV37UsaSenBai, "S") == 0 )
 								{
 									args = new object[] {AV18Ec, AV38UsuNomAux, AV59CMUsuFun} ;
