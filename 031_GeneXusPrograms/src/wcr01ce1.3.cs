@@ -50,6 +50,7 @@ namespace GeneXus.Programs {
 								// When AV37UsaSenBai is "S", the user must log in again through
 								// wcm0a. AV38UsuNomAux then holds that user's name instead of the
 								// session user, and the reversal is recorded under AV38UsuNomAux.
+								AV59CMUsuFun = "";
 								if ( StringUtil.StrCmp(AV37UsaSenBai, "S") == 0 )
 								{
 									args = new object[] { AV18Ec, AV38UsuNomAux, AV59CMUsuFun };
