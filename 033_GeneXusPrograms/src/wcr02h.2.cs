@@ -47,6 +47,7 @@ namespace GeneXus.Programs
 							}
 							else
 							{
+								AV66CMUsuFun = "";
 								if ( StringUtil.StrCmp(AV53UsaSenBai, "S") == 0 )
 								{
 									args = new object[] {AV15Ec, AV57UsuNomAux, AV66CMUsuFun};
@@ -118,8 +119,8 @@ namespace GeneXus.Programs
 										{
 											AV75Estorno = "N";
 											// The function code comes from the password prompt
-											// above, or stays at whatever it held before when
-											// password entry is not in use.
+											// above, or is empty when password entry is not in
+											// use.
 											if ( StringUtil.StrCmp(AV66CMUsuFun, "S") == 0 )
 											{
 												AV75Estorno = "S";
