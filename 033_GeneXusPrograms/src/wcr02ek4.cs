@@ -803,7 +803,7 @@ namespace GeneXus.Programs {
 		{
 			eventLevelContext();
 			/* Liberar_Routine */
-			if ( StringUtil.StrCmp(AV23Senha_Norsatix, "N") == 0 )
+			if ( StringUtil.StrCmp(AV23Senha_Norsatix, "S") != 0 )
 			{
 				this.args = new object[] {(Object)(AV8Ec), (Object)(AV9FilCod), (Object)(AV24CMUsuNomAux), (Object)(AV32Pgmname), (Object)("T"), (Object)(AV23Senha_Norsatix), (Object)(AV7UsuNom)};
 				/* Module GeneXus.Programs.wcm0d invoked dynamically */
@@ -822,7 +822,7 @@ namespace GeneXus.Programs {
 				edtavPgmname.setValue( AV32Pgmname );
 				edtavUsunom.setValue( AV7UsuNom );
 			}
-			if ( StringUtil.StrCmp(AV23Senha_Norsatix, "N") == 0 )
+			if ( StringUtil.StrCmp(AV23Senha_Norsatix, "S") != 0 )
 			{
 				this.args = new object[] {(Object)((short)(99)), (Object)(""), (Object)("SENHA INVÁLIDA !!!"), (Object)("APENAS USUÁRIO MASTER"), (Object)("PODE ACESSAR ESSE PROGRAMA !!!"), (Object)(""), (Object)(""), (Object)(AV32Pgmname)};
 				/* Module GeneXus.Programs.wcm08h1 invoked dynamically */
