@@ -367,9 +367,10 @@ namespace GeneXus.Programs
                AV34Total_Pago = (decimal)(AV34Total_Pago+A8275CRCLDVlr01) ;
                AV19Sel1 = "S";
             }
-            // The second instalment belongs to this salesperson when its own seller field matches
-            // or is empty. The first instalment needs an exact match on the client's seller.
-            if ( ( A8280CRCLDPgt02 >= AV30CRCLDPgt01 ) && ( A8280CRCLDPgt02 <= AV31CRCLDPgt02 ) && ( A8280CRCLDPgt02 != DateTime.MinValue ) && ( ( StringUtil.StrCmp(A3367CRCLICPC, AV32CRCliVen) == 0 ) || ( StringUtil.StrCmp(A3367CRCLICPC, "") == 0 ) ) )
+            // The second instalment belongs to this salesperson when its own seller field matches,
+            // or when it is empty and the client's seller matches. The first instalment needs an
+            // exact match on the client's seller.
+            if ( ( A8280CRCLDPgt02 >= AV30CRCLDPgt01 ) && ( A8280CRCLDPgt02 <= AV31CRCLDPgt02 ) && ( A8280CRCLDPgt02 != DateTime.MinValue ) && ( ( StringUtil.StrCmp(A3367CRCLICPC, AV32CRCliVen) == 0 ) || ( ( StringUtil.StrCmp(A3367CRCLICPC, "") == 0 ) && ( StringUtil.StrCmp(A3222CRCliVen, AV32CRCliVen) == 0 ) ) ) )
             {
                AV34Total_Pago = (decimal)(AV34Total_Pago+A8276CRCLDVlr02) ;
                AV21Sel2 = "S";
@@ -378,7 +379,7 @@ namespace GeneXus.Programs
             {
                AV35Total_Aberto = (decimal)(AV35Total_Aberto+A8275CRCLDVlr01) ;
             }
-            if ( ( A8280CRCLDPgt02 == DateTime.MinValue ) && ( ( StringUtil.StrCmp(A3367CRCLICPC, AV32CRCliVen) == 0 ) || ( StringUtil.StrCmp(A3367CRCLICPC, "") == 0 ) ) )
+            if ( ( A8280CRCLDPgt02 == DateTime.MinValue ) && ( ( StringUtil.StrCmp(A3367CRCLICPC, AV32CRCliVen) == 0 ) || ( ( StringUtil.StrCmp(A3367CRCLICPC, "") == 0 ) && ( StringUtil.StrCmp(A3222CRCliVen, AV32CRCliVen) == 0 ) ) ) )
             {
                AV35Total_Aberto = (decimal)(AV35Total_Aberto+A8276CRCLDVlr02) ;
             }
@@ -401,7 +402,7 @@ namespace GeneXus.Programs
                   AV34Total_Pago = (decimal)(AV34Total_Pago+A8275CRCLDVlr01) ;
                }
             }
-            if ( ( A8279CRCLDVct02 >= AV27CRCLDVct01 ) && ( A8279CRCLDVct02 <= AV28CRCLDVct02 ) && ( ( StringUtil.StrCmp(A3367CRCLICPC, AV32CRCliVen) == 0 ) || ( StringUtil.StrCmp(A3367CRCLICPC, "") == 0 ) ) )
+            if ( ( A8279CRCLDVct02 >= AV27CRCLDVct01 ) && ( A8279CRCLDVct02 <= AV28CRCLDVct02 ) && ( ( StringUtil.StrCmp(A3367CRCLICPC, AV32CRCliVen) == 0 ) || ( ( StringUtil.StrCmp(A3367CRCLICPC, "") == 0 ) && ( StringUtil.StrCmp(A3222CRCliVen, AV32CRCliVen) == 0 ) ) ) )
             {
                if ( A8280CRCLDPgt02 == DateTime.MinValue )
                {
@@ -429,7 +430,7 @@ namespace GeneXus.Programs
                   AV35Total_Aberto = (decimal)(AV35Total_Aberto+A8275CRCLDVlr01) ;
                }
             }
-            if ( ( StringUtil.StrCmp(A3367CRCLICPC, AV32CRCliVen) == 0 ) || ( StringUtil.StrCmp(A3367CRCLICPC, "") == 0 ) )
+            if ( ( StringUtil.StrCmp(A3367CRCLICPC, AV32CRCliVen) == 0 ) || ( ( StringUtil.StrCmp(A3367CRCLICPC, "") == 0 ) && ( StringUtil.StrCmp(A3222CRCliVen, AV32CRCliVen) == 0 ) ) )
             {
                if ( A8280CRCLDPgt02 != DateTime.MinValue )
                {
