@@ -383,5 +383,30 @@ namespace Belnovo.Tests
 			}
 		}
 
+		/// <summary>wcr02ep, the customers in billing as 042's menu opens it (ClassLoader, fldcrwp4): opened with its filter "only
+		/// the customers now in billing" unticked, its first refresh lists the company's active customers whether in billing or
+		/// not, and not an inactive one.</summary>
+		[Fact]
+		public void BillingCustomersPanelListsEveryActiveCustomerWithItsFilterUnticked()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRCLIENTE WHERE CMEmpCod = 775");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCLIENTE (CMEmpCod, CMFilCod, CRCliCod, CRCliDes, CRCliSpc, CRCliFecMe, CRCliImpEt, CRCliDtaUl) VALUES " +
+					"(775, 1, 1, 'ANA', 'A', 'N', 'A', ?), (775, 1, 2, 'BIA', 'A', 'N', 'X', ?), (775, 1, 3, 'CIA', 'I', 'N', 'A', ?)", DateTime.Today, DateTime.Today, DateTime.Today);
+				object panel = Db.Open(Db.Connect(), "fldcrwp4", "wcr02ep");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)775, (short)1, "", (short)1, "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridelement1")).elements(); e.hasMoreElements(); )
+					rows.Add(((subwcr02ep__gridelement1)e.nextElement()).getCRCliDes().Trim());
+				Assert.Equal(new[] { "ANA", "BIA" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
 	}
 }
