@@ -408,5 +408,34 @@ namespace Belnovo.Tests
 			}
 		}
 
+		/// <summary>wcr02el2 filtered by due date ("V"): a first instalment due in the period and not yet paid goes to the open
+		/// total, one paid goes to the paid total.</summary>
+		[Fact]
+		public void CommissionPanelByDueDateCountsUnpaidInstalmentsAsOpen()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRCLD", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 776"); };
+			clean();
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliVen) VALUES (776, 1, 'ANA CLIENTE', 'ANA')");
+				Db.Run("INSERT INTO CRCLD (CMEmpCod, CRCliCod, CRCLDIte, CRCLDSts, CRCLDVlr01, CRCLDVct01, CRCLDPgt01) VALUES (776, 1, 1, '1', 100, ?, NULL), (776, 1, 2, '1', 30, ?, ?)", today, today, today);
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcrwp4", "wcr02el2");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)776, (short)1, "", 0L, "ANA", (short)0, "B", "SUPERVISOR" });
+				((com.genexus.ui.GUIObject)Db.Field(panel, "cmbavFiltro")).setValue("V");
+				((com.genexus.ui.GUIObject)Db.Field(panel, "edtavCrcldvct01")).setValue(today.AddDays(-1));
+				((com.genexus.ui.GUIObject)Db.Field(panel, "edtavCrcldvct02")).setValue(today.AddDays(1));
+				panel.GXRefresh();
+				// no window once execute returns: the grid's own load runs as its refresh would run it
+				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+				Assert.Equal("100 30", ((decimal)Db.Field(panel, "AV35Total_Aberto")).ToString("0", System.Globalization.CultureInfo.InvariantCulture) + " " +
+					((decimal)Db.Field(panel, "AV34Total_Pago")).ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
 	}
 }
