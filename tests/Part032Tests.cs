@@ -95,6 +95,38 @@ namespace Belnovo.Tests
 			}
 		}
 
+		/// <summary>wcr92b with an NFe access key typed in "Chave NFe": only the file of the invoice whose number the key holds
+		/// (its nNF part, positions 26 to 34) is listed.</summary>
+		[Fact]
+		public void NfeImportPanelFindsTheInvoiceOfATypedAccessKey()
+		{
+			var dir = Path.Combine(Path.GetTempPath(), "p032key" + Guid.NewGuid().ToString("N")) + "/";
+			Directory.CreateDirectory(dir);
+			Action clean = () => Db.Run("DELETE FROM CMPrF WHERE CMEmpCod = 783");
+			clean();
+			try
+			{
+				File.WriteAllText(dir + "a.xml", Nfe(4321, "12345678000190", "FORNECEDOR UM", "150.75"));
+				File.WriteAllText(dir + "b.xml", Nfe(99, "98765432000110", "FORNECEDOR DOIS", "20.00"));
+				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFPth01, CMPrFPth02) VALUES (783, 1, 'CONTASPAGAR', ?, ?)", dir, dir);
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcrwp3", "wcr92b");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)783, (short)1, "", "", "", "XML", "", "", "SUPERVISOR" });
+				((com.genexus.ui.GUIObject)Db.Field(panel, "edtavChavenfe")).setValue("35260312345678000190550010000043211123456789");
+				panel.GXRefresh();
+				// no window once execute returns: the grid's own load runs as its refresh would run it
+				panel.GetType().GetMethod("runLoad_load28").Invoke(panel, null);
+				var rows = new List<int>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+					rows.Add(((GeneXus.Programs.subwcr92b__sf1)e.nextElement()).getVNumNF());
+				Assert.Equal(new[] { 4321 }, rows);
+			}
+			finally
+			{
+				clean();
+				Directory.Delete(dir, true);
+			}
+		}
+
 		/// <summary>wcr92a, the invoice's products as wcr92b opens it: each item line of the import (CMTxt, type 2..5: item,
 		/// supplier reference, EAN, description, product code, quantities and values in fixed columns) is listed with the
 		/// product's own name from CEPro and the stock of the caller's branch from CEProF.</summary>
