@@ -190,11 +190,15 @@ namespace GeneXus.Programs {
                      AV721UsuAux = (string)(args[2]) ;
                      AV37AcesOK = (string)(args[3]) ;
                   }
-                  // Only an access result of "S" for the ESTOQNEGAT program sets OK1; any other
-                  // result leaves OK1 as it was before this routine.
+                  // Only an access result of "S" for the ESTOQNEGAT program sets OK1 to "S"; any
+                  // other result sets it to "N".
                   if ( StringUtil.StrCmp(AV37AcesOK, "S") == 0 )
                   {
                      AV374OK1 = "S";
+                  }
+                  else
+                  {
+                     AV374OK1 = "N";
                   }
                }
                else if ( StringUtil.StrCmp(AV245CMFilVdaEstNeg, "U") == 0 )
