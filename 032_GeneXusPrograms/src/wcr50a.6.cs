@@ -887,9 +887,9 @@ namespace GeneXus.Programs {
                                  {
                                     AV930Pgmname = (string)(args[7]);
                                  }
-                                 // A blocked sale restores the pre-promotion values only in mode
-                                 // "S".
-                                 if ( StringUtil.StrCmp(AV731CMPM1ScUsa, "S") == 0 )
+                                 // A blocked sale restores the pre-promotion values in modes "S"
+                                 // and "A".
+                                 if ( ( StringUtil.StrCmp(AV731CMPM1ScUsa, "S") == 0 ) || ( StringUtil.StrCmp(AV731CMPM1ScUsa, "A") == 0 ) )
                                  {
                                     AV60CRMov2VlrOrg = AV747PrmCRMov2VlrOrg;
                                     edtavCrmov2vlrorg.setValue( AV60CRMov2VlrOrg);
