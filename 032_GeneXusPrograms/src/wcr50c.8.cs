@@ -828,7 +828,7 @@ namespace GeneXus.Programs {
                                        {
                                           AV908Pgmname = (string)(args[7]) ;
                                        }
-                                       if ( StringUtil.StrCmp(AV724CMPM1ScUsa, "S") == 0 )
+                                       if ( ( StringUtil.StrCmp(AV724CMPM1ScUsa, "S") == 0 ) || ( StringUtil.StrCmp(AV724CMPM1ScUsa, "A") == 0 ) )
                                        {
                                           AV60CRMov2VlrOrg = AV739PrmCRMov2VlrOrg;
                                           edtavCrmov2vlrorg.setValue( AV60CRMov2VlrOrg );
