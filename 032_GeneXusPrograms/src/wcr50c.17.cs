@@ -459,6 +459,10 @@ namespace GeneXus.Programs {
                      AV374OK1 = "S";
                   }
                }
+               else
+               {
+                  AV374OK1 = "S";
+               }
             }
             else if ( ( StringUtil.StrCmp(StringUtil.Trim( A3196CRCliCPF), "") == 0 ) && ( StringUtil.StrCmp(StringUtil.Trim( A3178CRCliCGC1), "") == 0 ) && ( StringUtil.StrCmp(AV631Exigir_CPF_Cliente, "G") == 0 ) )
             {
@@ -544,6 +548,8 @@ namespace GeneXus.Programs {
                      {
                         AV448OK2 = "S";
                         AV374OK1 = "S";
+                        AV38CRCliCod = A511CRCliCod;
+                        ((com.genexus.ui.GUIObject)edtavCrclicod).setValue( AV38CRCliCod );
                      }
                      else
                      {
