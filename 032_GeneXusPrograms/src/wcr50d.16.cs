@@ -558,6 +558,8 @@ namespace GeneXus.Programs
                      {
                         AV452OK2 = "S";
                         AV377OK1 = "S";
+                        AV38CRCliCod = A511CRCliCod;
+                        edtavCrclicod.Value = AV38CRCliCod;
                      }
                      else
                      {
