@@ -361,8 +361,8 @@ namespace GeneXus.Programs {
                // percentage, as text.
                AV679CRMov4PerImp = NumberUtil.Val( StringUtil.Trim( AV680M_Produto[AV85PosEliPro-1][4]), ".");
                AV684CRMov4PeIE = NumberUtil.Val( StringUtil.Trim( AV680M_Produto[AV85PosEliPro-1][7]), ".");
-               AV638Crmov2vrtimp -= AV27CRMov2VlrProd * ((AV679CRMov4PerImp/ (decimal)(100)));
-               AV689CRMov2VrTEst -= AV27CRMov2VlrProd * ((AV684CRMov4PeIE/ (decimal)(100)));
+               AV638Crmov2vrtimp -= NumberUtil.Val( StringUtil.Substring( AV12Cha100, 60, 20), ".") * ((AV679CRMov4PerImp/ (decimal)(100)));
+               AV689CRMov2VrTEst -= NumberUtil.Val( StringUtil.Substring( AV12Cha100, 60, 20), ".") * ((AV684CRMov4PeIE/ (decimal)(100)));
                // The tax totals are kept at zero or above.
                if ( AV638Crmov2vrtimp < Convert.ToDecimal( 0) )
                {
