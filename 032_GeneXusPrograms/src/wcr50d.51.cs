@@ -350,8 +350,8 @@ namespace GeneXus.Programs {
                // percentage, as text.
                AV683CRMov4PerImp = NumberUtil.Val( StringUtil.Trim( AV684M_Produto[AV85PosEliPro-1][4]), ".");
                AV692CRMov4PeIE = NumberUtil.Val( StringUtil.Trim( AV684M_Produto[AV85PosEliPro-1][7]), ".");
-               AV642Crmov2vrtimp -= AV27CRMov2VlrProd * ((AV683CRMov4PerImp/ (decimal)(100)));
-               AV694CRMov2VrTEst -= AV27CRMov2VlrProd * ((AV692CRMov4PeIE/ (decimal)(100)));
+               AV642Crmov2vrtimp -= NumberUtil.Val( StringUtil.Substring( AV12Cha100, 60, 20), ".") * ((AV683CRMov4PerImp/ (decimal)(100)));
+               AV694CRMov2VrTEst -= NumberUtil.Val( StringUtil.Substring( AV12Cha100, 60, 20), ".") * ((AV692CRMov4PeIE/ (decimal)(100)));
                // The tax totals are kept at zero or above.
                if ( AV642Crmov2vrtimp < Convert.ToDecimal( 0) )
                {
