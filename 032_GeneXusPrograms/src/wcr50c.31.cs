@@ -279,6 +279,11 @@ namespace GeneXus.Programs {
 												AV93CEPro1Cus = 0;
 												AV630Crorc2pre1tab = 0;
 											}
+											else
+											{
+												args = new Object[] {(short)2, "", "", "", "", "", "", "", "", "", ""};
+												ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+											}
 										}
 										else
 										{
