@@ -322,8 +322,8 @@ namespace GeneXus.Programs {
             ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue( AV31CMEmpNomFa);
             edtavCepropre1tab.setValue( AV19CEProPre1Tab);
             // The sale lines are added only when the product screen returned both a product code
-            // and a barcode code; if either is zero nothing is added, and the closing mode-2 call
-            // is skipped as well.
+            // and a barcode code; if either is zero nothing is added, and only the closing mode-2
+            // call is made.
             if ( (AV9CEProCod != Convert.ToDecimal(0)) && (AV25CEProCodBar != Convert.ToDecimal(0)) )
             {
                args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""};
@@ -406,6 +406,11 @@ namespace GeneXus.Programs {
                edtavCepropre1tab.setValue( AV19CEProPre1Tab);
                AV93CEPro1Cus = 0;
                AV634Crorc2pre1tab = 0;
+            }
+            else
+            {
+               args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""};
+               ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
             }
          }
          else
