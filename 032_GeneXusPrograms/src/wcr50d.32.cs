@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
       {
          /* ActionRenovarEventHandler Routine */
          eventLevelContext();
-         AV44SgPrgNom = "WCR03E2" ;
+         AV44SgPrgNom = "WCR02MC" ;
          if ( StringUtil.StrCmp(AV319CfgAutPrg, "S") == 0 )
          {
             S592 ();
