@@ -39,6 +39,7 @@ namespace GeneXus.Programs
 					AV458CROrc1OSR = (String)(args[2]) ;
 					Gx_msg = (String)(args[3]) ;
 				}
+				AV448OK2 = "S" ;
 				// Any non-blank message from the lookup means the card is unknown. The message is
 				// cleared so it does not leak into later calls that pass Gx_msg.
 				if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) )
