@@ -44,6 +44,7 @@ namespace GeneXus.Programs
                }
                ((GUIObject)edtavCmempcod).setValue( (long)(AV17CMEmpCod) );
                ((GUIObject)edtavCmfilcod).setValue( (long)(AV18CMFilCod) );
+               AV452OK2 = "S";
                // pcr77a reports a missing card by returning a non-blank message. The message is
                // only used as a flag, so it is cleared once AV452OK2 is set.
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) )
