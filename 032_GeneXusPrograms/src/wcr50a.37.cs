@@ -125,8 +125,15 @@ namespace GeneXus.Programs {
             GXutil.msg( me(), AV930Pgmname+" LINHA 10414");
          }
          // Approximate tax as a percentage of the original value, rounded to 2 places. For
-         // example, 18.50 tax on 100.00 gives 18.50.
-         AV644CRMov2PerImp = NumberUtil.Round( AV643CRMov2VrTImp/ (decimal)(AV60CRMov2VlrOrg)*100, 2);
+         // example, 18.50 tax on 100.00 gives 18.50; a zero original value gives 0.
+         if ( (decimal)(AV60CRMov2VlrOrg) != Convert.ToDecimal( 0) )
+         {
+            AV644CRMov2PerImp = NumberUtil.Round( AV643CRMov2VrTImp/ (decimal)(AV60CRMov2VlrOrg)*100, 2);
+         }
+         else
+         {
+            AV644CRMov2PerImp = 0;
+         }
          if ( StringUtil.StrCmp(AV663Debug, "3") == 0 )
          {
             GXutil.msg( me(), AV930Pgmname+" LINHA 10422");
