@@ -127,8 +127,15 @@ namespace GeneXus.Programs {
             GXutil.msg( me( ), AV912Pgmname+" LINHA 10414");
          }
          // Tax percentage of the sale, rounded to 2 places: 13.50 of tax on a sale of 100.00 gives
-         // 13.50. The original value must be nonzero, because decimal division by zero throws.
-         AV644CRMov2PerImp = NumberUtil.Round( AV642Crmov2vrtimp/ (decimal)(AV60CRMov2VlrOrg)*100, 2);
+         // 13.50. A zero original value gives 0, since decimal division by zero throws.
+         if ( (decimal)(AV60CRMov2VlrOrg) != Convert.ToDecimal( 0) )
+         {
+            AV644CRMov2PerImp = NumberUtil.Round( AV642Crmov2vrtimp/ (decimal)(AV60CRMov2VlrOrg)*100, 2);
+         }
+         else
+         {
+            AV644CRMov2PerImp = 0;
+         }
          if ( StringUtil.StrCmp(AV663Debug, "3") == 0 )
          {
             GXutil.msg( me( ), AV912Pgmname+" LINHA 10422");
