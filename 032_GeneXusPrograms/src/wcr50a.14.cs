@@ -117,10 +117,10 @@ namespace GeneXus.Programs {
                   edtavDtapriabe.setValue(AV40DtaPriAbe );
                   edtavDtaultcom.setValue(AV41DtaUltCom );
                   // Days overdue are counted from the first open item to Gx_date. For example, if
-                  // the first open date is 10 days before today, the result is 10. A future date,
-                  // or the cleared DateTime.MinValue, gives a value below zero, which is clamped
-                  // to 0 below.
-                  AV286QtdDiaAtr = (short)(DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe)) ;
+                  // the first open date is 10 days before today, the result is 10. The cleared
+                  // DateTime.MinValue (no open item) gives 0, and a future date a value below zero,
+                  // which is clamped to 0 below.
+                  AV286QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe)) ;
                   ((com.genexus.ui.GUIObject)(edtavQtddiaatr)).setValue( (long)(AV286QtdDiaAtr) );
                   if ( AV286QtdDiaAtr < 0 )
                   {
