@@ -228,7 +228,7 @@ namespace GeneXus.Programs
                   // This is the days overdue since the first open purchase. A date in the future
                   // gives a negative count, which is clamped to 0. The short cast limits the
                   // range.
-                  AV286QtdDiaAtr = (short)(DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
+                  AV286QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
                   edtavQtddiaatr.setValue( AV286QtdDiaAtr );
                   if ( AV286QtdDiaAtr < 0 )
                   {
