@@ -558,9 +558,8 @@ namespace GeneXus.Programs {
                AV547AceNOM = "N";
             }
             // Days since the first open purchase. With no open purchase the date stays at its
-            // minimum, which makes the difference very large, and the short cast can then wrap
-            // around.
-            AV286QtdDiaAtr = (short)(DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
+            // minimum, which counts as 0 days.
+            AV286QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff(Gx_date,AV40DtaPriAbe));
             ((GUIObject)(edtavQtddiaatr)).setValue( AV286QtdDiaAtr );
             // A future first-open date would give a negative count, so it is shown as zero.
             if ( AV286QtdDiaAtr < 0 )
