@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
                // first-open date in the future gives a negative count, which is shown as 0. For
                // example, today on the 10th and a first-open date on the 15th gives -5, shown as
                // 0.
-               AV286QtdDiaAtr = (short)(DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe));
+               AV286QtdDiaAtr = (short)((AV40DtaPriAbe == DateTime.MinValue) ? 0 : DateTimeUtil.DDiff( Gx_date, AV40DtaPriAbe));
                ((com.genexus.ui.GUIObject)edtavQtddiaatr).setValue( (long)AV286QtdDiaAtr);
                // A future first-open date gives a negative day count, so it is reset to 0 both in
                // the variable and on screen.
