@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
 				// the table exists and the sale has a value.
 				if ( AV235CMFilCli == 16 )
 				{
-					AV304CRCliMesCli = (short)(NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 5), "."));
+					AV304CRCliMesCli = (short)(( StringUtil.StrCmp(StringUtil.Substring( AV15ProCha, 1, 1), "M") == 0 ) ? NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 5), ".") : 0);
 					if ( ( StringUtil.StrCmp(StringUtil.Substring( AV15ProCha, 1, 1), "M") == 0 ) && ( AV304CRCliMesCli != 0 ) )
 					{
 						AV250TipVdaAux = StringUtil.Trim( AV15ProCha);
