@@ -1151,7 +1151,7 @@ namespace GeneXus.Programs {
 											// The text before '+' is a discount percentage. It
 											// applies to the next item entered, not to this entry,
 											// which is cleared here.
-											AV341CRMov4PerDescAux = NumberUtil.Val( AV318Char15, ".");
+											AV341CRMov4PerDescAux = NumberUtil.Val( AV318Char15, ",");
 											AV340PosDes = (short)(AV340PosDes+2);
 											AV9CEProCod = 0;
 											AV15ProCha = "";
