@@ -1734,7 +1734,7 @@ namespace GeneXus.Programs {
 											{
 												if ( StringUtil.StrCmp(AV793RetDigCom, "S") == 0 )
 												{
-													AV794Nro4 = (short)(NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 10), "."));
+													AV794Nro4 = (short)(NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 10), ".") % 10000);
 													AV795Char4 = StringUtil.Str( (decimal)(AV794Nro4), 4, 0);
 													AV795Char4 = StringUtil.Substring( AV795Char4, 2, 3);
 													AV301Nro3 = (short)(NumberUtil.Val( AV795Char4, "."));
