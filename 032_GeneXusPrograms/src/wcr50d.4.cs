@@ -1639,7 +1639,7 @@ namespace GeneXus.Programs
 											{
 												if ( StringUtil.StrCmp(AV797RetDigCom, "S") == 0 )
 												{
-													AV798Nro4 = (short)(NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 10), "."));
+													AV798Nro4 = (short)(NumberUtil.Val( StringUtil.Substring( AV15ProCha, 2, 10), ".") % 10000);
 													AV799Char4 = StringUtil.Str( (decimal)(AV798Nro4), 4, 0);
 													AV799Char4 = StringUtil.Substring( AV799Char4, 2, 3);
 													AV302Nro3 = (short)(NumberUtil.Val( AV799Char4, "."));
