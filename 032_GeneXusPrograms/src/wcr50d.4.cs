@@ -951,6 +951,7 @@ namespace GeneXus.Programs
 											{
 												AV15ProCha = "";
 												edtavProcha.setValue( AV15ProCha );
+												AV441ConPro = "N";
 											}
 										}
 										else
