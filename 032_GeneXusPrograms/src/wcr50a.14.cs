@@ -169,9 +169,10 @@ namespace GeneXus.Programs {
                // to the AV100OK reset.
                if ( ( AV27CRMov2VlrProd > Convert.ToDecimal( 0 )) && String.IsNullOrEmpty(StringUtil.RTrim( AV15ProCha)) && StringUtil.StrCmp(AV30Flag, "S") == 0 )
                {
-                  // Payment is offered only for an identified customer with a code above 1. The
-                  // product field is disabled meanwhile, so no item can be added during payment.
-                  if ( AV38CRCliCod > 1 )
+                  // Payment is offered for a customer code above 0, the placeholder customer 1
+                  // included. The product field is disabled meanwhile, so no item can be added
+                  // during payment.
+                  if ( AV38CRCliCod > 0 )
                   {
                      ((com.genexus.ui.GUIObject)(edtavProcha)).setEnabled( 0);
                      // A positive AV485PerDscTel replaces the discount percent sent to the payment
