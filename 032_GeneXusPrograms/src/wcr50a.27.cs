@@ -12,8 +12,8 @@ namespace GeneXus.Programs
 	{
 		protected void S432()
 		{
-			// Reset per call. AV448OK2 starts at "1" so that only the first record read adds to
-			// AV269VltTotProSemDsc; the check further down then moves it to "2".
+			// Reset per call. AV448OK2 is set to "1" again for each record read, so every record
+			// adds to AV269VltTotProSemDsc; the check further down then moves it to "2".
 			AV654Leu_Abastecimentos_Posto = "N";
 			AV448OK2 = "1";
 			/* Using cursor W00FW24 */
@@ -149,8 +149,9 @@ namespace GeneXus.Programs
 				AV541CRMov4IDEPCN = A1232CETM2PCNID;
 				AV647Valor_Veio_Etiqueta = A6439CETM2VdaAu;
 				AV685Recalcular_Impostos = "S";
-				// Only the first record reaches this block, because AV448OK2 is changed to "2"
-				// right away.
+				// AV448OK2 is set to "1" for each record and changed to "2" right away, so every
+				// record reaches this block.
+				AV448OK2 = "1";
 				if ( StringUtil.StrCmp(AV448OK2, "1") == 0 )
 				{
 					AV448OK2 = "2";
