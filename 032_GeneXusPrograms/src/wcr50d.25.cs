@@ -266,8 +266,9 @@ namespace GeneXus.Programs {
             AV545CRMov4IDEPCN = A1232CETM2PCNID;
             AV647Valor_Veio_Etiqueta = A6439CETM2VdaAu;
             AV685Recalcular_Impostos = "S";
-            // AV452OK2 is set to "1" before the loop and becomes "2" here. Only the first row read
-            // can add to AV270VltTotProSemDsc, and only when its price type is "1" or "2".
+            // AV452OK2 is set to "1" for each row and becomes "2" here. Every row read adds to
+            // AV270VltTotProSemDsc when its price type is "1" or "2".
+            AV452OK2 = "1";
             if ( StringUtil.StrCmp(AV452OK2, "1") == 0 )
             {
                AV452OK2 = "2";
