@@ -272,6 +272,8 @@ namespace GeneXus.Programs {
             AV684CRMov4PerImp = (decimal)(args[10]);
          }
          edtavCrmov4qtd.setValue(AV13CRMov4Qtd);
+         args = new object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""};
+         ClassLoader.Execute( "fldcmpro", "GeneXus.Programs.evlavo67a", new object[] {context, remoteHandle, base.context}, "execute", args) ;
       }
 
       protected void S722( )
@@ -302,6 +304,7 @@ namespace GeneXus.Programs {
             this.refreshArray("Vlistaaux2");
             GX_I = (int)(GX_I+1);
          }
+         AV83PosVet = 1;
          /* Using cursor W00FW32 */
          pr_default.execute(29, new Object[] {AV17CMEmpCod, AV70CXCxaCheOut});
          while ( (pr_default.getStatus(29) != 101) )
