@@ -172,6 +172,8 @@ namespace GeneXus.Programs
 			((com.genexus.ui.GUIObject)edtavCmempcod).setValue( (long)(AV17CMEmpCod) );
 			((com.genexus.ui.GUIObject)edtavCxcxacheout).setValue( (long)(AV70CXCxaCheOut) );
 			edtavCrmov4qtd.setValue( AV13CRMov4Qtd );
+			args = new Object[]{ (short)(2), "", "", "", "", "", "", "", "", "", ""};
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
 		}
 
 		protected void S722( )
