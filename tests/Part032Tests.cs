@@ -352,5 +352,63 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+		/// <summary>wcr50a for a branch with table entry (CMFilCli 16, where "M" and a number charges the sale to that table):
+		/// a product typed by its code, 140000, becomes a line as on any branch; only an "M" entry is read as a table
+		/// number, so the code's digits 2 to 6 (40000, above a short) are not.</summary>
+		[Fact]
+		public void TableEntryBranchSellsAProductTypedByASixDigitCode()
+		{
+			short company = 758;
+			var tables = new[] { "CmEmp", "CMFil", "CMFIA", "CmUsu", "CEPro", "CEProF", "CRMov1", "CRMov2", "CRMov4", "CRMov9", "CMPrg" };
+			Action clean = () => { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = ?", company); };
+			clean();
+			var seen = new List<string>();
+			var notices = new List<string>();
+			// The screens' licence check (S112) blocks a branch without a key after 09:30, as in CashSale.
+			var blocked = string.CompareOrdinal(DateTime.Now.ToString("HH:mm:ss"), "09:30:00") > 0;
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDtaDi) VALUES (?, 'LOJA', ?)", company, DateTime.Today);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli) VALUES (?, 1, 16)", company);
+				Db.Run("INSERT INTO CMFIA (CMEmpCod, CMFiACod, CMFIAAleVl) VALUES (?, 1, 1000)", company);
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMFilCod) VALUES (?, 'SUPERVISOR', 1)", company);
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (?, 140000, 'GASOLINA COMUM', 6.50)", company);
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (?, 140000, 1, 100)", company);
+				com.genexus.GXutil.PanelSink = p =>
+				{
+					switch (p.GetType().Name)
+					{
+						case "wcr02j5a":
+							p.actionEventDispatch(Db.Field(p, "bttBtrelvda"));
+							break;
+						case "wcr50a":
+							var produto = (com.genexus.ui.GUIObject)Db.Field(p, "edtavProcha");
+							produto.setValue("140000");
+							p.updateAttributes(produto);
+							p.focusEventDispatch(produto);
+							var lines = (string[])Db.Field(p, "AV82VLista");
+							seen.Add(lines[0].Substring(40).Trim() + " | " + lines[1].Trim() + " | " + Db.Field(p, "AV27CRMov2VlrProd") + " " + Db.Field(p, "AV57CRMov2Sit"));
+							break;
+						case "wcm08h1g":
+							notices.Add((string)Db.Field(p, "AV15Mensagem1"));
+							break;
+					}
+				};
+				Db.Call(Db.Connect(), "fldcrwp4", "wcr02j5a", new object[] { company, (short)1, "LOJA", DateTime.Today, DateTime.Today, 0, (short)1, "SUPERVISOR" });
+				if (blocked)
+				{
+					Assert.Equal(new[] { "PROGRAMA BLOQUEADO !!!", "PROGRAMA BLOQUEADO !!!", "PROGRAMA BLOQUEADO !!!" }, notices);
+					Assert.Empty(seen);
+					return;
+				}
+				Assert.Equal(new[] { "1X    6.50=      6.50 |  | 6.50 1" }, seen);
+			}
+			finally
+			{
+				com.genexus.GXutil.PanelSink = null;
+				clean();
+			}
+		}
+
 	}
 }
