@@ -263,6 +263,66 @@ namespace Belnovo.Tests
 			}
 		}
 
+		/// <summary>wcr50a for a company that asks the operator for each sale (CMEmpUsaSe 'S'): "TV" in PRODUTO asks for the
+		/// operator through the login window wcm0a (S222), and the name entered there (CAIXA1) becomes the screen's operator,
+		/// shown in its caption, not the user who opened the screen (SUPERVISOR), as it becomes the sale's vendor.</summary>
+		[Fact]
+		public void OperatorAskedOnTheSalesScreenBecomesItsOperator()
+		{
+			short company = 759;
+			var tables = new[] { "CmEmp", "CMFil", "CMFIA", "CmUsu", "CRMov1", "CRMov2", "CRMov4", "CRMov9", "CMPrg" };
+			Action clean = () => { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = ?", company); };
+			clean();
+			var seen = new List<string>();
+			var notices = new List<string>();
+			// The screens' licence check (S112) blocks a branch without a key after 09:30, as in CashSale.
+			var blocked = string.CompareOrdinal(DateTime.Now.ToString("HH:mm:ss"), "09:30:00") > 0;
+			try
+			{
+				// CMEmpLctVn 'S': the operator entered is the sale's vendor too (no vendor lookup through pcr13b).
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDtaDi, CMEmpUsaSe, CMEmpLctVn) VALUES (?, 'LOJA', ?, 'S', 'S')", company, DateTime.Today);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (?, 1)", company);
+				Db.Run("INSERT INTO CMFIA (CMEmpCod, CMFiACod, CMFIAAleVl) VALUES (?, 1, 1000)", company);
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMFilCod) VALUES (?, 'SUPERVISOR', 1), (?, 'CAIXA1', 1)", company, company);
+				com.genexus.GXutil.PanelSink = p =>
+				{
+					switch (p.GetType().Name)
+					{
+						case "wcr02j5a":
+							p.actionEventDispatch(Db.Field(p, "bttBtrelvda"));
+							break;
+						case "wcr50a":
+							var produto = (com.genexus.ui.GUIObject)Db.Field(p, "edtavProcha");
+							produto.setValue("TV");
+							p.updateAttributes(produto);
+							p.focusEventDispatch(produto);
+							var form = (System.Windows.Forms.Form)typeof(com.genexus.ui.GXWorkpanel).GetProperty("Form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(p);
+							seen.Add(Db.Field(p, "AV226CMUsuNom") + " " + Db.Field(p, "AV64CRMov2Vend") + " | " + form.Text.Substring(form.Text.IndexOf("OPERADOR")));
+							break;
+						case "wcm0a":
+							p.GetType().GetField("AV7UsuNom", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(p, "CAIXA1");
+							break;
+						case "wcm08h1g":
+							notices.Add((string)Db.Field(p, "AV15Mensagem1"));
+							break;
+					}
+				};
+				Db.Call(Db.Connect(), "fldcrwp4", "wcr02j5a", new object[] { company, (short)1, "LOJA", DateTime.Today, DateTime.Today, 0, (short)1, "SUPERVISOR" });
+				if (blocked)
+				{
+					Assert.Equal(new[] { "PROGRAMA BLOQUEADO !!!", "PROGRAMA BLOQUEADO !!!", "PROGRAMA BLOQUEADO !!!" }, notices);
+					Assert.Empty(seen);
+					return;
+				}
+				Assert.Equal(new[] { "CAIXA1 CAIXA1 | OPERADOR : CAIXA1" }, seen);
+			}
+			finally
+			{
+				com.genexus.GXutil.PanelSink = null;
+				clean();
+			}
+		}
+
 		/// <summary>Sells products 1 (6.50) and 2 (30.00) and tries 3 (no price) on the sales screen of a branch whose
 		/// CMFilCRMod is mode: 0 through wcr02j5a's "Realizar Vendas" (wcr50a), else through pcr08f with the menu's 42
 		/// values; then checks the lines, the change, the written sale and wcr02j5a's list of the day.</summary>
