@@ -115,6 +115,18 @@ public class subwcr02es__gridcontrol1 : com.genexus.ui.GXSubfileElement
 		VTabela = value ;
 	}
 
+	// The row's CRMov6 sequence, kept with the row but shown in no column.
+	private long CRMov6Seq ;
+	public long getCRMov6Seq( )
+	{
+		return CRMov6Seq ;
+	}
+
+	public void setCRMov6Seq( long value )
+	{
+		CRMov6Seq = value ;
+	}
+
 	public override void clear( )
 	{
 		VCMEmpCod = 0;

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -1215,8 +1214,7 @@ namespace GeneXus.Programs
         subwcr02es__gridcontrol1.setVCRMov2VlrOrg( AV72CRMov2VlrOrg );
         subwcr02es__gridcontrol1.setVObs( AV142Obs );
         subwcr02es__gridcontrol1.setVTabela( AV161Tabela );
-        rowCRMov6Seq.Remove( subwcr02es__gridcontrol1 );
-        rowCRMov6Seq.Add( subwcr02es__gridcontrol1, AV99CRMov6Seq );
+        subwcr02es__gridcontrol1.setCRMov6Seq( AV99CRMov6Seq );
      }
 
      protected void subfileToVariables03( )
@@ -1231,8 +1229,7 @@ namespace GeneXus.Programs
         AV72CRMov2VlrOrg = subwcr02es__gridcontrol1.getVCRMov2VlrOrg( ) ;
         AV142Obs = subwcr02es__gridcontrol1.getVObs( ) ;
         AV161Tabela = subwcr02es__gridcontrol1.getVTabela( ) ;
-        object rowSeq;
-        AV99CRMov6Seq = rowCRMov6Seq.TryGetValue( subwcr02es__gridcontrol1, out rowSeq ) ? (long)rowSeq : 0;
+        AV99CRMov6Seq = subwcr02es__gridcontrol1.getCRMov6Seq( ) ;
      }
 
      /// <summary>
@@ -1734,7 +1731,6 @@ namespace GeneXus.Programs
      private short AV44CMFilCod ;
      private int AV101CRMovSeq ;
      private long AV99CRMov6Seq ;
-     private ConditionalWeakTable<GeneXus.Programs.subwcr02es__gridcontrol1, object> rowCRMov6Seq = new ConditionalWeakTable<GeneXus.Programs.subwcr02es__gridcontrol1, object>() ;
      private long AV64CRMov2CodCliFor ;
      private string AV65CRMOV2DESCLIFOR ;
      private decimal AV70CRMov2PixVlr ;
