@@ -223,6 +223,7 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
 		/// <summary>wcr02e6 in its default name search ("N"): a customer code typed as the search text (PROCURAR keeps it in
 		/// AV56CRCliCodAux) lists that customer only, not every customer of the name range.</summary>
 		[Fact]

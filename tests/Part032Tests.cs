@@ -412,6 +412,7 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
 		/// <summary>wcr50a for a branch with table entry (CMFilCli 16, where "M" and a number charges the sale to that table):
 		/// a product typed by its code, 140000, becomes a line as on any branch; only an "M" entry is read as a table
 		/// number, so the code's digits 2 to 6 (40000, above a short) are not.</summary>
@@ -469,6 +470,5 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
-
 	}
 }

@@ -436,6 +436,5 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
-
 	}
 }
