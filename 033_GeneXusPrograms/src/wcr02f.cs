@@ -453,8 +453,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// E12VB22 sets the open total back to zero before each reload. The overall total
-      /// AV38TotalGer is not reset here, so every reload adds to it again.
+      /// E12VB22 sets the open total and the overall total AV38TotalGer back to zero before
+      /// each reload.
       /// </summary>
       protected void GXRefreshCommand02( )
       {
@@ -660,6 +660,8 @@ namespace GeneXus.Programs
          /* Refresh Routine */
          AV23Total = 0;
          edtavTotal.setValue( AV23Total);
+         AV38TotalGer = 0;
+         edtavTotalger.setValue( AV38TotalGer);
       }
 
       /// <summary>
