@@ -389,16 +389,16 @@ namespace GeneXus.Programs
                {
                   this.subwcr02g2__sf1 = (subwcr02g2__sf1)(rows.nextElement());
                   subfileToVariables60();
-                  // Numbers are written as text padded to 10 characters. The amounts use 0
-                  // decimals, so their cents are dropped, for example 123.45 is written as 123.
+                  // Numbers are written as text padded to 10 characters. The amounts use 2
+                  // decimals, so their cents are kept, for example 123.45 is written as 123.45.
                   AV70PExcell.get_Cells((int)(AV68Linha), 1, 1, 1).Text = StringUtil.Str( (decimal)(A26CMFilCod), 10, 0) ;
                   AV70PExcell.get_Cells((int)(AV68Linha), 2, 1, 1).Text = context.localUtil.DToC( A2844CRMov3DtaV, 4, "/") ;
                   AV70PExcell.get_Cells((int)(AV68Linha), 3, 1, 1).Text = context.localUtil.DToC( A2845CRMov3DtaP, 4, "/") ;
                   AV70PExcell.get_Cells((int)(AV68Linha), 4, 1, 1).Text = A9052CRMov3BolD ;
                   AV70PExcell.get_Cells((int)(AV68Linha), 5, 1, 1).Text = StringUtil.Str( (decimal)(A2877CRMov3Par), 10, 0) ;
                   AV70PExcell.get_Cells((int)(AV68Linha), 6, 1, 1).Text = StringUtil.Trim( A1420CRMov2DesC) ;
-                  AV70PExcell.get_Cells((int)(AV68Linha), 7, 1, 1).Text = StringUtil.Str( A2843CRMov3VlAb, 10, 0) ;
-                  AV70PExcell.get_Cells((int)(AV68Linha), 8, 1, 1).Text = StringUtil.Str( A2842CRMov3VlrO, 10, 0) ;
+                  AV70PExcell.get_Cells((int)(AV68Linha), 7, 1, 1).Text = StringUtil.Str( A2843CRMov3VlAb, 10, 2) ;
+                  AV70PExcell.get_Cells((int)(AV68Linha), 8, 1, 1).Text = StringUtil.Str( A2842CRMov3VlrO, 10, 2) ;
                   AV70PExcell.get_Cells((int)(AV68Linha), 9, 1, 1).Text = StringUtil.Trim( A2847CRMov3Flag) ;
                   AV70PExcell.get_Cells((int)(AV68Linha), 10, 1, 1).Text = StringUtil.Str( (decimal)(A2768CRMov2CCuC), 10, 0) ;
                   AV70PExcell.get_Cells((int)(AV68Linha), 11, 1, 1).Text = context.localUtil.DToC( A2802CRMovDta, 4, "/") ;
