@@ -364,7 +364,7 @@ namespace GeneXus.Programs {
          {
             AV42Carregar = "N";
          }
-         else if ( ( StringUtil.StrCmp(AV42Carregar, "S") == 0 ) && ( AV20FilCod == 1 ) && ( AV66CMFilCod_Tela != 0 ) && ( AV65CMFilCod_GRID != AV20FilCod ) )
+         else if ( ( StringUtil.StrCmp(AV42Carregar, "S") == 0 ) && ( AV20FilCod == 1 ) && ( AV66CMFilCod_Tela != 0 ) && ( AV65CMFilCod_GRID != AV66CMFilCod_Tela ) )
          {
             AV42Carregar = "N";
          }
