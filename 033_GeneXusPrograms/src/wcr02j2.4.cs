@@ -220,9 +220,9 @@ namespace GeneXus.Programs {
 									// The typed text is parsed with "." as the decimal separator,
 									// so "1.5" becomes 1.5.
 									AV65CRMov4QtdAux = NumberUtil.Val( AV64Cha8, ".");
-									// A zero quantity is rejected here, and AV56OK stays "N", so
-									// nothing is returned.
-									if ( AV65CRMov4QtdAux == Convert.ToDecimal( 0 ) )
+									// A zero or negative quantity is rejected here, and AV56OK
+									// stays "N", so nothing is returned.
+									if ( AV65CRMov4QtdAux <= Convert.ToDecimal( 0 ) )
 									{
 										args = new object[] {(short)((short)99),(string)"QUANTIDADE INFORMADA = 0 !!!",(string)"",(string)"",(string)"",(string)"",(string)"",(string)AV116Pgmname} ;
 										ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new object[] {context, remoteHandle, base.context}, "execute", args);
