@@ -26,9 +26,19 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // Unlike the other actions, this one does not call evlavo07a first. It relies on whatever
-            // AV25AcesOK holds from an earlier check, so the result depends on which action ran
-            // before.
+            // Like the other actions, this one calls evlavo07a first, so AV25AcesOK reflects the
+            // check for this program and not for whichever action ran before.
+            args = new Object[] {AV17Ec, AV55SGPrgNom, AV15UsuNom, AV25AcesOK} ;
+            ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+            if ( ( args != null ) && ( args.Length == 4 ) )
+            {
+               AV17Ec = (short)(args[0]) ;
+               AV55SGPrgNom = (string)(args[1]) ;
+               AV15UsuNom = (string)(args[2]) ;
+               AV25AcesOK = (string)(args[3]) ;
+            }
+            edtavEc.setValue( AV17Ec) ;
+            edtavUsunom.setValue( AV15UsuNom) ;
             if ( StringUtil.StrCmp(AV25AcesOK, "S") == 0 )
             {
                // The item number is boxed as a long, so it comes back as a long. It must be read
