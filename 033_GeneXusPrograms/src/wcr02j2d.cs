@@ -649,6 +649,7 @@ namespace GeneXus.Programs {
          AV25DtaFin = Gx_date;
          edtavDtafin.setValue( AV25DtaFin );
          setFocus(edtavDtaini);
+         S112 ();
          GXRefresh();
       }
 
@@ -743,6 +744,7 @@ namespace GeneXus.Programs {
          AV25DtaFin = context.localUtil.CToD( "31/12/9999", 4);
          edtavDtafin.setValue( AV25DtaFin );
          setFocus(edtavDtaini);
+         S112 ();
          GXRefresh();
       }
 
