@@ -1134,6 +1134,8 @@ namespace GeneXus.Programs {
          // the previous row's situation to pce02m2.
          AV63CEProCST = "";
          AV64CEProSitTri = "";
+         AV66CEProNCM = 0;
+         AV65CEProPerAliIcm = 0;
          /* Using cursor W00TB5 */
          pr_default.execute(3, new Object[] {AV17Ec, AV28CEProCod});
          while ( (pr_default.getStatus(3) != 101) )
