@@ -1254,11 +1254,15 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Reads the phones of customer AV52CRCliCod in company AV7Ec and takes only the first row.
-      /// When no row is found, the four phone variables are not assigned.
+      /// When no row is found, the four phone variables are left empty.
       /// </summary>
       protected void S152( )
       {
          /* 'TELEFONES' Routine */
+         AV40CRCliTel1 = "";
+         AV42CRCliTel2 = "";
+         AV44CRCliTel3 = "";
+         AV46CRCliTel4 = "";
          /* Using cursor W01E94 */
          pr_default.execute(2, new Object[] {AV7Ec, AV52CRCliCod});
          while ( (pr_default.getStatus(2) != 101) )
