@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Applies a percentage entered by the user to every line of the subfile after a
-      /// confirmation. There is no evlavo07a check here, unlike the other events.
+      /// confirmation, after the same evlavo07a check as the other events.
       /// </summary>
       protected void E91VBJ2( )
       {
@@ -209,6 +209,21 @@ namespace GeneXus.Programs {
          }
          else
          {
+            this.args = new object[] {AV15Ec,AV75SGPrgNom,AV22UsuNom,AV73AcesOk} ;
+            GeneXus.Metadata.ClassLoader.Execute( "fldcmpro", "GeneXus.Programs.evlavo07a", new object[] { context ,remoteHandle,base.context}, "execute", args) ;
+            if ( args != null && args.Length == 4 )
+            {
+               AV15Ec = (short)(args[0]) ;
+               AV75SGPrgNom = (string)(args[1]) ;
+               AV22UsuNom = (string)(args[2]) ;
+               AV73AcesOk = (string)(args[3]) ;
+            }
+            edtavEc.setValue( (long)AV15Ec) ;
+            edtavUsunom.setValue( AV22UsuNom) ;
+            if ( StringUtil.StrCmp(AV73AcesOk, "S") != 0 )
+            {
+               return ;
+            }
             // wcm08i asks for the percentage. AV213Percentual changes only if two values come
             // back, and otherwise the previous value is used.
             this.args = new object[] {(String)"INFORMAR O % IMPOSTO",AV213Percentual} ;
