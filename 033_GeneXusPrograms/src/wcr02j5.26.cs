@@ -341,10 +341,9 @@ namespace GeneXus.Programs {
                            AV314VdaPix += A2776CRMov2VlrV;
                            AV315CusVdaPix += AV90CRMov2VlrC;
                            AV316DesPix += A2756CRMov2VlrD;
-                           // Slot 6 also holds the credit A2793CRMov2MedP sum (see the credit
-                           // branch). Here one is added to that same slot, so when
-                           // instant-transfer notes appear, slot 6 mixes a sum with a count.
-                           AV148VetorAux[6] = (decimal)(AV148VetorAux[6]+1);
+                           // Slot 11 holds the instant-transfer note count, beside its
+                           // A2793CRMov2MedP sum in slot 12.
+                           AV148VetorAux[11] = (decimal)(AV148VetorAux[11]+1);
                            AV148VetorAux[12] = AV148VetorAux[12] + A2793CRMov2MedP;
                            AV173Vet_Qtd[12] = (int)(AV173Vet_Qtd[12]+1);
                            AV174Vet_VlrCus[12] = AV174Vet_VlrCus[12] + AV90CRMov2VlrC;
