@@ -153,7 +153,7 @@ namespace GeneXus.Programs {
                this.subwcr02j5a__grid1 = (subwcr02j5a__grid1) enumerator.nextElement();
                subfileToVariables84( ) ;
                /* Using cursor W00BK7 */
-               pr_default.execute(5);
+               pr_default.execute(5, new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq});
                while ( (pr_default.getStatus(5) != 101) )
                {
                   A25CMEmpCod = W00BK7_A25CMEmpCod[0];

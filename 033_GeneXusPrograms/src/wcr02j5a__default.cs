@@ -72,7 +72,10 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmW00BK7;
 				prmW00BK7 = new Object[] {
-
+				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A26CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A2802CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@A2803CRMovSeq",SqlDbType.Int,9,0}
 				};
 				Object[] prmW00BK8;
 				prmW00BK8 = new Object[] {
@@ -127,7 +130,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("W00BK4", @"SELECT [CMPm1NroMi], [CMPM1TipCx], [CMPM1CRMod] FROM [CMPm1] WITH (NOLOCK) WHERE [CMPm1NroMi] = @AV112NroMic ORDER BY [CMPm1NroMi]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00BK4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00BK5", @"SELECT [CMPM1TipCx], [CMPm1NroMi] FROM [CMPm1] WITH (NOLOCK) ORDER BY [CMPm1NroMi]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00BK5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00BK6", @"SELECT T1.[CRMov4Ite], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4CusP], T2.[CEProImpNF], T1.[CRMov4Pro_], T1.[CEProCod] FROM ([CRMov4] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @A25CMEmpCod and T1.[CMFilCod] = @A26CMFilCod and T1.[CRMovDta] = @A2802CRMovDta and T1.[CRMovSeq] = @A2803CRMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00BK6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00BK7", @"SELECT [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite], [CMEmpCod], [CEProCod], [CEGrpCod], [CRMov4VlrU], [CRMov4Qtd], [CRMov4ArrT] FROM [CRMov4] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00BK7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00BK7", @"SELECT [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite], [CMEmpCod], [CEProCod], [CEGrpCod], [CRMov4VlrU], [CRMov4Qtd], [CRMov4ArrT] FROM [CRMov4] WITH (NOLOCK) WHERE [CMEmpCod] = @A25CMEmpCod and [CMFilCod] = @A26CMFilCod and [CRMovDta] = @A2802CRMovDta and [CRMovSeq] = @A2803CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00BK7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00BK8", @"SELECT [CRMov5Cod], [CRMov3Par], [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov5DCx] FROM [CRMov5] WITH (NOLOCK) WHERE [CMEmpCod] = @A25CMEmpCod and [CMFilCod] = @A26CMFilCod and [CRMovDta] = @A2802CRMovDta and [CRMovSeq] = @A2803CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00BK8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00BK9", @"SELECT [CRFPCCod], [CMFilCod], [CMEmpCod], [CRFPCSts], [CRFPCDtaRe] FROM [CRFPC] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV62FilCod and [CRFPCCod] = @AV132CRFPCCod ORDER BY [CMEmpCod], [CMFilCod], [CRFPCCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00BK9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00BK10", @"SELECT [CMUsuNom], [CMEmpCod], [CMUsuCheOu] FROM [CMUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMUsuNom] = @AV157CRMov2UsuCon ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00BK10,100, GxCacheFrequency.OFF ,true,false )
