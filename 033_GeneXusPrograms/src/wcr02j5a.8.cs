@@ -426,11 +426,11 @@ namespace GeneXus.Programs {
                      edtavEc.setValue( AV15Ec );
                      // Both parts must hold: the login must return the "SUPERVISOR" profile and
                      // the function flag must be "S". If either fails, the loop ends with the flag
-                     // at "N" and Gx_msg cleared, so the remaining items are not checked.
+                     // at "S" and Gx_msg cleared, so the remaining items are not checked.
                      if ( StringUtil.StrCmp(AV125SenSup, "SUPERVISOR") != 0 || StringUtil.StrCmp(AV139CMUsuFun, "S") != 0 )
                      {
                         Gx_msg = "";
-                        AV163Erro_Consistencia = "N";
+                        AV163Erro_Consistencia = "S";
                         if (true) break;
                      }
                      args = new Object[] {(short)(5),"","","","","","",AV256Pgmname} ;
