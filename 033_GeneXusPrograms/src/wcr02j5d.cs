@@ -1495,10 +1495,10 @@ namespace GeneXus.Programs
             // sale untouched.
             if ( StringUtil.StrCmp(AV53Cancelar, "S") == 0 )
             {
-               // The date and sequence sent to pcr09b5 are copied from the header fields
-               // A2802CRMovDta and A2803CRMovSeq.
-               AV49D = A2802CRMovDta;
-               AV50S = A2803CRMovSeq;
+               // The date and sequence sent to pcr09b5 are copied from the selected row's
+               // AV39CRMovDta and AV42CRMovSeq.
+               AV49D = AV39CRMovDta;
+               AV50S = AV42CRMovSeq;
                AV51UsuNomAux = AV15UsuNom;
                args = new Object[] {AV17Ec, AV18FilCod, AV49D, AV50S, AV52CXCxaCheOut, "", "", AV51UsuNomAux} ;
                ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr09b5", new Object[] {context, remoteHandle, base.context}, "execute", args);
@@ -2933,13 +2933,13 @@ namespace GeneXus.Programs
                 ((decimal[]) buf[10])[0] = rslt.getDecimal(10);
                 ((decimal[]) buf[11])[0] = rslt.getDecimal(11);
                 ((decimal[]) buf[12])[0] = rslt.getDecimal(12);
-                ((string[]) buf[13])[0] = rslt.getVarchar(13);
-                ((short[]) buf[14])[0] = rslt.getShort(14);
-                ((decimal[]) buf[15])[0] = rslt.getDecimal(15);
-                ((bool[]) buf[16])[0] = rslt.wasNull();
-                ((decimal[]) buf[17])[0] = rslt.getDecimal(16);
-                ((bool[]) buf[18])[0] = rslt.wasNull();
-                ((decimal[]) buf[19])[0] = rslt.getDecimal(17);
+                ((decimal[]) buf[13])[0] = rslt.getDecimal(13);
+                ((string[]) buf[14])[0] = rslt.getVarchar(14);
+                ((short[]) buf[15])[0] = rslt.getShort(15);
+                ((decimal[]) buf[16])[0] = rslt.getDecimal(16);
+                ((bool[]) buf[17])[0] = rslt.wasNull();
+                ((decimal[]) buf[18])[0] = rslt.getDecimal(17);
+                ((bool[]) buf[19])[0] = rslt.wasNull();
                 ((decimal[]) buf[20])[0] = rslt.getDecimal(18);
                 return;
              case 5 :
