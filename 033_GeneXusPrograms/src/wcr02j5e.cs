@@ -816,10 +816,10 @@ namespace GeneXus.Programs
 			else if (GXCursor("AV57DtaFin"))
 			{
 				// The end date is first snapped to the end of its own month, and only then moved
-				// back one month. The result of AddMth is not snapped again.
+				// back one month. The result of AddMth is snapped to its month end again.
 				AV57DtaFin = GeneXus.Utils.DateTimeUtil.DateEndOfMonth(AV57DtaFin);
 				edtavDtafin.setValue(AV57DtaFin);
-				AV57DtaFin = GeneXus.Utils.DateTimeUtil.AddMth(AV57DtaFin, -1);
+				AV57DtaFin = GeneXus.Utils.DateTimeUtil.DateEndOfMonth(GeneXus.Utils.DateTimeUtil.AddMth(AV57DtaFin, -1));
 				edtavDtafin.setValue(AV57DtaFin);
 				// If stepping the end date back puts it before the start, the start moves to the
 				// first day of the end date's month. This keeps the range from being inverted.
