@@ -918,6 +918,10 @@ namespace GeneXus.Programs {
                      // of 18.50 adds 1.50.
                      AV56CRMov2VlrDesc = (decimal)(AV56CRMov2VlrDesc+(A2902CRMov4VlrT-A2931CRMov4VlrL));
                      AV45CEProCod = A424CEProCod;
+                     AV44CRMov4Qtd = A2901CRMov4Qtd;
+                     AV55CRMov4VlrAtoVda = A2910CRMov4PreT;
+                     AV47CRMov4VlrUntCor = A2900CRMov4VlrU;
+                     AV48CRMov4VlrTotCor = A2931CRMov4VlrL;
                      AV46CEProDes = A514CEProDes;
                      AV40CRMov2DesCliFor = A1420CRMov2DesC;
                      AV39CRMovDta = A2802CRMovDta;
