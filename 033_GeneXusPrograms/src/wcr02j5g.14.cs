@@ -65,6 +65,7 @@ namespace GeneXus.Programs
             AV160TOT_CRMov2VlAcre = 0;
             AV161TOT_CRMov2VlrDesc = 0;
             AV157CRMov2VendAux = "";
+            AV122OK = "N";
             if ( ( AV141Relatorio == 1 ) || ( AV141Relatorio == 3 ) )
             {
                if ( AV141Relatorio == 3 )
@@ -101,8 +102,8 @@ namespace GeneXus.Programs
                      edtavPgmname.setValue( AV250Pgmname);
                   }
                }
-               // The OK flag is only ever set to "S" in this method, so a flag left from an
-               // earlier run could let the export go ahead.
+               // The OK flag, which other events also set, is cleared before the options are
+               // checked, so only this run's choice lets the export go ahead.
                if ( StringUtil.StrCmp(AV122OK, "S") == 0 )
                {
                   // Row 1 holds the title with the period dates. Data rows are placed by moving
