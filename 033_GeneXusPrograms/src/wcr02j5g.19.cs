@@ -286,6 +286,21 @@ namespace GeneXus.Programs {
          }
          else
          {
+            args = new Object[] {AV15Ec, AV75SGPrgNom, AV22UsuNom, AV73AcesOk} ;
+            ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+            if ( ( args != null ) && ( args.Length == 4 ) )
+            {
+               AV15Ec = (short)(args[0]) ;
+               AV75SGPrgNom = (String)(args[1]) ;
+               AV22UsuNom = (String)(args[2]) ;
+               AV73AcesOk = (String)(args[3]) ;
+            }
+            edtavEc.setValue( (long)(AV15Ec) );
+            edtavUsunom.setValue( AV22UsuNom );
+            if ( StringUtil.StrCmp(AV73AcesOk, "S") != 0 )
+            {
+               return;
+            }
             // A timestamp string, built once per run, tags every row sent to pcr69b in this run.
             // The same tag is then passed to wcr02j2j so it can find those rows.
             AV136CRMov2Idx = context.localUtil.TToC( DateTimeUtil.Now( context), 10, 8, 0, 3, "/", ":", " ");
