@@ -71,9 +71,10 @@ namespace GeneXus.Programs {
                // add nothing.
                if ( StringUtil.StrCmp(A5617CRMov2X, "S") == 0 )
                {
-                  // Both the fiscal coupon and invoice totals are gated on the same
-                  // A2742CRMov2NroC test, so they always grow together.
-                  if ( A2742CRMov2NroC > 0 )
+                  // Entries printed as a fiscal coupon (A2766CRMov2ImpC "F") add to the fiscal
+                  // coupon total and entries with a number in A2742CRMov2NroC to the invoice
+                  // total, as in wcr02j5a.
+                  if ( StringUtil.StrCmp(A2766CRMov2ImpC, "F") == 0 )
                   {
                      AV77TotCupFis = (decimal)(AV77TotCupFis+A2776CRMov2VlrV);
                   }
@@ -102,9 +103,7 @@ namespace GeneXus.Programs {
                      AV63VdaVIS = (decimal)(AV63VdaVIS+A2776CRMov2VlrV);
                      AV65CusVdaVis = (decimal)(AV65CusVdaVis+AV90CRMov2VlrC);
                      AV97DesVis = (decimal)(AV97DesVis+A2756CRMov2VlrD);
-                     // In this branch slot 3 counts entries and slot 7 sums A2793CRMov2MedP;
-                     // status 13 also adds 1 to slot 6, which status 2 uses as a sum, so the two
-                     // mix there.
+                     // In this branch slot 3 counts entries and slot 7 sums A2793CRMov2MedP.
                      AV148VetorAux[3] = (decimal)(AV148VetorAux[3]+1);
                      AV148VetorAux[7] = (decimal)(AV148VetorAux[7]+A2793CRMov2MedP);
                      AV173Vet_Qtd[0] = (int)(AV173Vet_Qtd[0]+1);
@@ -146,9 +145,9 @@ namespace GeneXus.Programs {
                      AV240VdaPix = (decimal)(AV240VdaPix+A2776CRMov2VlrV);
                      AV241CusVdaPix = (decimal)(AV241CusVdaPix+AV90CRMov2VlrC);
                      AV242DesPix = (decimal)(AV242DesPix+A2756CRMov2VlrD);
-                     // Slot 6 is the value sum of status 2, so each status 13 entry adds 1 to that
-                     // sum as well.
-                     AV148VetorAux[6] = (decimal)(AV148VetorAux[6]+1);
+                     // Slot 11 counts status 13 entries and slot 12 sums A2793CRMov2MedP, as in
+                     // wcr02j5; wcr02j8 reads the count from slot 11.
+                     AV148VetorAux[11] = (decimal)(AV148VetorAux[11]+1);
                      AV148VetorAux[12] = (decimal)(AV148VetorAux[12]+A2793CRMov2MedP);
                      AV173Vet_Qtd[12] = (int)(AV173Vet_Qtd[12]+1);
                      AV174Vet_VlrCus[12] = (decimal)(AV174Vet_VlrCus[12]+AV90CRMov2VlrC);
