@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
             AV121CRMovSeqAux = A2803CRMovSeq;
             // The F13 button can be enabled only when a movement date and sequence are both set.
             // S112 then decides through AV226CMAge, and "N" disables it.
-            if ( ( AV57CRMovDta != DateTime.MinValue ) && ( AV58CRMovSeq != 0 ) )
+            if ( ( AV57CRMovDta != DateTime.MinValue ) && ( AV121CRMovSeqAux != 0 ) )
             {
                S112 ();
                // If S112 asks to stop, the load ends here, so nothing from the model lookup onward
