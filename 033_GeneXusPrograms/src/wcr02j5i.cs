@@ -497,9 +497,9 @@ namespace GeneXus.Programs {
             {
                this.subwcr02j5i__sf1 = (subwcr02j5i__sf1)subfileElements.nextElement();
                subfileToVariables29();
-               // Column 1 takes AV14CRMov2NroPar, which the grid rows never set; column 2 takes
+               // Column 1 takes each row's AV62QtdCreDeb; column 2 takes
                // each row's value.
-               AV35PExcell.get_Cells((int)AV31Linha, 1, 1, 1).Number = AV14CRMov2NroPar;
+               AV35PExcell.get_Cells((int)AV31Linha, 1, 1, 1).Text = AV62QtdCreDeb;
                AV35PExcell.get_Cells((int)AV31Linha, 2, 1, 1).Number = (double)(AV19CRMov2VlrOrg);
                AV31Linha = (long)(AV31Linha+1);
                // The row values are written back and the grid line refreshed, so the shared buffer
