@@ -257,12 +257,12 @@ namespace GeneXus.Programs {
                            AV102D = A2802CRMovDta;
                            AV177S = (int)(A2803CRMovSeq);
                            AV211UsuNomAux = AV210UsuNom;
-                           args = new Object[] {AV116Ec,AV121FilCod,AV102D,AV177S,AV118Erro,AV211UsuNomAux} ;
+                           args = new Object[] {AV116Ec,A26CMFilCod,AV102D,AV177S,AV118Erro,AV211UsuNomAux} ;
                            ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr40f", new Object[] {context ,remoteHandle, base.context},"execute" ,args);
                            if ( ( args != null ) && ( args.Length == 6 ) )
                            {
                               AV116Ec = (short)(args[0]) ;
-                              AV121FilCod = (short)(args[1]) ;
+                              A26CMFilCod = (short)(args[1]) ;
                               AV102D = (DateTime)(args[2]) ;
                               AV177S = (int)(args[3]) ;
                               AV118Erro = (String)(args[4]) ;
