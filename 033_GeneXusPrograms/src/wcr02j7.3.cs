@@ -798,11 +798,11 @@ namespace GeneXus.Programs {
                {
                   AV83CRMov2VdaCon = "S" ;
                }
-               // The report is called with AV84DtaIniAux and AV85DtaFinAux, not with the dates
-               // AV34DatIni and AV35DatFim chosen just above, and with a fixed range of 0 to 999
+               // The report is called with the dates AV34DatIni and AV35DatFim chosen just above,
+               // and with a fixed range of 0 to 999
                // in slots 9 and 10. It also receives the selected row's company and filial codes.
                args
-                 = new Object[] {(short)(A25CMEmpCod),(short)(A26CMFilCod),(DateTime)(AV84DtaIniAux),(DateTime)(AV85DtaFinAux),AV49LisPro,AV50LisPar,AV51LisDet,AV52LisCan,AV71LisObs,(short)(0),(short)(999),(short)(AV16V1),(String)(AV83CRMov2VdaCon),(decimal)(AV66DesVdaPrz),(decimal)(AV67DesVdaVis),(short)(AV69CRMov2Sit),(String)(AV70CRMov2Vend),(short)(0),(String)(AV17UsuNom)} ;
+                 = new Object[] {(short)(A25CMEmpCod),(short)(A26CMFilCod),(DateTime)(AV34DatIni),(DateTime)(AV35DatFim),AV49LisPro,AV50LisPar,AV51LisDet,AV52LisCan,AV71LisObs,(short)(0),(short)(999),(short)(AV16V1),(String)(AV83CRMov2VdaCon),(decimal)(AV66DesVdaPrz),(decimal)(AV67DesVdaVis),(short)(AV69CRMov2Sit),(String)(AV70CRMov2Vend),(short)(0),(String)(AV17UsuNom)} ;
                ClassLoader.Execute("fldcrrel","GeneXus.Programs.rrcr03a", new Object[] {context, remoteHandle, context }, "execute", args);
                if ( args != null )
                {
@@ -810,8 +810,8 @@ namespace GeneXus.Programs {
                   {
                      A25CMEmpCod = (short)(args[0]);
                      A26CMFilCod = (short)(args[1]);
-                     AV84DtaIniAux = (DateTime)args[2];
-                     AV85DtaFinAux = (DateTime)args[3];
+                     AV34DatIni = (DateTime)args[2];
+                     AV35DatFim = (DateTime)args[3];
                      AV49LisPro = (string)args[4];
                      AV50LisPar = (string)args[5];
                      AV51LisDet = (string)args[6];
