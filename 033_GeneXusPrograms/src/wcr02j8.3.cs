@@ -788,9 +788,9 @@ namespace GeneXus.Programs {
                   A26CMFilCod = W00BR5_A26CMFilCod[0];
                   A25CMEmpCod = W00BR5_A25CMEmpCod[0];
                   A4447CxCxaVlrDs = W00BR5_A4447CxCxaVlrDs[0];
-                  // Each row overwrites AV153CxCxaVlrDsp, so the value left is that of the last
-                  // row read, not a sum.
-                  AV153CxCxaVlrDsp = A4447CxCxaVlrDs;
+                  // Each row's expense is added to AV153CxCxaVlrDsp, so the value left is the sum
+                  // over the window.
+                  AV153CxCxaVlrDsp = (decimal)(AV153CxCxaVlrDsp+A4447CxCxaVlrDs);
                   pr_default.readNext(3);
                }
                pr_default.close(3);
