@@ -98,6 +98,14 @@ namespace GeneXus.Programs {
          edtavUsunom.setValue( AV22UsuNom);
          if ( AV135Evento_Retorno == 1 )
          {
+            Array.Clear(AV180CRMov2NroPar, 0, AV180CRMov2NroPar.Length);
+            refreshArray("Crmov2nropar");
+            Array.Clear(AV181TotalVenda, 0, AV181TotalVenda.Length);
+            refreshArray("Totalvenda");
+            Array.Clear(AV182CRMov2VlrVdaLiq, 0, AV182CRMov2VlrVdaLiq.Length);
+            refreshArray("Crmov2vlrvdaliq");
+            Array.Clear(AV183CRMov2VlrOrg, 0, AV183CRMov2VlrOrg.Length);
+            refreshArray("Crmov2vlrorg");
             /* Using cursor W00BR8 */
             pr_default.execute(6, new Object[] {AV15Ec, AV16FilIni, AV18DatIni, AV19DatFim, AV20PerDes, AV21V1, AV17FilFin});
             // A status of 101 from the cursor means there are no more rows. readNext at the bottom
