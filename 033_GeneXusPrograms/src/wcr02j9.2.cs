@@ -431,12 +431,12 @@ namespace GeneXus.Programs
 									}
 									else
 									{
-										// Passes "S" at index 12, the same flag as option 6. The
+										// Passes "N" at index 12, the same flag as option 5. The
 										// option number at index 14 is the only difference between
 										// the two calls.
 										if ( AV73Relatorio == 7 )
 										{
-											args = new object[] {AV15Ec, AV32FilCod, AV25CMEmpNomFa, AV37CEGrpCod, AV16FilIni, AV17FilFin, AV18DatIni, AV19DatFim, AV26CCuIni, AV27CCuFin, AV20PerDes, AV23Total, "S", AV47CRMov2Vend, AV73Relatorio, "C", AV21V1, AV22UsuNom};
+											args = new object[] {AV15Ec, AV32FilCod, AV25CMEmpNomFa, AV37CEGrpCod, AV16FilIni, AV17FilFin, AV18DatIni, AV19DatFim, AV26CCuIni, AV27CCuFin, AV20PerDes, AV23Total, "N", AV47CRMov2Vend, AV73Relatorio, "C", AV21V1, AV22UsuNom};
 											GeneXus.Metadata.ClassLoader.Execute("fldcerel", "GeneXus.Programs.rrce07b", new object[] {context, remoteHandle, base.context}, "execute", args);
 											if ( args != null && args.Length == 18 )
 											{
