@@ -11,7 +11,7 @@ namespace GeneXus.Programs
     /// Bulk settlement of every subfile row whose AV46Selecionar is "S". Three paths: a screen
     /// opened with AV43CRChaCPPar or AV74CRChaCPCli set only gets a message and settles nothing;
     /// AV64CMFilCli 33 always asks for credentials; any other value asks only when
-    /// AV70NaoPedirSenha is not "N".
+    /// AV70NaoPedirSenha is not "S".
     /// </summary>
     protected void E37VBY2( )
     {
@@ -129,9 +129,9 @@ namespace GeneXus.Programs
              AV83Pgmname = (string)(args[7]) ;
           }
           this.edtavPgmname.setValue(AV83Pgmname);
-          // "N" means no credential check is needed on this path: the warning is followed straight
+          // "S" means no credential check is needed on this path: the warning is followed straight
           // by the confirmation.
-          if ( StringUtil.StrCmp(AV70NaoPedirSenha, "N") == 0 )
+          if ( StringUtil.StrCmp(AV70NaoPedirSenha, "S") == 0 )
           {
              com.genexus.GXutil.confirm( me(), "Deseja Baixar Todos os Cheques Selecionados ?", false);
              if (com.genexus.GXutil.Confirmed)
