@@ -83,6 +83,7 @@ namespace GeneXus.Programs {
          // update.
          if ( StringUtil.StrCmp(AV85CRCenTip, A9525CRMov2CenT) != 0 )
          {
+            AV87CRCenObs = "";
             /* Using cursor W00C511 */
             pr_default.execute(9, new Object[] {AV18Ec, n2747CRMov2CodC, A2747CRMov2CodC, AV85CRCenTip});
             // This acts as a "for first" loop: only the first matching address row is read, and
@@ -534,8 +535,9 @@ namespace GeneXus.Programs {
          ((GUIObject)(edtavEc)).setValue( ((long)(AV18Ec)) );
          if ( StringUtil.StrCmp(AV29UsrNomAux, "SUPERVISOR") == 0 || StringUtil.StrCmp(AV34CMUsuFun, "S") == 0 )
          {
-            // Keeps asking until a non-empty value comes back. If AV101Char50 already holds text
-            // from an earlier call, the prompt is skipped and the old number is reused.
+            // Keeps asking until a non-empty value comes back. AV101Char50 is cleared first, so
+            // the prompt is shown on every call.
+            AV101Char50 = "";
             while ( StringUtil.StrCmp(AV101Char50, "") == 0 )
             {
                args = new Object[] {(short)3, 0L, "", AV101Char50, "", "", "", "", "", "", AV127Pgmname};
