@@ -231,6 +231,8 @@ namespace GeneXus.Programs {
 				return;
 			}
 			subwcr02m4__gridelement1 = new subwcr02m4__gridelement1 ();
+			AV19Total = 0;
+			AV52TotalLiq = 0;
 			// Registers the values that shape the dynamic WHERE of cursor 0 before it runs. The
 			// parallel int array gives one type code per value, so both arrays must stay the same
 			// length and in the same order.
@@ -887,8 +889,8 @@ namespace GeneXus.Programs {
 					// just left out of the totals.
 					if ( StringUtil.StrCmp(AV49CRCCrTip, AV50Aux_CRCCrTip) == 0 )
 					{
-						// The totals accumulate across rows and are reset to zero only in E14VC72.
-						// A reload triggered any other way adds onto the values already shown.
+						// The totals accumulate across rows and are reset to zero at the start of
+						// each load.
 						AV19Total = (decimal)(AV19Total+AV51VlrRecebido);
 						AV52TotalLiq = (decimal)(AV52TotalLiq+A2776CRMov2VlrV);
 						subGridelement1.loadCommand();
@@ -964,8 +966,8 @@ namespace GeneXus.Programs {
 			{
 				AV50Aux_CRCCrTip = "P";
 			}
-			// The totals are zeroed before GXRefresh, because the load routine only adds to them.
-			// Without this reset, each click would add the new result to the old totals.
+			// The totals are zeroed before GXRefresh, and the load routine also zeroes them when
+			// it starts.
 			AV19Total = 0;
 			edtavTotal.setValue( AV19Total );
 			AV52TotalLiq = 0;
