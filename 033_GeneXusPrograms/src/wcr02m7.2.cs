@@ -65,9 +65,9 @@ namespace GeneXus.Programs {
 			imgavLogotipo.setBitmap( Gx_msg );
 			AV74Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg) ;
 			Gx_msg = "";
-			// Starts as "S". E16VCB2 asks for the password through wcm0d only while this is "N",
+			// Starts as "N". E16VCB2 asks for the password through wcm0d only while this is "N",
 			// and goes on to deletion only once it is "S".
-			AV43SenhaTcha = "S";
+			AV43SenhaTcha = "N";
 			/* Using cursor W00CB3 */
 			pr_default.execute(1, new Object[] {AV18Ec, AV22FilCod});
 			// Only the first row is read because of the break. With no row, AV44CMFilCli and
