@@ -465,7 +465,7 @@ namespace GeneXus.Programs {
                }
                edtavPgmname.setValue( AV70Pgmname);
             }
-            else if ( StringUtil.StrCmp(AV38UsrNomAux, "SUPERVISOR") != 0 )
+            else if ( ( AV44CMFilCli != 3 ) && ( StringUtil.StrCmp(AV38UsrNomAux, "SUPERVISOR") != 0 ) )
             {
                this.args = new Object[] {(short)(5),"","","","","","",AV70Pgmname};
                ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, base.context}, "execute", args);
