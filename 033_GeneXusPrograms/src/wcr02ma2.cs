@@ -911,7 +911,7 @@ namespace GeneXus.Programs
 						AV37CMGenNro01 = (decimal)(args[7]);
 					}
 				}
-				else
+				else if ( AV13CMGenTipo != 15 )
 				{
 					args = new object[] {AV5Ec,AV8FilCod,AV21CROrcDtaHoR,AV16CMGenCod,AV18CROrc5Sts,AV26CROrc5Obs1,AV27CROrc5Obs2,AV28CROrc5Obs3,AV29CROrc5Obs4,AV30CROrc5Obs5,AV31CROrc5Obs6,AV32CROrc5Obs7,AV33CROrc5Obs8,AV34CROrc5Obs9};
 					ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr100b", new object[] {context, remoteHandle, base.context}, "execute", args);
