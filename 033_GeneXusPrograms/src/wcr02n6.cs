@@ -825,6 +825,7 @@ using com.genexus.uifactory;
                AV65V_CMGR[GX_I-1] = "";
                GX_I = (int)(GX_I+1);
             }
+            AV35GRA_QtdIte = 0;
             subfileElements = subSf1.elements();
             while ( subfileElements.hasMoreElements() )
             {
@@ -834,22 +835,21 @@ using com.genexus.uifactory;
                // that are sent, and that count is used as the point number in slot 5.
                if ( AV82CETMP1QTD_Aux != Convert.ToDecimal( 0) )
                {
-                  // AV35GRA_QtdIte is not reset in this method, so on a second chart the numbering
-                  // continues from the previous run. Its two-digit format covers up to 99 points.
+                  // AV35GRA_QtdIte is reset before the loop, so each chart numbers its points from
+                  // 1. Its two-digit format covers up to 99 points.
                   AV35GRA_QtdIte = (short)(AV35GRA_QtdIte+1);
                   AV65V_CMGR[0] = AV79CETMP1IdeFor;
                   AV65V_CMGR[1] = AV75CETMP1ProDes;
                   if ( AV42Opcao == 1 )
                   {
-                     // Types 1 and 2 send the overall totals, not the row's own value, so every
-                     // point carries the same number.
-                     AV65V_CMGR[2] = StringUtil.Str( AV28CETMP1QTD, 15, 0);
+                     // Types 1 and 2 send the row's own sales value or sales quantity.
+                     AV65V_CMGR[2] = StringUtil.Str( AV82CETMP1QTD_Aux, 15, 0);
                      AV65V_CMGR[5] = StringUtil.Str( (decimal)(AV35GRA_QtdIte), 2, 0);
                      AV66CMGr1Nom = "WCR02N6-1";
                   }
                   else if ( AV42Opcao == 2 )
                   {
-                     AV65V_CMGR[2] = StringUtil.Str( (decimal)(AV40CETMP1QtdCom), 15, 0);
+                     AV65V_CMGR[2] = StringUtil.Str( AV81CETMP1QtdCom_Aux, 15, 0);
                      AV65V_CMGR[5] = StringUtil.Str( (decimal)(AV35GRA_QtdIte), 2, 0);
                      AV66CMGr1Nom = "WCR02N6-2";
                   }
