@@ -862,6 +862,8 @@ namespace GeneXus.Programs
 				pr_default.close(2);
 				AV26CRTipCod = 9999;
 				cmbavCrtipcod.setValue( (long)AV26CRTipCod );
+				AV27CRTipCodIni = 0;
+				AV28CRTipCodFin = 9999;
 				args = new Object[] {(short)AV15Ec, (string)AV18UsuNom, (string)AV36CMUsuFun} ;
 				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo14g", new Object[] {context,remoteHandle, base.context}, "execute", args );
 				if ( args != null && args.Length == 3 )
