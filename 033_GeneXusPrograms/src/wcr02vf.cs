@@ -499,8 +499,8 @@ public wcr02vf( int hnd ,
          {
             imgavLogotipo.setBitmap( Gx_msg);
             AV38Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
-            // The index and total start from zero here, not in the grid load routine. e11v11n2
-            // carries on from whatever values they hold.
+            // The index and total start from zero here, and e11v11n2 sets them to zero again
+            // before each load.
             AV27Idx = 0;
             AV29Total = 0;
             edtavTotal.setValue( AV29Total);
@@ -594,6 +594,8 @@ public wcr02vf( int hnd ,
          AV26Tipo = "";
          AV28TipoQtd = 0;
          AV30Tip = "";
+         AV27Idx = 0;
+         AV29Total = 0;
          // AV27Idx is 1-based here and the arrays are 0-based, hence the -1. The loop reads
          // exactly 20 slots while the index rises from 0 to 20.
          while ( AV27Idx < 20 )
