@@ -362,6 +362,7 @@ namespace GeneXus.Programs {
 			// A fresh row buffer is created before reading, so values from a row chosen earlier in
 			// the grid are not carried into the first loaded row.
 			subwcr02vg__sf1 = new subwcr02vg__sf1();
+			AV24TotalAtendimento = 0;
 			/* Using cursor W011O2 */
 			pr_default.execute(0, new Object[] {AV7Ec, AV8FilCod, AV18CRCliCod, AV26TSTIni, AV27Tipo, AV25TSTFin});
 			// Rows are read until the cursor reports status 101 or the grid already holds 100000
