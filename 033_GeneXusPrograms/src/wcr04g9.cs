@@ -675,6 +675,7 @@ namespace GeneXus.Programs {
          edtavPgmname.setValue( AV36Pgmname );
          edtavV1.setValue( AV9V1 );
          edtavUsunom.setValue( AV6UsuNom );
+         AV11Logotipo = Gx_msg;
          Gx_msg = "";
          // "N" from evlavo57a closes the screen before the filters are set up. returnInSub then makes
          // GXStart stop as well.
@@ -687,10 +688,10 @@ namespace GeneXus.Programs {
             }
             return;
          }
-         // Gx_msg was cleared just above, so the logo bitmap and its URL are both set from an
-         // empty path.
-         imgavLogotipo.setBitmap( Gx_msg );
-         AV40Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+         // The logo path was saved before Gx_msg was cleared, so the logo bitmap and its URL are
+         // both set from it.
+         imgavLogotipo.setBitmap( AV11Logotipo );
+         AV40Logotipo_GXI = GXDbFile.PathToUrl( AV11Logotipo);
          // By default the branch range is the single branch passed in, and the period is today
          // only.
          AV21FilIni = AV8FilCod;
