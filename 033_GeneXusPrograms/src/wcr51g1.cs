@@ -315,7 +315,7 @@ namespace GeneXus.Programs {
                   lblLabelaguarde.setCaption( "Aguarde "+StringUtil.Trim( StringUtil.Str( (decimal)(AV46Segundos), 10, 0))+" segundos ...");
                   AV46Segundos -= 1;
                   // The value returned by the sleep call is stored but never read.
-                  AV45Retorno = (long)(GXUtil.Sleep( 0));
+                  AV45Retorno = (long)(GXUtil.Sleep( 1));
                }
             }
          }
