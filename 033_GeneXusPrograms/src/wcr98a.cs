@@ -408,7 +408,7 @@ namespace GeneXus.Programs {
                AV36UserID = "YOUR_MERCADOPAGO_USER_ID";
             }
             // The selected store and cash point are cleared so the first query and the
-            // create/delete calls start with no store id.
+            // create call start with no store id.
             AV37IdLoja = "";
             AV38IdCaixa = "";
             /* Execute user subroutine: 'CONSULTAR' */
@@ -518,13 +518,13 @@ namespace GeneXus.Programs {
                // A temporary string receives the error result from the call and is copied to
                // AV50Erro after it.
                GXt_char1 = AV50Erro;
-               args = new Object[] {AV35Bearer, AV36UserID, AV37IdLoja, AV49SDT_MP_CriarLoja, "E", GXt_char1} ;
+               args = new Object[] {AV35Bearer, AV36UserID, AV17id, AV49SDT_MP_CriarLoja, "E", GXt_char1} ;
                ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr98a", new Object[] {context, remoteHandle, base.context}, "execute", args);
                if ( ( args != null ) && ( args.Length == 6 ) )
                {
                   AV35Bearer = (string)(args[0]) ;
                   AV36UserID = (string)(args[1]) ;
-                  AV37IdLoja = (string)(args[2]) ;
+                  AV17id = (string)(args[2]) ;
                   AV49SDT_MP_CriarLoja = (SdtSDT_MP_CriarLoja)(args[3]) ;
                   GXt_char1 = (string)(args[5]) ;
                }
