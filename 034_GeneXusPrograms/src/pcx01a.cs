@@ -847,9 +847,9 @@ namespace GeneXus.Programs {
                         A4460CxCxaCPrg = StringUtil.Trim( AV53Pgmname) + "-F" ;
                         A4457CxCxaCUsu = AV19UsuNom ;
                         A4461CxCxaFlag = "A";
-                        // The day-only date comes from the working date left by the forward loop,
-                        // so it can be later than the cash date stored in the key column.
-                        A4484CXCxaDCx = DateTimeUtil.ResetTime( AV25CxCxaDta ) ;
+                        // The day-only date comes from the cash date, so it matches the date
+                        // stored in the key column.
+                        A4484CXCxaDCx = DateTimeUtil.ResetTime( AV17CxaDat ) ;
                         context.Gx_ope = "Insert";
                         context.Gx_etb = "CxCxa";
                         pr_default.execute(13, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod, A27CxCxaDta, A28CxCxaCheOu, A4441CxCxaTrcIn, A4442CxCxaTrcFi, A4457CxCxaCUsu, A4458CxCxaCHor, A4459CxCxaCDta, A4460CxCxaCPrg, A4461CxCxaFlag, A4484CXCxaDCx});
