@@ -42,6 +42,8 @@ namespace GeneXus.Programs
             // treat it as a normal run.
             AV138Sangria = "S";
             AV48GerCxaRes = "N";
+            AV128Fazendo_Comparativo = "N";
+            AV129CXCxaDta_Aux = AV109CxCxaDta;
          }
          else
          {
