@@ -421,8 +421,8 @@ namespace GeneXus.Programs
 			// which is not "N", but the OK flag is still "S", so nothing runs.
 			if ( ( StringUtil.StrCmp(AV17CaixaOk, "N") == 0 ) && ( StringUtil.StrCmp(AV24CMFIlFecCxaDia, "N") != 0 ) )
 			{
-				// Starting the counter at 30 gives a single pass, which reads slot 30.
-				AV22Cont = 30;
+				// Starting the counter at 1 reads every slot from 1 to 30.
+				AV22Cont = 1;
 				while ( AV22Cont <= 30 )
 				{
 					AV20Data = AV21VDtaCxa[AV22Cont-1];
