@@ -277,7 +277,7 @@ namespace GeneXus.Programs {
                 ((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
                 ((short[]) buf[2])[0] = rslt.getShort(3);
                 ((short[]) buf[3])[0] = rslt.getShort(4);
-                ((string[]) buf[4])[0] = rslt.getString(5, 1);
+                ((string[]) buf[4])[0] = rslt.getString(5, 8);
                 ((string[]) buf[5])[0] = rslt.getString(6, 1);
                 ((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
                 return;
