@@ -237,8 +237,8 @@ public class pcx02g : GXWinProcedure
             A27CxCxaDta = AV13CxCxaDta ;
             A28CxCxaCheOu = AV14CxCxaCheOut ;
             A4526CxCxa1Seq = AV15CxCxa1Seq ;
-            // The timestamp is rendered as text because CxCxa1Hor is an 8-character column.
-            A4513CxCxa1Hor = context.localUtil.TToC( DateTimeUtil.Now( context), 10, 8, 0, 3, "/", ":", " ") ;
+            // Only the time of the timestamp is kept, as CxCxa1Hor is an 8-character column.
+            A4513CxCxa1Hor = StringUtil.Substring( context.localUtil.TToC( DateTimeUtil.Now( context), 10, 8, 0, 3, "/", ":", " "), 12, 8) ;
             A4514CxCxa1Vlr = AV16CxCxa1Vlr ;
             // The prefix takes 10 of the 35 characters in CxCxa1Obs, which leaves 25 for the
             // trimmed note.
