@@ -345,7 +345,7 @@ namespace GeneXus.Programs {
 				AV21PriVez = "N";
 			}
 			// S111 looks up the description for this code into AV23CRCCrDes. If no row matches,
-			// AV23CRCCrDes keeps the value from the previous row, or "" if there was none.
+			// AV23CRCCrDes is left as "".
 			AV22CRCCrCod = A2773CRCCrCod;
 			/* Execute user subroutine: S111 */
 			S111 ();
@@ -516,6 +516,7 @@ namespace GeneXus.Programs {
   /// </summary>
   protected void S111( )
   {
+      AV23CRCCrDes = "";
       /* Using cursor P02EN6 */
       pr_default.execute(4, new Object[] {AV9Ec, AV10FilCod, AV22CRCCrCod});
       while ( (pr_default.getStatus(4) != 101) )
