@@ -164,14 +164,14 @@ namespace GeneXus.Programs
 				// AcesOK is cleared before the check, so the target screen opens only if evlavo07a
 				// returns "S".
 				AV41AcesOK = " ";
-				// This call passes SGPrgNom, not the CMPrgNom set just above. The name that is
-				// checked can therefore differ from the screen that is opened.
-				args = new object[] {AV15Ec, AV123SGPrgNom, AV18UsuNom, AV41AcesOK};
+				// This call passes the CMPrgNom set just above, so the name that is checked is
+				// the screen that is opened.
+				args = new object[] {AV15Ec, AV144CMPrgNom, AV18UsuNom, AV41AcesOK};
 				GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07a", new object[] {context, remoteHandle, base.context}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 4 ) )
 				{
 					AV15Ec = (short)args[0];
-					AV123SGPrgNom = (string)args[1];
+					AV144CMPrgNom = (string)args[1];
 					AV18UsuNom = (string)args[2];
 					AV41AcesOK = (string)args[3];
 				}
