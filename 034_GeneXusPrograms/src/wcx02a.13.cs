@@ -382,10 +382,10 @@ namespace GeneXus.Programs
 										AV75OK = StringUtil.Trim( AV73Mensagens[19]);
 										if ( StringUtil.StrCmp(AV75OK, "S") == 0 )
 										{
-											// The register date with its time cleared is passed to
+											// The selected register's DCX timestamp is passed to
 											// pcx01l5 as the DCX value of the selected check-out,
 											// together with two flag values fixed for this option.
-											AV119CXCxaDCx = DateTimeUtil.ResetTime( A27CxCxaDta ) ;
+											AV119CXCxaDCx = A4484CXCxaDCx ;
 											edtavCxcxadcx.setValue( AV119CXCxaDCx);
 											GXt_char6 = "N";
 											GXt_char5 = "S";
