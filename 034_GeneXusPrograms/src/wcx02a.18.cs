@@ -123,6 +123,7 @@ namespace GeneXus.Programs {
 			cV20DatFim = DateTime.MinValue;
 			cV125CxCxaDta1 = DateTime.MinValue;
 			cV138FixOK = "";
+			cV116CxCxaAudOK = "";
 			AV23FilDepOk = "";
 			W00G53_A26CMFilCod = new short[1] ;
 			W00G53_n26CMFilCod = new bool[] {false} ;

@@ -461,7 +461,7 @@ namespace GeneXus.Programs {
       {
          // The grid reloads when any filter differs from the value used in the last load, or on
          // first display since loading at startup is off.
-         if ( ( AV15Ec != cV15Ec ) || ( AV19DatIni != cV19DatIni ) || ( AV20DatFim != cV20DatFim ) || ( AV21FilIni != cV21FilIni ) || ( AV22FilFin != cV22FilFin ) || ( AV27CheOutIni != cV27CheOutIni ) || ( AV28CheOutFin != cV28CheOutFin ) || ( AV125CxCxaDta1 != cV125CxCxaDta1 ) || ( StringUtil.StrCmp(AV138FixOK, cV138FixOK) != 0 ) || ( ! loadedFirstTime && ! isLoadAtStartup_flow60() ) )
+         if ( ( AV15Ec != cV15Ec ) || ( AV19DatIni != cV19DatIni ) || ( AV20DatFim != cV20DatFim ) || ( AV21FilIni != cV21FilIni ) || ( AV22FilFin != cV22FilFin ) || ( AV27CheOutIni != cV27CheOutIni ) || ( AV28CheOutFin != cV28CheOutFin ) || ( AV125CxCxaDta1 != cV125CxCxaDta1 ) || ( StringUtil.StrCmp(AV138FixOK, cV138FixOK) != 0 ) || ( StringUtil.StrCmp(AV116CxCxaAudOK, cV116CxCxaAudOK) != 0 ) || ( ! loadedFirstTime && ! isLoadAtStartup_flow60() ) )
          {
             subfile.refresh();
             // Stores the current filters as the baseline for the next comparison; skipping this
@@ -486,6 +486,7 @@ namespace GeneXus.Programs {
          cV28CheOutFin = AV28CheOutFin;
          cV125CxCxaDta1 = AV125CxCxaDta1;
          cV138FixOK = AV138FixOK;
+         cV116CxCxaAudOK = AV116CxCxaAudOK;
       }
 
       public void resetSearchConditions_flow60( bool defaults )
@@ -555,7 +556,7 @@ namespace GeneXus.Programs {
                comp.setICondBackground(UIFactory.getColor(128, 0, 0));
             }
          }
-         if ( comp.getGXCursor().Equals("A4442CxCxaTrcFi") )
+         if ( comp.getGXCursor().Equals("A4441CxCxaTrcIn") )
          {
             comp.setIForeground(comp.getLastForeground());
             comp.setIBackground(comp.getLastBackground());

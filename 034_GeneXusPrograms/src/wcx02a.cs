@@ -141,6 +141,7 @@ namespace GeneXus.Programs
       protected string A1979CMFilRecCC ;
       protected string A5739CxCxaMovCx ;
       protected string cV138FixOK ;
+      protected string cV116CxCxaAudOK ;
       protected string AV23FilDepOk ;
       protected string A1945CMFilImpCx ;
       protected string A2032CMFilResCx ;
