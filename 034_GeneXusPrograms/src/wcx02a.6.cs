@@ -243,23 +243,23 @@ namespace GeneXus.Programs {
                // Register generation is allowed only while its button is visible.
                if ( bttBtgercxa.getGXVisible( ) == 1 )
                {
-                  // A register cannot be generated for a future date. The end date must also be
+                  // A register cannot be generated for a future date. The start date must also be
                   // later than 31 days ago; if it is not, nothing happens and no message is shown.
-                  if ( AV20DatFim > Gx_date )
+                  if ( AV19DatIni > Gx_date )
                   {
                      com.genexus.GXutil.msg( me(), "* E R R O * Data Caixa Maior que a Data de Hoje !!!");
                   }
                   else
                   {
-                     if ( AV20DatFim > DateTimeUtil.DAdd( Gx_date, -31) )
+                     if ( AV19DatIni > DateTimeUtil.DAdd( Gx_date, -31) )
                      {
-                        Gx_msg = "* A T E N Ç Ã O * Todos os Caixas Serão Calculados para a Data " + context.localUtil.DToC( AV20DatFim, 4, "/") + " ?" ;
+                        Gx_msg = "* A T E N Ç Ã O * Todos os Caixas Serão Calculados para a Data " + context.localUtil.DToC( AV19DatIni, 4, "/") + " ?" ;
                         com.genexus.GXutil.confirm( me(), Gx_msg, false);
                         if ( com.genexus.GXutil.Confirmed )
                         {
                            // The log text names the start date and the first check-out, and these
-                           // match the keys passed to pcx01b below. The end date was checked and
-                           // confirmed, but it is not the date used for generation.
+                           // match the keys passed to pcx01b below. The start date was checked and
+                           // confirmed, and it is the date used for generation.
                            AV81CMUSPDESALE = "GERAR CAIXA  EMP\\FIL\\CHECK-OUT\\DATA: " + StringUtil.Str( (decimal)(AV15Ec), 3, 0) + StringUtil.Str( (decimal)(AV16FilCod), 3, 0) + " " + StringUtil.Str( (decimal)(AV27CheOutIni), 3, 0) + context.localUtil.DToC( AV19DatIni, 4, "/") ;
                            AV83CMUSUSTS = "B" ;
                            AV82CMUSPSegPrg = "PCX01B" ;
