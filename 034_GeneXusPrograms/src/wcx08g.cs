@@ -867,7 +867,7 @@ namespace GeneXus.Programs
             chkavImpvdapix.setValue(AV59ImpVdaPix);
             chkavImprescar.setValue(AV49ImpResCar);
          }
-         else if ( AV27TipImp == 3 || AV27TipImp == 11 )
+         else if ( AV27TipImp == 3 )
          {
             args = new Object[] {AV38Ec, AV39FilCod, AV50CxCxaDta, AV51CxCxaCheOut, AV55CXCxaDCx, AV16ImpCarCre, AV19ImpChqPre, AV21ImpCreCli, AV23ImpEntSai, AV20ImpEstPar, AV18ImpRecPar, AV24ImpResFin, AV17ImpVdaCan, AV22ImpVdaCon, AV25ImpVdaCre, AV15ImpVdaVis, AV26ImpTrc, AV34ImpPro, AV43ImpDsp, AV42ImpRecRes, AV30ImpPag, AV57ImpRecCar, AV52V1, AV45UsuNom, Gx_out, AV59ImpVdaPix, AV49ImpResCar};
             GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcx01c", new Object[] {context, remoteHandle, base.context}, "execute", args);
