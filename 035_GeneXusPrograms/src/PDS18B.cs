@@ -213,7 +213,7 @@ namespace GeneXus.Programs
                // DToC with mode 4 and a "/" separator.
                AV12Mensagens[1] = "DATA MOVIMENTO: " + context.localUtil.DToC( A4815DSMov2Dta, 4, "/") + " VALOR: " + StringUtil.Str( A4787DSMov2Vlr, 12, 2);
                AV12Mensagens[2] = A2541DSMov2Obs;
-               AV12Mensagens[3] = "[SIM] - CANCELAR             [NÃO] - CANCELAR";
+               AV12Mensagens[3] = "[SIM] - CONFIRMAR            [NÃO] - CANCELAR";
                AV12Mensagens[15] = AV18Pgmname;
                AV12Mensagens[16] = "";
                AV12Mensagens[17] = "";
