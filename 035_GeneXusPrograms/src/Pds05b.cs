@@ -297,8 +297,8 @@ namespace GeneXus.Programs {
 			/* Using cursor P00XO5 */
 			context.Gx_ope = "Fetch";
 			context.Gx_etb = "CRCCr";
-			// P00XO5 reads every CRCCr row with no company or branch filter. The inner P00XO6 sum
-			// is filtered by the caller's company and branch and the row's CRCCr code.
+			// P00XO5 reads every CRCCr row with no company or branch filter, so only the caller's
+			// company and branch rows run the inner P00XO6 sum, filtered by them and the row's code.
 			pr_default.execute(3);
 			while ( (pr_default.getStatus(3) != 101) )
 			{
@@ -306,15 +306,18 @@ namespace GeneXus.Programs {
 				A3151CRCCrDes = P00XO5_A3151CRCCrDes[0];
 				A25CMEmpCod = P00XO5_A25CMEmpCod[0];
 				A26CMFilCod = P00XO5_A26CMFilCod[0];
-				/* Using cursor P00XO6 */
-				context.Gx_ope = "Fetch";
-				context.Gx_etb = "CRMov6";
-				pr_default.execute(4, new Object[] {AV10Ec, A2773CRCCrCod, AV11FilCod});
-				// Like P00XO3, this COALESCE aggregate yields one row, which is 0 when no matching
-				// CRMov6 value is nonzero.
-				c3126CRMov6VLrE = P00XO6_A3126CRMov6VLrE[0];
-				pr_default.close(4);
-				AV13TotCCr = (decimal)(AV13TotCCr+c3126CRMov6VLrE);
+				if ( ( A25CMEmpCod == AV10Ec ) && ( A26CMFilCod == AV11FilCod ) )
+				{
+					/* Using cursor P00XO6 */
+					context.Gx_ope = "Fetch";
+					context.Gx_etb = "CRMov6";
+					pr_default.execute(4, new Object[] {AV10Ec, A2773CRCCrCod, AV11FilCod});
+					// Like P00XO3, this COALESCE aggregate yields one row, which is 0 when no matching
+					// CRMov6 value is nonzero.
+					c3126CRMov6VLrE = P00XO6_A3126CRMov6VLrE[0];
+					pr_default.close(4);
+					AV13TotCCr = (decimal)(AV13TotCCr+c3126CRMov6VLrE);
+				}
 				pr_default.readNext(3);
 			}
 			pr_default.close(3);
