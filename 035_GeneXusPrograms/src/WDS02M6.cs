@@ -1919,9 +1919,9 @@ namespace GeneXus.Programs {
 					// Group and subgroup codes and descriptions are kept from the row just read,
 					// so when several rows feed one grid row the values of the last row win.
 					AV56DSGRPCOD = A5711DSRS3GrpCo;
-					AV61DSGRPDES = A5699DSRS3GrpDe;
+					AV51DSRS3GrpDes = A5699DSRS3GrpDe;
 					AV57DSSGRCOD = A5712DSRS4SgrCo;
-					AV60DSSGRDES = A5702DSRS4SgrDe;
+					AV53DSRS4SGRDES = A5702DSRS4SgrDe;
 					if ( A5710DSRS2Mes == 1 )
 					{
 						if ( StringUtil.StrCmp(AV33RecDsp, "D") == 0 )
