@@ -1281,6 +1281,7 @@ namespace GeneXus.Programs
 			// The company, user, program, branch, group code and selection fields are shown only
 			// and cannot be edited.
 			edtavCmempnomfa.setEnabled( 0 );
+			edtavEc.setEnabled( 0 );
 			edtavUsunom.setEnabled( 0 );
 			edtavPgmname.setEnabled( 0 );
 			edtavV1.setEnabled( 0 );
