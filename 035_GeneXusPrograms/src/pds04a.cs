@@ -303,10 +303,10 @@ namespace GeneXus.Programs {
 										new GeneXus.Programs.pds02a(context, remoteHandle, jContext ).execute( ref  A25CMEmpCod, ref  A8541DSDsRFil, ref  A4815DSMov2Dta, ref  AV31DSMov2Seq, ref  GXt_char1) ;
 										AV32Ok = "S";
 										AV42GXLvl23 = 0;
-										// This inner loop advances cursor 1 itself. Rows it reads
-										// are used only for the sequence check, and BRKXM3 = true
-										// stops the outer loop from advancing a second time.
-										while ( (pr_default.getStatus(1) != 101) && ( P00XM3_A25CMEmpCod[0] == A25CMEmpCod ) && ( P00XM3_A382DSDspCod[0] == A382DSDspCod ) )
+										// This check looks only at the current row of cursor 1 and
+										// does not advance it, so the outer loop still reads every
+										// branch row.
+										if ( (pr_default.getStatus(1) != 101) && ( P00XM3_A25CMEmpCod[0] == A25CMEmpCod ) && ( P00XM3_A382DSDspCod[0] == A382DSDspCod ) )
 										{
 											BRKXM3 = false;
 											A8541DSDsRFil = P00XM3_A8541DSDsRFil[0];
@@ -318,8 +318,6 @@ namespace GeneXus.Programs {
 													AV32Ok = "N";
 												}
 											}
-											BRKXM3 = true;
-											pr_default.readNext(1);
 										}
 										// A new entry is inserted only when no conflict was found.
 										if ( AV42GXLvl23 == 0 )
