@@ -501,15 +501,15 @@ namespace GeneXus.Programs {
                            else
                            {
                               // Every value from 1 to 30 adds to exactly one of the 0010, 1020 or
-                              // 2030 totals and also to AV17RCr0030. Boundaries: 9 goes to 0010,
-                              // 10 to 1020, 20 and 30 to 2030, so each lower edge is inclusive.
+                              // 2030 totals and also to AV17RCr0030. Boundaries: 10 goes to 0010,
+                              // 20 to 1020, 30 to 2030, so each upper edge is inclusive.
                               if ( A3064CRMov5DifD > 0 )
                               {
-                                 if ( A3064CRMov5DifD >= 20 )
+                                 if ( A3064CRMov5DifD > 20 )
                                  {
                                     AV22RCr2030 = (decimal)(AV22RCr2030+A2958CRMov5VlrT);
                                  }
-                                 else if ( A3064CRMov5DifD >= 10 )
+                                 else if ( A3064CRMov5DifD > 10 )
                                  {
                                     AV23RCr1020 = (decimal)(AV23RCr1020+A2958CRMov5VlrT);
                                  }
