@@ -593,12 +593,12 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(AV160CP, "S") == 0 )
 			{
 				jContext.msgStatus( "DS05J - TOTALIZANDO COMPRAS");
-				// When no supplier is given, the range is 0 to 9999999999999. When one is given,
+				// When no supplier is given, the range is 0 to 99999999999999. When one is given,
 				// the range is that single supplier.
 				if ( AV158PRMCPCliCod == 0 )
 				{
 					AV168CPMov2CodCliFor_INI = 0;
-					AV169CPMov2CodCliFor_FIN = 9999999999999L;
+					AV169CPMov2CodCliFor_FIN = 99999999999999L;
 				}
 				else
 				{
