@@ -336,8 +336,8 @@ namespace GeneXus.Programs
                A4864DSRFDQtdEs = P01WT3_A4864DSRFDQtdEs[0] ;
                A6561DSRFDQtdEm = P01WT3_A6561DSRFDQtdEm[0] ;
                A4870DSRFDCOD = P01WT3_A4870DSRFDCOD[0] ;
-               // Keeps the description of the last row read, and every row inserted later takes
-               // it. It stays empty if the period has no rows.
+               // Keeps the description of the last row read. It stays empty if the period has no
+               // rows.
                AV18DSRFDDES = A4861DSRFDDES ;
                // The array is not cleared between rows, so a zero group or subgroup leaves the
                // previous row's value in slots 0 and 1.
@@ -473,7 +473,7 @@ namespace GeneXus.Programs
                   A4863DSRFDQtdVd = AV29DSRFDQtdVda ;
                   A4864DSRFDQtdEs = AV30DSRFDQtdEst ;
                   A6561DSRFDQtdEm = AV31DSRFDQtdEmpEst ;
-                  A4861DSRFDDES = AV18DSRFDDES ;
+                  A4861DSRFDDES = A1233CETm2DesPr ;
                   // The index field holds the current date and time as text, with "/" between the
                   // date parts and ":" between the time parts.
                   A6759DSRFDIDX = context.localUtil.TToC( DateTimeUtil.Now( context), 10, 8, 0, 3, "/", ":", " ") ;
