@@ -201,7 +201,7 @@ namespace Belnovo.Tests
 
 		/// <summary>Carrying a month's result forward (pds05k, as the month's result panel wds02e1 runs it for each month): the
 		/// month opens with the previous month's opening balance plus its income (R) and less its expenses (D), by the expenses'
-		/// dates, and keeps its estimate; January takes December of the year before, whose year row it makes.</summary>
+		/// dates, and keeps its estimate; January takes December of the year before and makes the year row of its own year.</summary>
 		[Fact]
 		public void JanuaryOpensWithDecembersBalanceOfTheYearBefore()
 		{
@@ -217,7 +217,7 @@ namespace Belnovo.Tests
 				object[] args = { (short)936, (short)1, new DateTime(2027, 1, 1), new DateTime(2027, 1, 31), "SUPERVISOR" };
 				Db.Call(context, "fldds", "pds05k", args);
 				Assert.Equal("1300.00 300.00", Db.Scalar("SELECT CONCAT(DSRMESldIn, ' ', DSRMeVlrEs) FROM DSRMe WHERE CMEmpCod = 936 AND CMFilCod = 1 AND DSRAnAno = 2027 AND DSRMeMes = 1"));
-				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM DSRAn WHERE CMEmpCod = 936 AND CMFilCod = 1 AND DSRAnAno = 2026")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM DSRAn WHERE CMEmpCod = 936 AND CMFilCod = 1 AND DSRAnAno = 2027")));
 			}
 			finally { cleanup(); }
 		}

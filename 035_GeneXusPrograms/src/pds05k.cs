@@ -160,8 +160,8 @@ namespace GeneXus.Programs {
          // reads the record for year 2023, month 12. Every other month simply drops by one.
          if ( AV21DsRMeMes == 1 )
          {
-            // The year lookup and insert that follow use this adjusted year. A January start
-            // therefore stamps or creates the previous year's record, not the current one.
+            // The prior-month lookup that follows uses this adjusted year. The year lookup and
+            // insert use the start date's own year.
             AV20DsRAnAno = (short)(AV20DsRAnAno-1);
             AV21DsRMeMes = 12;
          }
@@ -210,6 +210,7 @@ namespace GeneXus.Programs {
             if (true) break;
          }
          pr_default.close(0);
+         AV20DsRAnAno = (short)(DateTimeUtil.Year( AV17DtaIni));
          AV27GXLvl25 = 0;
          context.Gx_ope = "Fetch";
          context.Gx_etb = "DSRAn";
