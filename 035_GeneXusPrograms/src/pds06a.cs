@@ -278,7 +278,7 @@ namespace GeneXus.Programs {
             n5882DSSetCod = P00XW3_n5882DSSetCod[0];
             A5990DSMov2Saf = P00XW3_A5990DSMov2Saf[0];
             AV37GXLvl36 = 1;
-            A4782DSMov2DspD = AV18DtaLct;
+            A4782DSMov2DspD = AV27DSMov2DspDta;
             A382DSDspCod = AV21DSDspCod;
             A4783DSMov2GrpC = AV25GrpCod;
             A4809DSMov2SgrC = AV30DSSgrCod;
