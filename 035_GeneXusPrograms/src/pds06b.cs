@@ -318,7 +318,7 @@ namespace GeneXus.Programs {
 					// Runs before the bank/manual choice because it fills AV21DSMov2Seq by ref.
 					// That sequence keys both the existence check and the insert below, and is
 					// then passed to pds04a.
-					new GeneXus.Programs.pds02a(context, remoteHandle, jContext ).execute(  ref A25CMEmpCod,  ref A26CMFilCod,  ref A2802CRMovDta,  ref AV21DSMov2Seq,  ref AV17UsuNom) ;
+					new GeneXus.Programs.pds02a(context, remoteHandle, jContext ).execute(  ref A25CMEmpCod,  ref A26CMFilCod,  ref A2845CRMov3DtaP,  ref AV21DSMov2Seq,  ref AV17UsuNom) ;
 					// Only an exact "B" selects the bank codes. Any other value, including empty,
 					// posts with the manual codes.
 					if ( StringUtil.StrCmp(A2865CRMov3BxaB, "B") == 0 )
