@@ -248,8 +248,8 @@ namespace GeneXus.Programs
 		   }
 		   else if ( AV8Nivel == 4 )
 		   {
-			   // All three parent codes fix the search. The cursor's ORDER BY stops at level 3, so
-			   // the order in which level-4 values arrive is left to the database.
+			   // All three parent codes fix the search. The cursor's ORDER BY includes level 4, so
+			   // level-4 values arrive in ascending order.
 			   AV12DSDspNiv04 = 0;
 			   context.Gx_ope = "Fetch";
 			   context.Gx_etb = "DSCta";
@@ -469,7 +469,7 @@ namespace GeneXus.Programs
 					  new CursorDef("P016R2", "SELECT [CMEmpCod], [DSCtaNiv03], [DSCtaNiv02], [DSCtaNiv01], [DSCtaNiv04] FROM [DSCta] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod ORDER BY [CMEmpCod], [DSCtaNiv01] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP016R2,100,0,false,false )
 					 ,new CursorDef("P016R3", "SELECT [CMEmpCod], [DSCtaNiv01], [DSCtaNiv03], [DSCtaNiv02], [DSCtaNiv04] FROM [DSCta] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [DSCtaNiv01] = @AV9DSDspNiv01 ORDER BY [CMEmpCod], [DSCtaNiv01], [DSCtaNiv02] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP016R3,100,0,false,false )
 					 ,new CursorDef("P016R4", "SELECT [CMEmpCod], [DSCtaNiv02], [DSCtaNiv01], [DSCtaNiv03], [DSCtaNiv04] FROM [DSCta] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [DSCtaNiv01] = @AV9DSDspNiv01 and [DSCtaNiv02] = @AV10DSDspNiv02 ORDER BY [CMEmpCod], [DSCtaNiv01], [DSCtaNiv02], [DSCtaNiv03] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP016R4,100,0,false,false )
-					 ,new CursorDef("P016R5", "SELECT [CMEmpCod], [DSCtaNiv03], [DSCtaNiv02], [DSCtaNiv01], [DSCtaNiv04] FROM [DSCta] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV8CMEmpCod and [DSCtaNiv01] = @AV9DSDspNiv01 and [DSCtaNiv02] = @AV10DSDspNiv02) AND ([DSCtaNiv03] = @AV11DSDspNiv03) ORDER BY [CMEmpCod], [DSCtaNiv01], [DSCtaNiv02], [DSCtaNiv03] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP016R5,100,0,false,false )
+					 ,new CursorDef("P016R5", "SELECT [CMEmpCod], [DSCtaNiv03], [DSCtaNiv02], [DSCtaNiv01], [DSCtaNiv04] FROM [DSCta] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV8CMEmpCod and [DSCtaNiv01] = @AV9DSDspNiv01 and [DSCtaNiv02] = @AV10DSDspNiv02) AND ([DSCtaNiv03] = @AV11DSDspNiv03) ORDER BY [CMEmpCod], [DSCtaNiv01], [DSCtaNiv02], [DSCtaNiv03], [DSCtaNiv04] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP016R5,100,0,false,false )
 				 };
 			}
 		}
