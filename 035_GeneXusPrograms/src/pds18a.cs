@@ -302,7 +302,7 @@ namespace GeneXus.Programs {
             }
             pr_default.close(5);
             // On the third failed try the user is asked whether to cancel the whole movement.
-            if ( AV11Tentativas == 3 )
+            if ( ( AV11Tentativas == 3 ) && ( StringUtil.StrCmp(AV10Erro, "S") == 0 ) )
             {
                GX_I = 1;
                // All 20 message slots are cleared first so no text from an earlier pass shows in
