@@ -392,11 +392,11 @@ namespace GeneXus.Programs {
                      getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A6677DSRFDQTD04), "ZZZZZZZZ9")), 700, Gx_line, 757, (int)(Gx_line+16), 2+256, 0, 0, 0) ;
                      getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A6678DSRFDQTD05), "ZZZZZZZZ9")), 761, Gx_line, 818, (int)(Gx_line+16), 2+256, 0, 0, 0) ;
                      getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A6679DSRFDQTD06), "ZZZZZZZZ9")), 824, Gx_line, 881, (int)(Gx_line+16), 2+256, 0, 0, 0) ;
-                     // Sales go in the last column (1034-1091). Depósito (885-942) shows only
-                     // column 99 on each row. The Total Estoque column uses a wider mask with
-                     // thousands separators.
+                     // Sales go in the last column (1034-1091). Depósito (885-942) shows columns
+                     // 07, 08, 09 and 99 added together on each row. The Total Estoque column uses
+                     // a wider mask with thousands separators.
                      getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A4863DSRFDQtdVd), "ZZZZZZZZ9")), 1034, Gx_line, 1091, (int)(Gx_line+16), 2+256, 0, 0, 0) ;
-                     getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A6683DSRFDQTD99), "ZZZZZZZZ9")), 885, Gx_line, 942, (int)(Gx_line+16), 2+256, 0, 0, 0) ;
+                     getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)((long)A6680DSRFDQTD07+A6681DSRFDQTD08+A6682DSRFDQTD09+A6683DSRFDQTD99), "ZZZZZZZZ9")), 885, Gx_line, 942, (int)(Gx_line+16), 2+256, 0, 0, 0) ;
                      getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV28TotEst), "Z,ZZZ,ZZZ,ZZ9")), 948, Gx_line, 1030, (int)(Gx_line+16), 2+256, 0, 0, 0) ;
                      Gx_OldLine = Gx_line;
                      Gx_line = (int)(Gx_line+20);
