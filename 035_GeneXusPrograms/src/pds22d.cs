@@ -293,6 +293,7 @@ namespace GeneXus.Programs {
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CEGrp";
             /* Using cursor P01KW2 */
+            AV37CEGrpCod = AV36DSRFDGrpCod;
             pr_default.execute(0, new Object[] {AV13Ec, AV37CEGrpCod});
             while ( (pr_default.getStatus(0) != 101) )
             {
