@@ -634,7 +634,7 @@ namespace GeneXus.Programs {
                   // Example: a net of -250.00 becomes 999999750.00 and a net of 300.00 becomes
                   // 1000000300.00, so the first sorts ahead of the second.
                   AV46DSMov2VlrMoeAux = (decimal)(1000000000+AV37DSMov2VlrMoe);
-                  AV45CETM2Idx = StringUtil.Str( AV46DSMov2VlrMoeAux, 12, 2);
+                  AV45CETM2Idx = StringUtil.Str( AV46DSMov2VlrMoeAux, 13, 2);
                }
                else if ( StringUtil.StrCmp(AV44Ordem, "-") == 0 )
                {
@@ -642,7 +642,7 @@ namespace GeneXus.Programs {
                   // gets the smallest key and is listed first. Example: a net of 300.00 gives
                   // 999999700.00 and a net of -250.00 gives 1000000250.00.
                   AV46DSMov2VlrMoeAux = (decimal)(1000000000-AV37DSMov2VlrMoe);
-                  AV45CETM2Idx = StringUtil.Str( AV46DSMov2VlrMoeAux, 12, 2);
+                  AV45CETM2Idx = StringUtil.Str( AV46DSMov2VlrMoeAux, 13, 2);
                }
                // When an order is chosen, the row is not printed here. It is sent to pce21g with
                // action "I", the sort key in slot 10 and the net value in slots 14 and 15, and it
