@@ -291,9 +291,9 @@ namespace GeneXus.Programs {
                pr_default.readNext(1);
             }
             pr_default.close(1);
-            // After the cursor closes, this block runs when the toggle reads "N", which means the
-            // last pair was already printed. It reprints the held fields in a 17-pixel band.
-            if ( ( StringUtil.StrCmp(AV15AnaSin, "S") == 0 ) && ( StringUtil.StrCmp(AV23Imprime, "N") == 0 ) )
+            // After the cursor closes, this block runs when the toggle reads "S", which means a
+            // row is still held without a pair. It prints the held fields in a 17-pixel band.
+            if ( ( StringUtil.StrCmp(AV15AnaSin, "S") == 0 ) && ( StringUtil.StrCmp(AV23Imprime, "S") == 0 ) )
             {
                H28S0( false, 17) ;
                getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
