@@ -855,11 +855,11 @@ namespace GeneXus.Programs {
                   {
                      A678CEProFilCo = P028V7_A678CEProFilCo[0];
                      A730CEProFQtdA = P028V7_A730CEProFQtdA[0];
-                     // A stock row counts as "without movement" only when its last-movement date
-                     // is at least 60 days before Gx_date. Its other date must also be at least 60
-                     // days old, or be unset (DateTime.MinValue). Rows failing this test add
-                     // nothing to any age bucket.
-                     if ( ( DateTimeUtil.DDiff(Gx_date, A525CEProDtaUl) >= 60 ) && ( ( DateTimeUtil.DDiff(Gx_date, A526CEProDtaCa) >= 60 ) || ( DateTime.MinValue == A526CEProDtaCa ) ) )
+                     // A stock row counts as "without movement" only when its quantity is above
+                     // zero and its last-movement date is at least 60 days before Gx_date. Its
+                     // other date must also be at least 60 days old, or be unset
+                     // (DateTime.MinValue). Rows failing this test add nothing to any age bucket.
+                     if ( ( A730CEProFQtdA > 0 ) && ( DateTimeUtil.DDiff(Gx_date, A525CEProDtaUl) >= 60 ) && ( ( DateTimeUtil.DDiff(Gx_date, A526CEProDtaCa) >= 60 ) || ( DateTime.MinValue == A526CEProDtaCa ) ) )
                      {
                         AV37DtaAux = DateTimeUtil.DAdd(DateTimeUtil.Today( context), -120);
                         // The comparison is strict, so a product whose last movement was exactly
