@@ -218,7 +218,7 @@ namespace GeneXus.Programs {
          if ( ( args != null ) && ( args.Length == 2 ) )
          {
             AV33Planilha = (string)(args[0]) ;
-            AV37Ret = (decimal)(args[1]) ;
+            AV37Ret = Convert.ToDecimal(args[1]) ;
          }
          GxCommonDialogs.GxCopyFile( AV39Planilha_Origem, AV33Planilha);
          // Rows 1 to 3 of column 1 hold the title, company name and period. The title cell is
