@@ -183,6 +183,7 @@ namespace GeneXus.Programs {
          DSCtaDes = "" ;
          DSCtaCla = 0 ;
          DSCtaRecDs = "" ;
+         DSCtaRecDsDescription = "" ;
          DSCtaAceLc = "" ;
          CMEmpCod = 0 ;
          DSCtaPrg = "" ;
