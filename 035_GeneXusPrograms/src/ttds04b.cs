@@ -1304,6 +1304,8 @@ public class ttds04b : GXTransaction
       }
     }
     Gx_mode = sMode450 ;
+    O8540DSDspTotPr = A8540DSDspTotPr;
+    n8540DSDspTotPr = false ;
   }
 
   /// <summary>
