@@ -24,8 +24,11 @@ namespace GeneXus.Programs
 				if ( (pr_default.getStatus(16) != 101) )
 				{
 					A7922DSRFMLuc = T009621_A7922DSRFMLuc[0];
+					((GUIObject)edtDSRFMLuc).setValue( A7922DSRFMLuc );
 					A7923DSRFMVdaCu = T009621_A7923DSRFMVdaCu[0];
+					((GUIObject)edtDSRFMVdaCu).setValue( A7923DSRFMVdaCu );
 					A7924DSRFMVdaVl = T009621_A7924DSRFMVdaVl[0];
+					((GUIObject)edtDSRFMVdaVl).setValue( A7924DSRFMVdaVl );
 				}
 				else
 				{
