@@ -1553,7 +1553,7 @@ namespace GeneXus.Programs
 				}
 				else if ( AV31TipInf == 3 )
 				{
-					AV32Valor = A4573DSRMeVl_Vd;
+					AV32Valor = A4584DSRMeVlrCR;
 				}
 				else if ( AV31TipInf == 4 )
 				{
