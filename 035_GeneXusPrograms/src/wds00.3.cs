@@ -181,7 +181,7 @@ namespace GeneXus.Programs {
          eventLevelContext();
          if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
          {
-            AV16CMPrgNom = "RRDS07A";
+            AV16CMPrgNom = "RDS07A";
             S122 ();
             if ( returnInSub )
             {
