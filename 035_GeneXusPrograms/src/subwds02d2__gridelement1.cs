@@ -206,6 +206,29 @@ namespace GeneXus.Programs {
          DSMov2OrgN = value;
       }
 
+      // The row's origin code and account, kept with the row but shown in no column.
+      private string DSMov2OrgC = "" ;
+      private long DSMov2CCMo ;
+      public string getDSMov2OrgC( )
+      {
+         return DSMov2OrgC ;
+      }
+
+      public void setDSMov2OrgC( string value )
+      {
+         DSMov2OrgC = value;
+      }
+
+      public long getDSMov2CCMo( )
+      {
+         return DSMov2CCMo ;
+      }
+
+      public void setDSMov2CCMo( long value )
+      {
+         DSMov2CCMo = value;
+      }
+
       public string getDSDspFixVa( )
       {
          return DSDspFixVa ;

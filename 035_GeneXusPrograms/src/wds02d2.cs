@@ -1806,6 +1806,8 @@ namespace GeneXus.Programs {
 			subwds02d2__gridelement1.setDSMov2GrpD(A4811DSMov2GrpD);
 			subwds02d2__gridelement1.setDSMov2SgrC(A4809DSMov2SgrC);
 			subwds02d2__gridelement1.setDSMov2SgrD(A4810DSMov2SgrD);
+			subwds02d2__gridelement1.setDSMov2OrgC(A4800DSMov2OrgC);
+			subwds02d2__gridelement1.setDSMov2CCMo(A4806DSMov2CCMo);
 		}
 
 		/// <summary>
@@ -1837,6 +1839,8 @@ namespace GeneXus.Programs {
 			}
 			A4801DSMov2OrgM = (DateTime)(subwds02d2__gridelement1.getDSMov2OrgM());
 			A4802DSMov2Org_ = (int)(subwds02d2__gridelement1.getDSMov2Org_());
+			A4800DSMov2OrgC = subwds02d2__gridelement1.getDSMov2OrgC();
+			A4806DSMov2CCMo = (long)(subwds02d2__gridelement1.getDSMov2CCMo());
 			A4803DSMov2OrgN = (short)(subwds02d2__gridelement1.getDSMov2OrgN());
 			A4817DSDspFixVa = subwds02d2__gridelement1.getDSDspFixVa();
 			A4815DSMov2Dta = (DateTime)(subwds02d2__gridelement1.getDSMov2Dta());
