@@ -706,8 +706,8 @@ public class wds02h1 : GXWorkpanel
 				AV52GXLvl156 = 1;
 				AV38CMCCuDes = A2171CMCCuDes;
 				edtavCmccudes.setValue( AV38CMCCuDes );
-				// The description comes from the first row in order. The query can return rows
-				// from other companies when the branch is 0.
+				// The description comes from the first row in order. A branch of 0 reads the
+				// current company's branches only.
 				break;
 			}
 			pr_default.close(0);

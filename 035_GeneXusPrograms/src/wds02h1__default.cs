@@ -30,10 +30,10 @@ public class wds02h1__default : DataStoreHelperBase, IDataStoreHelper
 		new Object[] {"AV15FilCod",SqlDbType.SmallInt,3,0} ,
 		new Object[] {"AV37CMCCuCod",SqlDbType.SmallInt,3,0}
 		} ;
-		// Because AND binds tighter than OR, a branch of 0 matches every company, not just the
-		// current one. Only the cost-centre code is then applied to both sides.
+		// A branch of 0 matches every branch of the current company only. The cost-centre
+		// code is always applied.
 		def= new CursorDef[] {
-			new CursorDef("W00H42", "SELECT CMCCuCod, CMFilCod, CMEmpCod, CMCCuDes FROM CMCCU WHERE ((CMEmpCod = :AV23Ec) and (CMFilCod = :AV15FilCod) or (:AV15FilCod = 0)) AND (CMCCuCod = :AV37CMCCuCod) ORDER BY CMEmpCod, CMFilCod, CMCCuCod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00H42,1, GxCacheFrequency.OFF ,false,false )
+			new CursorDef("W00H42", "SELECT CMCCuCod, CMFilCod, CMEmpCod, CMCCuDes FROM CMCCU WHERE (CMEmpCod = :AV23Ec) and ((CMFilCod = :AV15FilCod) or (:AV15FilCod = 0)) AND (CMCCuCod = :AV37CMCCuCod) ORDER BY CMEmpCod, CMFilCod, CMCCuCod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00H42,1, GxCacheFrequency.OFF ,false,false )
 		};
 	}
 
