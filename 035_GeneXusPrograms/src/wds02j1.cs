@@ -411,8 +411,7 @@ namespace GeneXus.Programs {
 	}
 
 	/// <summary>
-	/// The "*" button sets both start and end to today. Because E11VHB2 requires start &lt; end,
-	/// that period processes nothing.
+	/// The "*" button sets both start and end to today, so E11VHB2 processes that single day.
 	/// </summary>
 	protected void E14VHB2( )
 	{
@@ -692,9 +691,9 @@ namespace GeneXus.Programs {
 				AV15Processar = "X" ;
 			}
 		}
-		// The test is strict, so a range whose start equals its end (for example, both set to
-		// today) processes nothing and shows a zero total.
-		if ( ( AV10DtaIni < AV11DtaFin ) && (StringUtil.StrCmp(AV15Processar, "S")==0) )
+		// A range whose start equals its end (for example, both set to today) is processed as a
+		// single day; only a start after the end processes nothing.
+		if ( ( AV10DtaIni <= AV11DtaFin ) && (StringUtil.StrCmp(AV15Processar, "S")==0) )
 		{
 			base.context.msgStatus( "Processando : "+A848CMUsuNom);
 			GXt_char8 = "" ;
