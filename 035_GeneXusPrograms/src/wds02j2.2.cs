@@ -435,6 +435,7 @@ namespace GeneXus.Programs{
 			// Starts as "N" and becomes "S" only when the product cursor finds a row; the branch
 			// below uses this flag to decide between the "not found" message and the stock check.
 			AV32OK = "N";
+			AV38CEProQtdAtu = 0;
 			/* Using cursor W00HC5 */
 			pr_default.execute(3, new Object[] {AV7Ec, AV29CEProCod});
 			if ( (pr_default.getStatus(3) != 101) )
@@ -447,8 +448,7 @@ namespace GeneXus.Programs{
 				if ( (pr_default.getStatus(4) != 101) )
 				{
 					// The stock quantity is only read when the second cursor returns a row; with
-					// no row, AV38CEProQtdAtu keeps the value left by an earlier call, so it is
-					// not reset per product.
+					// no row, AV38CEProQtdAtu keeps the zero set at the start of this routine.
 					A730CEProFQtdA = W00HC6_A730CEProFQtdA[0];
 					AV38CEProQtdAtu = A730CEProFQtdA;
 				}
