@@ -441,6 +441,7 @@ namespace GeneXus.Programs {
             AV47ItemVenda = ((SdtSDT_Scanntech_VendasItem_ItensVenda)AV46UmaVenda.gxTpr_Itens.Item(AV66GXV1));
             AV53CRMov9Qtd = 0;
             AV54CRMov9Obs = "";
+            AV61ResultIndex = 0;
             // The apuracao and result indexes are 1-based positions into the service response;
             // zero means the service matched no promotion to this item.
             if ( AV47ItemVenda.gxTpr_Apuracaoindex > 0 )
@@ -463,9 +464,8 @@ namespace GeneXus.Programs {
                   AV54CRMov9Obs = AV54CRMov9Obs + "-" + StringUtil.Trim( ((SdtSDT_Scanntech_API_promos_resultsItem)AV45SDTScanntech.gxTpr_Api.gxTpr_Promos.gxTpr_Results.Item((int)(AV61ResultIndex))).gxTpr_Titulo);
                }
             }
-            // AV61ResultIndex is not reset per item, so an item with no apuracao index reuses the
-            // previous item's index here and still has its CRMov4 row rewritten, with an empty
-            // note and zero quantity.
+            // AV61ResultIndex is reset per item, so only an item with a matched result has its
+            // CRMov4 row rewritten.
             if ( AV61ResultIndex > 0 )
             {
                context.Gx_ope = "Fetch";
@@ -518,7 +518,7 @@ namespace GeneXus.Programs {
                   context.Gx_ope = "Fetch";
                   context.Gx_etb = "CRMov9";
                   /* Using cursor P02G43 */
-                  pr_default.execute(1, new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq, AV20CEProCod, A2950CRMov4Ite});
+                  pr_default.execute(1, new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq, AV20CEProCod, A2950CRMov4Ite, 999999999999996L});
                   // A database error on the CRMov9 fetch counts as "row found" so that no insert
                   // is attempted after a failed read.
                   if ( context.Gx_err != 0 )
@@ -540,9 +540,8 @@ namespace GeneXus.Programs {
                      pr_default.execute(2, new Object[] {A3158CRMov9Qtd, A6792CRMov9Obs, A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq, A424CEProCod, A2950CRMov4Ite, A3163CRMov9CodP});
                      pr_default.close(2);
                      dsDefault.SmartCacheProvider.SetUpdated("CRMov9");
-                     // Only the first matching CRMov9 row is updated; the cursor has no CRMov9CodP
-                     // filter, so if the fixed promotion row is not first, a different row is
-                     // rewritten.
+                     // Only the CRMov9 row with the fixed promotion code is read, so only that row
+                     // is updated.
                      break;
                   }
                   pr_default.close(1);
@@ -930,7 +929,8 @@ namespace GeneXus.Programs {
          new ParDef("CRMovDta",GXType.Date,8,0) ,
          new ParDef("CRMovSeq",GXType.Int32,6,0) ,
          new ParDef("CEProCod",GXType.Int64,12,0) ,
-         new ParDef("CRMov4Ite",GXType.Int32,4,0)
+         new ParDef("CRMov4Ite",GXType.Int32,4,0) ,
+         new ParDef("CRMov9CodP",GXType.Int64,15,0)
          };
          Object[] prmP02G44;
          prmP02G44 = new Object[] {
@@ -972,7 +972,7 @@ namespace GeneXus.Programs {
          // order must match getCursors.
          def= new CursorDef[] {
              new CursorDef("P02G42", "SELECT CRMov4Ite, CRMovSeq, CRMovDta, CMFilCod, CMEmpCod, CEProCod, CRMov4VDSc, CRMov4VASc, CRMov4PerD, CRMov4VlrU, CRMov4Qtd, CRMov4ArrT FROM CRMov4 WHERE CMEmpCod = :AV9Ec and CMFilCod = :AV10FilCod and CRMovDta = :AV49CRMovDta and CRMovSeq = :AV50CRMovSeq and CRMov4Ite = :AV47ItemVenda_Crmov4ite ORDER BY CMEmpCod, CMFilCod, CRMovDta, CRMovSeq,CRMov4Ite  FOR UPDATE NOWAIT ",true, GxErrorMask.GX_NOMASK, false, this,prmP02G42,1, GxCacheFrequency.OFF ,false,false )
-            ,new CursorDef("P02G43", "SELECT CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Ite, CRMov9CodP, CEProCod, CRMov9Qtd, CRMov9Obs FROM CRMov9 WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CRMovDta = :CRMovDta and CRMovSeq = :CRMovSeq and CEProCod = :CEProCod and CRMov4Ite = :CRMov4Ite ORDER BY CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov9CodP  FOR UPDATE NOWAIT ",true, GxErrorMask.GX_NOMASK, false, this,prmP02G43,1, GxCacheFrequency.OFF ,false,false )
+            ,new CursorDef("P02G43", "SELECT CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Ite, CRMov9CodP, CEProCod, CRMov9Qtd, CRMov9Obs FROM CRMov9 WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CRMovDta = :CRMovDta and CRMovSeq = :CRMovSeq and CEProCod = :CEProCod and CRMov4Ite = :CRMov4Ite and CRMov9CodP = :CRMov9CodP ORDER BY CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov9CodP  FOR UPDATE NOWAIT ",true, GxErrorMask.GX_NOMASK, false, this,prmP02G43,1, GxCacheFrequency.OFF ,false,false )
             ,new CursorDef("P02G44", "UPDATE CRMov9 SET CRMov9Qtd=:CRMov9Qtd, CRMov9Obs=:CRMov9Obs  WHERE CMEmpCod = :CMEmpCod AND CMFilCod = :CMFilCod AND CRMovDta = :CRMovDta AND CRMovSeq = :CRMovSeq AND CEProCod = :CEProCod AND CRMov4Ite = :CRMov4Ite AND CRMov9CodP = :CRMov9CodP", GxErrorMask.GX_NOMASK,prmP02G44)
             ,new CursorDef("P02G45", "INSERT INTO CRMov9(CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov9CodP, CRMov9Qtd, CRMov9Obs) VALUES(:CMEmpCod, :CMFilCod, :CRMovDta, :CRMovSeq, :CEProCod, :CRMov4Ite, :CRMov9CodP, :CRMov9Qtd, :CRMov9Obs)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDUPKEY,prmP02G45)
             ,new CursorDef("P02G46", "UPDATE CRMov4 SET CRMov4VDSc=:CRMov4VDSc, CRMov4VASc=:CRMov4VASc, CRMov4PerD=:CRMov4PerD  WHERE CMEmpCod = :CMEmpCod AND CMFilCod = :CMFilCod AND CRMovDta = :CRMovDta AND CRMovSeq = :CRMovSeq AND CEProCod = :CEProCod AND CRMov4Ite = :CRMov4Ite", GxErrorMask.GX_NOMASK,prmP02G46)
