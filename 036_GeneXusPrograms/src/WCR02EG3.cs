@@ -708,9 +708,9 @@ namespace GeneXus.Programs {
 			// "N", so closing the dialog any other way falls into the cancel message.
 			if ( StringUtil.StrCmp(StringUtil.Trim( AV60Mensagens[19]), "S") == 0 )
 			{
-				// pcr14b is always called with the literal user "SUPERVISOR", whoever is logged
-				// in. Reactivation on this screen has no separate authority check.
-				args = new Object[] {A25CMEmpCod, A511CRCliCod, "", "CRCLIATI", "SUPERVISOR"} ;
+				// pcr14b is called with the logged-in user in AV10UsuNom. Reactivation on this
+				// screen has no separate authority check.
+				args = new Object[] {A25CMEmpCod, A511CRCliCod, "", "CRCLIATI", AV10UsuNom} ;
 				ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr14b", new Object[] {context, remoteHandle, base.context}, "execute", args);
 				if ( args != null && args.Length == 5 )
 				{
