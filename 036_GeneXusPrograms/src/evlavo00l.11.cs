@@ -345,7 +345,7 @@ namespace GeneXus.Programs {
                   A2802CRMovDta = AV89CRMovDta;
                   A2803CRMovSeq = AV90CRMovSeq;
                   A6145CRMovATip = AV88CRMovATip;
-                  A6146CRMovADtaL = AV89CRMovDta;
+                  A6146CRMovADtaL = AV86CRMovADtaLct;
                   A6147CRMovASeq = AV87CRMovASeq;
                   A6116CRMovAObs1 = AV103CRMovAObs1;
                   A6117CRMovAObs2 = AV104CRMovAObs2;
