@@ -36,8 +36,8 @@ namespace GeneXus.Programs {
 				while ( StringUtil.StrCmp(AV153ok, "N") == 0 )
 				{
 					AV153ok = "S";
-					// The timestamp is taken once and kept across retries, so every attempt
-					// inserts the same key value.
+					// The timestamp is taken when none is set; a failed insert clears it, so
+					// the next attempt uses a new key value.
 					if ( DateTime.MinValue == AV132KHClHTstLc )
 					{
 						AV132KHClHTstLc = DateTimeUtil.Now( context) ;
@@ -143,6 +143,7 @@ namespace GeneXus.Programs {
 						Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
 						AV35Ret = GXUtil.Sleep( 2) ;
 						AV153ok = "N";
+						AV132KHClHTstLc = DateTime.MinValue;
 					}
 					else
 					{
