@@ -247,7 +247,7 @@ namespace GeneXus.Programs {
 					AV69PrxDstDC1 = "I";
 					// The DToC format and the CToT format must both be 4, or the built date-time
 					// string will not parse back.
-					Gx_msg = context.localUtil.DToC( Gx_date, 4, "/")+"08:00:00";
+					Gx_msg = context.localUtil.DToC( Gx_date, 4, "/")+" 08:00:00";
 					AV80Aux_KHClHTstLc = context.localUtil.CToT( Gx_msg, 4);
 					AV76DTst = DateTimeUtil.Now( context);
 					GXt_decimal3 = AV56Tempo;
