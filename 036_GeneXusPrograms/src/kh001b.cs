@@ -361,6 +361,10 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
+         AV15Abe_KHParVlr = 0;
+         AV25Ven_KHParVlr = 0;
+         AV19Jrs_KHParVlr = 0;
+         AV24Sel_KHParVlr = 0;
          // Each load starts from a fresh row buffer, so values from the last row shown are not
          // carried into the first fetched row.
          subkh001b__gridcontrol1 = new subkh001b__gridcontrol1();
@@ -971,10 +975,10 @@ namespace GeneXus.Programs {
                            // moves on to the next row.
                            if ( StringUtil.StrCmp(AV45FendaRa_OK, "S") == 0 )
                            {
-                              // Sync record fields start at position 50 of the 100-slot array. The
+                              // Sync record fields start at position 49 of the 100-slot array. The
                               // "F" at position 54 and the "3" passed as the first argument go to
                               // evlavo101c as they stand.
-                              AV41V_FendaRa[50] = StringUtil.Str( (decimal)(A9309KHEmpEmp), 5, 0);
+                              AV41V_FendaRa[49] = StringUtil.Str( (decimal)(A9309KHEmpEmp), 5, 0);
                               refreshArray("V_fendara");
                               AV41V_FendaRa[50] = StringUtil.Str( (decimal)(A9310KHCliCod), 18, 0);
                               refreshArray("V_fendara");
