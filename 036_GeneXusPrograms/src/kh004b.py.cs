@@ -215,6 +215,7 @@ namespace GeneXus.Programs {
          if ( exitExecuted )  return ;
          // Starts a fresh row buffer for this load pass.
          subkh004b__gridcontrol1 = new subkh004b__gridcontrol1();
+         AV54KHClHVlr55 = 0;
          /* Using cursor W01D42 */
          pr_fendara.dynParam(0, new Object[]{ new Object[]{
                                               AV42KHFunNom ,
@@ -533,9 +534,9 @@ namespace GeneXus.Programs {
          }
          else if ( StringUtil.StrCmp(A9363KHClHCha77, "F") == 0 )
          {
-            // Builds today's date as text followed by "18:00:00" and parses it back, giving today
+            // Builds today's date as text followed by " 18:00:00" and parses it back, giving today
             // at 18:00:00 as the reference point for type "F".
-            Gx_msg = context.localUtil.DToC( Gx_date, 4, "/") + "18:00:00";
+            Gx_msg = context.localUtil.DToC( Gx_date, 4, "/") + " 18:00:00";
             AV56Aux_KHClHTstLc = context.localUtil.CToT( Gx_msg, 4);
             AV55DTst = DateTimeUtil.Now( context);
             AV57KHClHTstLc = A9311KHClHTstLc;
