@@ -118,7 +118,7 @@ namespace GeneXus.Programs {
             new Object[] {"AV48FTst",DbType.DateTime,10,8} ,
             new Object[] {"AV42KHFunNom",DbType.String,10,0} ,
             new Object[] {"AV41Prm_DPrxDst",DbType.String,1,0} ,
-            new Object[] {"AV44Tempo",DbType.Single,5,2}
+            new Object[] {"AV44Tempo",DbType.Decimal,5,2}
             } ;
             def = new CursorDef[] {
                 new CursorDef("W01D42", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01D42, 18, 0,true,false )
