@@ -1201,6 +1201,19 @@ namespace GeneXus.Programs
    {
 
       eventLevelContext( );
+      if ( StringUtil.StrCmp(AV31Checou_Banco, "N") == 0 )
+      {
+         S112 ();
+         if (returnInSub)
+         {
+            if (canCleanup( ))
+            {
+               returnInSub = true;
+               cleanup( );
+            }
+            return;
+         }
+      }
       GX_I = 1;
       while ( GX_I <= 20 )
       {
