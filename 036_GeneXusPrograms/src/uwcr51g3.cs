@@ -684,6 +684,7 @@ namespace GeneXus.Programs {
             // reference time.
             if ( AV46Segundos > 600 )
             {
+               AV79TCM03A1_TST = AV48Agora ;
                S132 ();
                if ( subReturned( ) )
                {
