@@ -178,10 +178,15 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(AV18Ok, "S") == 0 )
          {
             GXt_int1 = (int)(AV14Ret) ;
-            // The dialog's return code is kept in Ret but not checked, so a cancelled dialog still
-            // leaves the export running with whatever folder string is returned.
+            // The dialog's return code is kept in Ret; an empty folder, as a cancelled dialog
+            // leaves, ends the run without exporting.
             GxCommonDialogs.GxSelDir( out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1) ;
             AV14Ret = GXt_int1 ;
+            if ( StringUtil.StrCmp(StringUtil.Trim( AV25Diretorio), "") == 0 )
+            {
+               cleanup();
+               return;
+            }
             // For example a folder C:\Dados gives C:\Dados\FORNECEDORES.XLSX; an existing file of
             // that name is overwritten.
             AV13Planilha = AV25Diretorio + "\\" + "FORNECEDORES.XLSX" ;
@@ -244,9 +249,9 @@ namespace GeneXus.Programs {
                A2596CPCliCon2 = P01XK2_A2596CPCliCon2[0] ;
                A2589CPCliCgc = P01XK2_A2589CPCliCgc[0] ;
                A2590CPCliIE = P01XK2_A2590CPCliIE[0] ;
-               // Suppliers with both names empty are skipped and use no row, so spreadsheet rows
-               // are not tied to supplier codes.
-               if ( ( StringUtil.StrCmp(A963CPCliDes, "") != 0 ) || ( StringUtil.StrCmp(A7297CPCliRazSo, "") != 0 ) )
+               // Only the suppliers of the company in Ec are written. Suppliers with both names
+               // empty are skipped and use no row, so spreadsheet rows are not tied to supplier codes.
+               if ( ( A25CMEmpCod == AV9Ec ) && ( ( StringUtil.StrCmp(A963CPCliDes, "") != 0 ) || ( StringUtil.StrCmp(A7297CPCliRazSo, "") != 0 ) ) )
                {
                   AV15Linha = (long)(AV15Linha+1) ;
                   // The code is written as a number cell so it sorts numerically; converting a
