@@ -174,6 +174,11 @@ namespace GeneXus.Programs {
             // folder targets the same PRODUTOS.XLSX.
             GeneXus.Utils.GxCommonDialogs.GxSelDir(out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
             AV14Ret = (long)(GXt_int1);
+            if ( String.IsNullOrEmpty( StringUtil.Trim( AV25Diretorio)) )
+            {
+               cleanup();
+               return;
+            }
             AV13Planilha = AV25Diretorio + "\\PRODUTOS.XLSX";
             GXt_int2 = (short)(AV14Ret);
             args = new Object[] {AV13Planilha, GXt_int2} ;
