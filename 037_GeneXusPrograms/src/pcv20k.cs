@@ -202,6 +202,11 @@ namespace GeneXus.Programs {
 				 GXt_int1 = (int)(AV14Ret) ;
 				GeneXus.Utils.GxCommonDialogs.GxSelDir(out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
 				AV14Ret = GXt_int1;
+				if ( String.IsNullOrEmpty( StringUtil.Trim( AV25Diretorio)) )
+				{
+					cleanup();
+					return;
+				}
 				// Example: with the folder C:\Dados chosen, the file is C:\Dados\OBSPRODUTO.XLSX.
 				AV13Planilha = AV25Diretorio+"\\OBSPRODUTO.XLSX" ;
 				 GXt_int2 = (short)(AV14Ret) ;
