@@ -193,10 +193,15 @@ namespace GeneXus.Programs
          if ( StringUtil.StrCmp(AV19Ok, "S") == 0 )
          {
             GXt_int1 = (int)(AV14Ret);
-            // The folder chosen is used as given; the return code in GXt_int1 is stored but never
-            // checked before building the path.
+            // The folder chosen is used as given; an empty folder, as a cancelled dialog leaves,
+            // ends the run without exporting.
             GxCommonDialogs.GxSelDir(out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
             AV14Ret = GXt_int1;
+            if ( String.IsNullOrWhiteSpace(AV25Diretorio) )
+            {
+               cleanup();
+               return;
+            }
             AV13Planilha = AV25Diretorio + "\\GRUPO.XLSX";
             GXt_int2 = (short)(AV14Ret);
             args = new Object[] {AV13Planilha,GXt_int2} ;
