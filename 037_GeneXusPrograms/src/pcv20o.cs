@@ -156,8 +156,13 @@ namespace GeneXus.Programs
 				GXt_int1 = (int)(AV14Ret) ;
 				GxCommonDialogs.GxSelDir( out AV21Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1) ;
 				AV14Ret = (long)(GXt_int1) ;
+				if ( String.IsNullOrWhiteSpace( AV21Diretorio) )
+				{
+					cleanup();
+					return;
+				}
 				// The file name is fixed, so each export replaces CMCEP.XLSX in the chosen folder;
-				// if the directory dialog returns an empty path the name becomes "\CMCEP.XLSX".
+				// if the directory dialog returns an empty path the export ends without writing.
 				AV13Planilha = AV21Diretorio + "\\" + "CMCEP.XLSX";
 				GXt_int2 = (short)(AV14Ret) ;
 				/* Using coded command */
