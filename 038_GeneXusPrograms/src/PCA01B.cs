@@ -515,7 +515,7 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            else
+            else if ( ( AV52QuantE > 0 ) )
             {
                // The E shift is used for the single-day case (9) and for the weekday cases (2..8).
                AV31HoraIni = AV51HoraIniE;
