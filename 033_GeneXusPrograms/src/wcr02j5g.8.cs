@@ -46,6 +46,10 @@ namespace GeneXus.Programs {
       protected void E32V11Y2( )
       {
          eventLevelContext();
+         AV222CMEmpCod = A25CMEmpCod;
+         AV223CMFilCod = A26CMFilCod;
+         AV57CRMovDta = A2802CRMovDta;
+         AV121CRMovSeqAux = A2803CRMovSeq;
          S112 ();
          if ( returnInSub )
          {
