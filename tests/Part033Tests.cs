@@ -436,5 +436,32 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02f, the instalments panel as WCR02P1 opens it (ClassLoader, fldcrwp4): the open instalments due in the
+		/// period make the overall total, and reloading the grid (its refresh, then its load) gives the same total again.</summary>
+		[Fact]
+		public void InstalmentsPanelOverallTotalStaysOnReload()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov3" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 617"); };
+			clean();
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRTipCod, CRMov2Flag) VALUES (617, 1, ?, 11, 1, 'A'), (617, 1, ?, 12, 1, 'A')", today, today);
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag) VALUES " +
+					"(617, 1, ?, 11, 1, ?, 100.00, 100.00, 'A'), (617, 1, ?, 12, 1, ?, 50.00, 50.00, 'A')", today, today, today, today);
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcrwp4", "wcr02f");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)617, (short)1, "", (short)1, (short)1, today, today, (short)0, (short)99, 999, (short)1, (short)1, "SUPERVISOR" });
+				Assert.Equal(150m, (decimal)Db.Field(panel, "AV38TotalGer"));
+				panel.GXRefresh();
+				// no window once execute returns: the grid's own load runs as its refresh would run it
+				panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+				Assert.Equal(150m, (decimal)Db.Field(panel, "AV38TotalGer"));
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
