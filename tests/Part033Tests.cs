@@ -463,5 +463,48 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02j5a, a day's sales as the sales menus open it (ClassLoader, fldcrwp4), at a branch of client 22: its
+		/// actions menu (wmodelo4) item 1, the sales summary by group, adds each listed sale's own items to their group once,
+		/// so two sales of 20 + 5 and 10 give 30 fuel and 5 lubricants.</summary>
+		[Fact]
+		public void SalesSummaryByGroupAddsEachSalesOwnItems()
+		{
+			Action clean = () => { foreach (var t in new[] { "CmEmp", "CMFil", "CmUsu", "CRMov2", "CRMov4" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 618"); };
+			clean();
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDtaDi) VALUES (618, 'LOJA', ?)", today);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli) VALUES (618, 1, 22)");
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMFilCod) VALUES (618, 'SUPERVISOR', 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2ComV) VALUES (618, 1, ?, 1, 'A', 'S'), (618, 1, ?, 2, 'A', 'S')", today, today);
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CEGrpCod, CRMov4Qtd, CRMov4VlrU) VALUES " +
+					"(618, 1, ?, 1, 11, 1, 1, 2, 10), (618, 1, ?, 1, 22, 2, 2, 1, 5), (618, 1, ?, 2, 11, 1, 1, 1, 10)", today, today, today);
+				var rows = new List<int>();
+				com.genexus.GXutil.PanelSink = p =>
+				{
+					switch (p.GetType().Name)
+					{
+						case "wcr02j5a":
+							rows.Add(((com.genexus.ui.GXSubfileBase)Db.Field(p, "subGrid1")).getSize());
+							p.actionEventDispatch(Db.Field(p, "bttBtn_help1"));
+							break;
+						case "wmodelo4":
+							p.actionEventDispatch(Db.Field(p, "bttBt_con1"));
+							break;
+					}
+				};
+				var panel = Db.Open(Db.Connect(), "fldcrwp4", "wcr02j5a");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)618, (short)1, "LOJA", today, today, 0, (short)1, "SUPERVISOR" });
+				Assert.Equal(new[] { 2 }, rows);
+				Assert.Equal(new[] { 30m, 5m, 0m }, ((decimal[])Db.Field(panel, "AV126VlrTotGru")).Take(3).ToArray());
+			}
+			finally
+			{
+				com.genexus.GXutil.PanelSink = null;
+				clean();
+			}
+		}
 	}
 }
