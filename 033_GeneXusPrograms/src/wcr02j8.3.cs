@@ -489,9 +489,9 @@ namespace GeneXus.Programs {
             // positions gathered in AV127TotLucFin. It is not the sum of all twenty array slots.
             AV88TotLuc = (decimal)(AV86LucCCr+AV186LucPix+AV85LucChq+AV84LucCre+AV83LucVis+AV127TotLucFin);
             edtavTotluc.setValue(AV88TotLuc);
-            // Vetor positions used below: 0 to 3 and 6 are counts for card, cheque, credit, cash
+            // Vetor positions used below: 0 to 3 and 11 are counts for card, cheque, credit, cash
             // and Pix. 4 to 7 and 12 are term sums. 8 to 10 are the debit, credit and down-payment
-            // values. Slot 6 is read both as the Pix count and as the credit term sum.
+            // values.
             AV94QtdCCr = (int)(AV103Vetor[0]);
             ((GUIObject)edtavQtdccr).setValue((long)(AV94QtdCCr));
             AV93QtdChq = (int)(AV103Vetor[1]);
@@ -500,7 +500,7 @@ namespace GeneXus.Programs {
             ((GUIObject)edtavQtdcre).setValue((long)(AV92QtdCre));
             AV91QtdVis = (int)(AV103Vetor[3]);
             ((GUIObject)edtavQtdvis).setValue((long)(AV91QtdVis));
-            AV188QtdPix = (int)(AV103Vetor[6]);
+            AV188QtdPix = (int)(AV103Vetor[11]);
             ((GUIObject)edtavQtdpix).setValue((long)(AV188QtdPix));
             AV160VlrDeb = AV103Vetor[8];
             AV159VlrCre = AV103Vetor[9];
