@@ -506,5 +506,34 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02j5d, the cash day's sales of one kind as the cash menus open it (ClassLoader, fldcrwp4), for kind "D": a
+		/// sale of the cash day whose "C"-group item was sold below its value at sale is listed with the price difference over
+		/// the quantity (6.00 - 5.50 on 10 units gives 5.00).</summary>
+		[Fact]
+		public void KindDListsTheSaleWithItsPriceDifference()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMOV", "CRMOV4" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 621"); };
+			clean();
+			try
+			{
+				var day = DateTime.Today;
+				Db.Run("INSERT INTO CRMOV (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEEmpCod, PDVFilCod, CRMov2DCx, CRMov2Flag, CRMov2VlrO) VALUES (621, 1, ?, 1, 621, 1, ?, 'A', 55)", day, day);
+				Db.Run("INSERT INTO CRMOV4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CEGrpCom, CRMov4VlrA, CRMov4VlrU, CRMov4Qtd, CRMov4ModT) VALUES (621, 1, ?, 1, 5, 1, 'C', 6.00, 5.50, 10, 1)", day);
+				object panel = Db.Open(Db.Connect(), "fldcrwp4", "wcr02j5d");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)621, (short)1, "", day, 0m, "D", "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02j5d__sf1)e.nextElement();
+					rows.Add(row.getVCRMovSeq() + " " + row.getVCRMov2VlrVdaLiq().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "1 5.00" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
