@@ -535,5 +535,40 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02j5f, the cash period's sales by item (fldcrwp4), with listing kind "L": each item of a sale of the cash
+		/// period is a row with its quantity, its table price, the price it was sold at and its total.</summary>
+		[Fact]
+		public void ItemListingShowsEachItemsQuantityAndPrices()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov4" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 622"); };
+			clean();
+			try
+			{
+				var day = DateTime.Today;
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DCx, CRMov2Flag, CRMov2DesC) VALUES (622, 1, ?, 1, ?, 'A', 'CLIENTE')", day, day);
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CEGrpCom, CEProDes, CRMov4PreT, CRMov4VlrU, CRMov4Qtd, CRMov4ModT) VALUES (622, 1, ?, 1, 7, 1, 'L', 'OLEO', 12.00, 10.00, 2, 1)", day);
+				object panel = Db.Open(Db.Connect(), "fldcrwp4", "wcr02j5f");
+				Db.Build(panel);
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				Action<string, object> set = (name, value) => panel.GetType().GetField(name, flags).SetValue(panel, value);
+				set("AV17Ec", (short)622);
+				set("AV18FilCod", (short)1);
+				set("AV35TipCon", "L");
+				set("AV61POCxa1DCxIni", day);
+				panel.GetType().GetMethod("runLoad_load27").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02j5f__sf1)e.nextElement();
+					rows.Add(string.Join(" ", new[] { row.getVCRMov4Qtd(), row.getVCRMov4VlrAtoVda(), row.getVCRMov4VlrUntCor(), row.getVCRMov4VlrTotCor() }.Select(v => v.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture))));
+				}
+				Assert.Equal(new[] { "2.00 12.00 10.00 20.00" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
