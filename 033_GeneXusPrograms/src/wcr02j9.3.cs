@@ -211,7 +211,7 @@ namespace GeneXus.Programs
                   AV57GRA_QtdIte = (short)(AV57GRA_QtdIte+1);
                   // At most 31 groups fit into the chart arrays. On the 32nd non-zero group a
                   // warning is shown and the loop stops, so only the first 31 in row order are
-                  // plotted. The count AV57GRA_QtdIte then ends at 32, not 31.
+                  // plotted. The count AV57GRA_QtdIte is then set back to 31.
                   if ( AV57GRA_QtdIte <= 31 )
                   {
                      // The short column label is the group code padded to 3 characters, a dash,
@@ -252,6 +252,7 @@ namespace GeneXus.Programs
                      {
                         AV102Pgmname = (string)args[7];
                      }
+                     AV57GRA_QtdIte = 31;
                      break;
                   }
                }
@@ -425,9 +426,9 @@ namespace GeneXus.Programs
          }
          }
          else if (GXCursor("AV19DatFim")) {
-         // The end date is snapped to the end of its month before it is shifted. This keeps an end
-         // such as 31/03 on the last day of the month: stepping back gives 29/02 in a leap year or
-         // 28/02 otherwise, never an invalid or mid-month date.
+         // The end date is snapped to the end of its month before and after it is shifted. This
+         // keeps an end such as 31/03 on the last day of the month: stepping back gives 29/02 in a
+         // leap year or 28/02 otherwise, never an invalid or mid-month date.
          AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim);
          edtavDatfim.setValue( AV19DatFim );
          AV19DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DatFim, -1));
