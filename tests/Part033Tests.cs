@@ -570,5 +570,32 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02k with nothing overdue (ClassLoader, fldcrwp4): the open instalments still get their shares of the open
+		/// total, and each overdue share is 0.</summary>
+		[Fact]
+		public void AgeingPanelWithNothingOverdueShowsTheOpenShares()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov3", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 625"); };
+			clean();
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod) VALUES (625, 77, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroC, CRMov2CodC, CRMov2ComV, CRMov2Flag, CRMov2VdaC) VALUES " +
+					"(625, 1, ?, 1, 1, 77, '', 'A', '')", today);
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3FunP, CRMov3DtaV, CRMov3VlAb) VALUES " +
+					"(625, 1, ?, 1, 1, 'A', 'N', ?, 50), (625, 1, ?, 1, 2, 'A', 'N', ?, 150)", today, today.AddDays(10), today, today.AddDays(45));
+				object panel = Db.Open(Db.Connect(), "fldcrwp4", "wcr02k");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)625, (short)1, "", (short)1, (short)1, (short)0, (short)9, (short)0, "SUPERVISOR" });
+				Assert.Equal(25m, (decimal)Db.Field(panel, "AV58PAA00_30"));
+				Assert.Equal(75m, (decimal)Db.Field(panel, "AV57PAA30_60"));
+				Assert.Equal(0m, (decimal)Db.Field(panel, "AV52PVV30_60"));
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
