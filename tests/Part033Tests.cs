@@ -597,5 +597,32 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02m4, a check-out's sales by payment (ClassLoader, fldcrwp4): loading the grid again, as refresh does,
+		/// shows the same received and net totals, not the old ones added to the new.</summary>
+		[Fact]
+		public void CheckOutSalesTotalsStayTheSameOnReload()
+		{
+			Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 628");
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Sit, CRMov2CheO, CRMov2VlrO, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES " +
+					"(628, 1, ?, 1, 1, 1, 100, 'A', 'S', '')", today);
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcrwp4", "wcr02m4");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)628, (short)1, "", today, (short)1, "N", today, (short)0, "SUPERVISOR" });
+				for (int load = 0; load < 2; load++)
+				{
+					panel.GXRefresh();
+					panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+				}
+				Assert.Equal(100m, (decimal)Db.Field(panel, "AV19Total"));
+				Assert.Equal(100m, (decimal)Db.Field(panel, "AV52TotalLiq"));
+			}
+			finally
+			{
+				Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 628");
+			}
+		}
 	}
 }
