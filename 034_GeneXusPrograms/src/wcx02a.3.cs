@@ -347,7 +347,8 @@ namespace GeneXus.Programs {
          }
          else if ( GXCursor("AV20DatFim") )
          {
-            // The end is first moved to the last day of its month and then shifted back a month.
+            // The end is first moved to the last day of its month and then to the last day of the
+            // month before.
             // If it ends up before the start, the start moves to the 1st of the end's month so the
             // range stays ordered.
             AV20DatFim = DateTimeUtil.DateEndOfMonth(AV20DatFim);
