@@ -536,16 +536,14 @@ namespace GeneXus.Programs {
          Object[] prmP01LY4;
          prmP01LY4 = new Object[] {
          new ParDef("@CMEmpCod",GXType.Int16,4,0) ,
-         new ParDef("@CMFilCod",GXType.Int16,4,0) ,
-         new ParDef("@CMFilCod",GXType.Int16,4,0) ,
+         new ParDef("@CMFilCod",GXType.Int16,4,0){Nullable=true} ,
          new ParDef("@CxCxaCheOu",GXType.Int16,4,0)
          };
          Object[] prmP01LY5;
          prmP01LY5 = new Object[] {
          new ParDef("@CXCxaUSU",GXType.NChar,10,0) ,
          new ParDef("@CMEmpCod",GXType.Int16,4,0) ,
-         new ParDef("@CMFilCod",GXType.Int16,4,0) ,
-         new ParDef("@CMFilCod",GXType.Int16,4,0) ,
+         new ParDef("@CMFilCod",GXType.Int16,4,0){Nullable=true} ,
          new ParDef("@CxCxaDta",GXType.Date,8,0) ,
          new ParDef("@CxCxaCheOu",GXType.Int16,4,0)
          };
