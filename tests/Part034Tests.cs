@@ -321,5 +321,25 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>pcx02g enters a returned cheque as a cash-in line of the day's register; the line's hour column keeps
+		/// the time of day it was entered (HH:mm:ss).</summary>
+		[Fact]
+		public void ReturnedChequeLineKeepsTheTimeOfDay()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa1", "CxCxa" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 631"); };
+			cleanup();
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaSeq) VALUES (631, 1, '2026-12-10', 5, 0)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Db.Connect();
+				var args = new object[] { (short)631, (short)1, new DateTime(2026, 12, 10), 40m, "JOAO", "SUPERVISOR" };
+				Db.Call(context, "fldcx", "pcx02g", args);
+				string hour = Convert.ToString(Db.Scalar("SELECT CxCxa1Hor FROM CxCxa1 WHERE CMEmpCod = 631 AND CxCxaCheOu = 5 AND CxCxa1Seq = 1"));
+				Assert.Matches("^[0-2][0-9]:[0-5][0-9]:[0-5][0-9]$", hour);
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
