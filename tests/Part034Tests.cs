@@ -341,5 +341,26 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>pcx01m1 writes on each register of the span the name of the user whose check-out number is the
+		/// register's check-out (CmUsu.CMUsuCheOu), when neither the branch nor the register settings name one.</summary>
+		[Fact]
+		public void RegisterTakesTheNameOfItsCheckOutsUser()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa", "CMFil", "CmUsu" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 632"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli) VALUES (632, 1, 1)");
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMFilCod, CMUsuCheOu, CMUsuCod) VALUES (632, 'MARIA', 1, 5, 'M1'), (632, 'JOAO', 1, 6, '5')");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CXCxaUSU) VALUES (632, 1, '2026-12-10', 5, '')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Db.Connect();
+				var args = new object[] { (short)632, (short)1, (short)1, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "N" };
+				Db.Call(context, "fldcx", "pcx01m1", args);
+				Assert.Equal("MARIA", Convert.ToString(Db.Scalar("SELECT CXCxaUSU FROM CxCxa WHERE CMEmpCod = 632 AND CxCxaDta = '2026-12-10' AND CxCxaCheOu = 5")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
