@@ -362,5 +362,28 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>A cash-withdrawal run of pcx01b (run type "1") works out the register's day like a normal run: its
+		/// entries and exits go to the register of that day.</summary>
+		[Fact]
+		public void WithdrawalRunWorksOutTheRegisterDay()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa1", "CxCxa", "CMFil", "CXCXD", "CRRCxA", "CRRCxM", "CRRCxD" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 633"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFIlFecCx, CMFilLctCx) VALUES (633, 1, 'S', 'N')");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaFlag, CXCxaDCx) VALUES (633, 1, '2026-12-10', 5, 'A', '2026-12-10')");
+			Db.Run("INSERT INTO CxCxa1 (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxa1Seq, CxCxa1EntS, CxCxa1Vlr, CxCxa1CnfE) VALUES "
+				+ "(633, 1, '2026-12-10', 5, 1, 'E', 100, ''), (633, 1, '2026-12-10', 5, 2, 'S', 30, '')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Db.Connect();
+				var args = new object[] { (short)633, (short)1, new DateTime(2026, 12, 10), (short)5, "1", "", (short)0, "SUPERVISOR" };
+				Db.Call(context, "fldcx", "pcx01b", args);
+				Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaEntOu FROM CxCxa WHERE CMEmpCod = 633 AND CxCxaDta = '2026-12-10' AND CxCxaCheOu = 5")));
+				Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaSaiOu FROM CxCxa WHERE CMEmpCod = 633 AND CxCxaDta = '2026-12-10' AND CxCxaCheOu = 5")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
