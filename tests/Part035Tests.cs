@@ -341,5 +341,25 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>Apportioning an entry among branches (pds04a with mode "R", as the expense entry ttds03a runs it after a
+		/// save): an expense whose branch percentages add up to 100 keeps its own branch's share on the entry, and each other
+		/// branch of its table gets an entry of the same day with its own share.</summary>
+		[Fact]
+		public void ExpenseIsApportionedToEachOtherBranchByItsShare()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "DSMov2", "DSMov1", "DSDsR", "DSDsp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 635"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSDspTotPr) VALUES (635, 20, 'ALUGUEL', 100)");
+				Db.Run("INSERT INTO DSDsR (CMEmpCod, DSDspCod, DSDsRFil, DSDsRPrc) VALUES (635, 20, 1, 50), (635, 20, 2, 20), (635, 20, 3, 30)");
+				Db.Run("INSERT INTO DSMov2 (CMEmpCod, CMFilCod, DSMov2Dta, DSMov2Seq, DSDspCod, DSMov2Vlr, DSMov2DspD) VALUES (635, 1, '2026-12-10', 1, 20, 1000, '2026-12-10')");
+				object[] args = { (short)635, (short)1, new DateTime(2026, 12, 10), 1, "R" };
+				Db.Call(Db.Connect(), "fldds", "pds04a", args);
+				Assert.Equal("1:500.00|2:200.00|3:300.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CMFilCod, ':', DSMov2Vlr) ORDER BY CMFilCod SEPARATOR '|') FROM DSMov2 WHERE CMEmpCod = 635 AND DSMov2Dta = '2026-12-10'")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
