@@ -361,5 +361,24 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The cheque and card totals of a branch (pds05b, as the cash panel wcr02k runs it through ClassLoader): the
+		/// card total adds the branch's card receipts of CRMov6 once for each card of that branch, whatever branches share the
+		/// card's code.</summary>
+		[Fact]
+		public void CardTotalCountsEachCardOfTheBranchOnce()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov6", "CRCCr" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 637"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRCCr (CMEmpCod, CMFilCod, CRCCrCod, CRCCrDes) VALUES (637, 1, 5, 'VISA'), (637, 2, 5, 'VISA')");
+				Db.Run("INSERT INTO CRMov6 (CMEmpCod, CMFilCod, CRMov6Seq, CRCCrCod, CRMov6VLrE) VALUES (637, 1, 1, 5, 100)");
+				object[] args = { (short)637, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), 0m, 0m, 0m, 0m };
+				Db.Call(Db.Connect(), "fldds", "pds05b", args);
+				Assert.Equal(100m, (decimal)args[5]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
