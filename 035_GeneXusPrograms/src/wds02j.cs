@@ -485,7 +485,7 @@ namespace GeneXus.Programs {
          {
             AV13CPCLICODINI = 0;
             edtavCpclicodini.setValue( AV13CPCLICODINI );
-            AV14CPCLICODFIN = 9999999999999L;
+            AV14CPCLICODFIN = 99999999999999L;
             edtavCpclicodfin.setValue( AV14CPCLICODFIN );
             AV10DSRFAANOFIN = (short)(DateTimeUtil.Year( Gx_date));
             edtavDsrfaanofin.setValue( (long)(AV10DSRFAANOFIN) );
@@ -982,11 +982,11 @@ namespace GeneXus.Programs {
       {
          /* Cpclicodini_Isvalid Routine */
          eventLevelContext();
-         // Start code 0 means all suppliers, so the end becomes 9999999999999. Any other code
+         // Start code 0 means all suppliers, so the end becomes 99999999999999. Any other code
          // narrows the range to that one supplier.
          if ( AV13CPCLICODINI == 0 )
          {
-            AV14CPCLICODFIN = 9999999999999L;
+            AV14CPCLICODFIN = 99999999999999L;
             edtavCpclicodfin.setValue( AV14CPCLICODFIN );
          }
          else
