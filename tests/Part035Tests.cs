@@ -380,5 +380,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The expense list in its short form (rrds02b with "S", from the DS menu) prints a company's single expense,
+		/// the last row read, which is left without a pair.</summary>
+		[Fact]
+		public void ShortExpenseListPrintsTheLastUnpairedExpense()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "DSDsp", "DSSgr", "DSGrp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 640"); };
+			cleanup();
+			Db.Run("INSERT INTO DSGrp (CMEmpCod, DSGrpCod, DSGrpDes) VALUES (640, 1, 'OCUPACAO')");
+			Db.Run("INSERT INTO DSSgr (CMEmpCod, DSGrpCod, DSSgrCod, DSSgrDes) VALUES (640, 1, 2, 'PREDIO')");
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSGrpCod, DSSgrCod, DSDspFixVa) VALUES (640, 11, 'ALUGUEL', 1, 2, 'F')");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object[] args = { (short)640, (short)1, "S", "SUPERVISOR" };
+				Db.Call(context, "fldds", "rrds02b", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("ALUGUEL", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
