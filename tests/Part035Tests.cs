@@ -401,5 +401,29 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The result by group (rrds07b, with subgroups): a group whose entries all carry a subgroup is printed with its
+		/// subgroup, and its net counts in the total.</summary>
+		[Fact]
+		public void ResultByGroupPrintsAGroupWhoseEntriesAllHaveASubgroup()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "fdDoc2SubGrp", "fdEmpLoja", "fdDesSGr", "fdDesGrp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 640"); };
+			cleanup();
+			Db.Run("INSERT INTO fdDesGrp (CMEmpCod, DSGrpCod, DSGrpDes) VALUES (640, 1, 'OCUPACAO')");
+			Db.Run("INSERT INTO fdDesSGr (CMEmpCod, DSGrpCod, DSSgrCod, DSSgrDes) VALUES (640, 1, 2, 'PREDIO')");
+			Db.Run("INSERT INTO fdEmpLoja (CMEmpCod, DSGrpCod, DSSgrCod) VALUES (640, 1, 2)");
+			Db.Run("INSERT INTO fdDoc2SubGrp (CMEmpCod, CMFilCod, DSDspCod, DSMov2CCuC, DSMov2DspD, DSMov2Dta, DSMov2DtaV, DSMov2GrpC, DSMov2Seq, DSMov2SgrC, DSMov2Via, DSMov2Vlr) " +
+				"VALUES (640, 1, 10, 0, '2026-12-05', '2026-12-05', '2026-12-05', 1, 1, 2, 'D', 150)");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object[] args = { (short)640, (short)1, "S", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), (short)0, "", "X", "X", "N", "SUPERVISOR" };
+				Db.Call(context, "fldds", "rrds07b", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("OCUPACAO", texts);
+				Assert.Contains("PREDIO", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
