@@ -425,5 +425,25 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The month's result sheet (rrds03c, DRE): with the blank template in the program folder, the month's figures
+		/// of the branch are written into a new DRE.xlsx under its title.</summary>
+		[Fact]
+		public void ResultSheetIsWrittenFromTheBlankTemplate()
+		{
+			string folder = GeneXus.Configuration.Config.ProgramFolder;
+			string template = System.IO.Path.Combine(folder, "DRE_BRANCO_25_11_2015.XLSX"), sheet = System.IO.Path.Combine(folder, "DRE.xlsx");
+			Action cleanup = () => { Db.Run("DELETE FROM DSRGRMEM WHERE CMEmpCod = 640"); System.IO.File.Delete(template); System.IO.File.Delete(sheet); };
+			cleanup();
+			Db.Run("INSERT INTO DSRGRMEM (CMEmpCod, CMFilCod, DSRAnAno, DSRMeMes, DSRMeVl_Vd, DSRMeVlr_V, DSRMeVl_Cu, DSRMeVlr_C) VALUES (640, 1, 2026, 11, 1000, 150, 400, 0)");
+			System.IO.File.WriteAllText(template, "");
+			try
+			{
+				object[] args = { (short)640, (short)1, "EMPRESA", (short)2026, (short)11, "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldds", "rrds03c", args);
+				Assert.Contains("DEMONSTRATIVO DE APURAÇÃO DE RESULTADO (DRE)", System.IO.File.ReadAllText(sheet));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
