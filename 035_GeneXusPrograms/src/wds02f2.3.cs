@@ -186,12 +186,11 @@ namespace GeneXus.Programs {
 				}
 				else if ( AV31TipInf == 2 )
 				{
-					// Types 2 and 3 both chart the sales field.
 					AV32Valor = A4573DSRMeVl_Vd;
 				}
 				else if ( AV31TipInf == 3 )
 				{
-					AV32Valor = A4573DSRMeVl_Vd;
+					AV32Valor = A4584DSRMeVlrCR;
 				}
 				else if ( AV31TipInf == 4 )
 				{
