@@ -445,5 +445,50 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The detailed movement of a subgroup (wds02d2): "O" of its operations menu (wds08) on a row opens that row's
+		/// source document, a payable (wcp02n) on its date and sequence, whichever row the list loaded last.</summary>
+		[Fact]
+		public void OperationOOpensTheSourceDocumentOfTheSelectedRow()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "DSMov2", "DSDsp", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 648"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (648)");
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSDspFixVa, DSDspRecDs) VALUES (648, 10, 'ALUGUEL', 'F', 'D')");
+			Db.Run("INSERT INTO DSMov2 (CMEmpCod, CMFilCod, DSMov2Dta, DSMov2Seq, DSDspCod, DSMov2GrpC, DSMov2SgrC, DSMov2Vlr, DSMov2DspD, DSMov2DtaV, DSMov2OrgC, DSMov2OrgM, DSMov2Org_) VALUES " +
+				"(648, 1, '2026-12-01', 1, 10, 1, 2, 100, '2026-12-01', '2026-12-01', 'CP', '2026-11-20', 64801), (648, 1, '2026-12-02', 1, 10, 1, 2, 50, '2026-12-02', '2026-12-02', 'CR', '2026-11-25', 64802)");
+			var opened = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				string name = p.GetType().Name;
+				if (name == "wds02d2")
+				{
+					var form = (System.Windows.Forms.Form)p.GetType().GetProperty("Form", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(p);
+					var grid = Part029Tests.All(form).OfType<System.Windows.Forms.DataGridView>().Single();
+					var rows = ((com.genexus.ui.GXSubfileBase)Db.Field(p, "subGridelement1"));
+					int first = Enumerable.Range(0, rows.getItemCount()).First(i => ((GeneXus.Programs.subwds02d2__gridelement1)rows.getElementAt(i)).getDSMov2Org_() == 64801);
+					grid.CurrentCell = grid.Rows[first].Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+					p.actionEventDispatch(Db.Field(p, "bttButtonelement4"));
+				}
+				else if (name == "wds08")
+				{
+					var choice = (com.genexus.ui.GUIObject)Db.Field(p, "radavOperacao");
+					choice.setValue("O");
+					p.mouseEventDispatch(choice, 1);
+				}
+				else if (name == "wcp02n" || name == "wcr02m2")
+					opened.Add(name + (name == "wcp02n" ? " " + Db.Field(p, "A682CPMovSeq") : ""));
+			};
+			try
+			{
+				object panel = Db.Open(Db.Connect(), "fldds", "wds02d2");
+				object[] args = { (short)648, (short)1, "EMPRESA", 1, "GRUPO", 2, "SUBGRUPO", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "F", "V", "P",
+					"R", "D", "", (short)1, (short)0, "", "P", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				Assert.Equal(new[] { "wcp02n 64801" }, opened.ToArray());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.PanelSink = null; cleanup(); }
+		}
 	}
 }
