@@ -166,10 +166,15 @@ namespace GeneXus.Programs {
 			if ( StringUtil.StrCmp(AV19Ok, "S") == 0 )
 			{
 				GXt_int1 = (int)(AV14Ret) ;
-				// The chosen folder is used as-is; a cancelled folder dialog still leads to a path
-				// built from whatever AV25Diretorio holds.
+				// The chosen folder is used as-is; an empty folder, as a cancelled dialog leaves,
+				// ends the run without exporting.
 				GxCommonDialogs.GxSelDir(out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
 				AV14Ret = GXt_int1;
+				if ( String.IsNullOrWhiteSpace( AV25Diretorio) )
+				{
+					cleanup();
+					return;
+				}
 				// For example, choosing C:\Dados yields C:\Dados\CLIENTES.XLSX; the file name is
 				// fixed, so each export replaces the previous one in that folder.
 				AV13Planilha = AV25Diretorio+"\\CLIENTES.XLSX";
