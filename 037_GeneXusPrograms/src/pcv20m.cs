@@ -196,9 +196,15 @@ namespace GeneXus.Programs
          if ( StringUtil.StrCmp(AV18Ok, "S") == 0 )
          {
             GXt_int1 = (int)(AV14Ret);
-            // The selection return code is stored but not checked before the path is built.
+            // The selection return code is stored; an empty folder, as a cancelled dialog leaves,
+            // ends the run without exporting.
             GxCommonDialogs.GxSelDir(out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
             AV14Ret = GXt_int1;
+            if ( String.IsNullOrWhiteSpace( AV25Diretorio) )
+            {
+               cleanup();
+               return;
+            }
             AV13Planilha = AV25Diretorio + "\\SUBGRUPO.XLSX";
             GXt_int2 = (short)(AV14Ret);
             args = new Object[] {AV13Planilha,GXt_int2} ;
