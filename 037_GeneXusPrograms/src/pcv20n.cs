@@ -199,6 +199,11 @@ namespace GeneXus.Programs {
             GXt_int1 = (int)(AV14Ret);
             GeneXus.Utils.GxCommonDialogs.GxSelDir( out  AV25Diretorio , "" , "Diretório P/ Salvar Planilha" , out  GXt_int1 );
             AV14Ret = (int)(GXt_int1);
+            if ( String.IsNullOrWhiteSpace( AV25Diretorio) )
+            {
+               cleanup();
+               return;
+            }
             // The file name is fixed, so every export into the same folder targets the same
             // workbook path.
             AV13Planilha = AV25Diretorio + "\\" + "SALDOPRODUTO.XLSX";
