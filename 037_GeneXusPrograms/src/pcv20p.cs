@@ -164,8 +164,13 @@ namespace GeneXus.Programs {
             GXt_int1 = (int)(AV14Ret);
             GxCommonDialogs.GxSelDir( out  AV21Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1) ;
             AV14Ret = GXt_int1;
+            if ( String.IsNullOrWhiteSpace( AV21Diretorio) )
+            {
+               cleanup();
+               return;
+            }
             // The file name is fixed, so each export overwrites CMCEPL.XLSX in the chosen folder.
-            // If the folder dialog returns an empty path, the name becomes "\CMCEPL.XLSX".
+            // If the folder dialog returns an empty path, the export ends without writing.
             AV13Planilha = AV21Diretorio + "\\CMCEPL.XLSX";
             GXt_int2 = (short)(AV14Ret);
             args = new Object[] {(string)AV13Planilha,(short)GXt_int2} ;
