@@ -168,6 +168,11 @@ namespace GeneXus.Programs
 				GXt_int1 = (int)(AV14Ret);
 				GeneXus.Utils.GxCommonDialogs.GxSelDir(out  AV21Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
 				AV14Ret = GXt_int1;
+				if ( String.IsNullOrWhiteSpace( AV21Diretorio) )
+				{
+					cleanup();
+					return;
+				}
 				// The file name is fixed, so each export replaces the CMMUN.XLSX in the chosen
 				// folder.
 				AV13Planilha = AV21Diretorio + "\\CMMUN.XLSX";
