@@ -154,6 +154,11 @@ namespace GeneXus.Programs {
             // so an empty directory still gives a path ending in "\CMNCM.XLSX".
             GxCommonDialogs.GxSelDir( out  AV21Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1) ;
             AV18Ret = GXt_int1 ;
+            if ( String.IsNullOrWhiteSpace( AV21Diretorio) )
+            {
+               cleanup();
+               return;
+            }
             AV17Planilha = AV21Diretorio + "\\CMNCM.XLSX" ;
             GXt_int2 = (short)(AV18Ret) ;
             args = new Object[] {(string)AV17Planilha,(short)GXt_int2} ;
