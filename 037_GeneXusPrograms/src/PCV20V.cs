@@ -173,10 +173,15 @@ namespace GeneXus.Programs {
 			if ( StringUtil.StrCmp(AV16Ok, "S") == 0 )
 			{
 				GXt_int1 = (int)(AV18Ret);
-				// A cancelled folder dialog is not checked; the file path is still built from
-				// whatever AV21Diretorio holds.
+				// An empty folder, as a cancelled dialog leaves, ends the run without exporting;
+				// otherwise the file path is built from AV21Diretorio.
 				GeneXus.Utils.GxCommonDialogs.GxSelDir( out AV21Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1) ;
 				AV18Ret = GXt_int1;
+				if ( String.IsNullOrWhiteSpace( AV21Diretorio) )
+				{
+					cleanup();
+					return;
+				}
 				// With folder "C:\\Out" the file becomes "C:\\Out\\CEPrL.XLSX".
 				AV17Planilha = AV21Diretorio + "\\" + "CEPrL.XLSX";
 				GXt_int2 = (short)(AV18Ret);
