@@ -239,5 +239,41 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
+
+		/// <summary>The deactivated customers panel wcr02eg3, as 018's wcm02g1 opens it for a user: its F12 reactivation,
+		/// answered yes, makes the customer active again through pcr14b and records the user at the panel as the one who
+		/// changed it (CRCliCUsu).</summary>
+		[Fact]
+		public void ReactivationRecordsTheUserAtThePanel()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRCli", "CRTip" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 657"); };
+			clean();
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.PanelSink = p => { if (p.GetType().Name == "wcm08h2") ((string[])Db.Field(p, "AV23Mensagens"))[19] = "S"; };
+			try
+			{
+				Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (657, 1, 'MENSALISTA')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliAti) VALUES (657, 801, 'ANA', 1, 'D')");
+				object panel = Db.Open(Db.Connect(), "fldkh", "wcr02eg3");
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("AV5Ec", flags).SetValue(panel, (short)657);
+				panel.GetType().GetField("AV42CRTipCod", flags).SetValue(panel, (short)1);
+				panel.GetType().GetField("AV10UsuNom", flags).SetValue(panel, "MARIA");
+				((com.genexus.ui.GUIObjectString)Db.Field(panel, "edtavUsunom")).setValue("MARIA"); // as its Start event shows the user
+				panel.GetType().GetMethod("runLoad_load25").Invoke(panel, null);
+				var grid = (System.Windows.Forms.DataGridView)typeof(com.genexus.ui.GXSubfileBase).GetProperty("View", flags).GetValue(Db.Field(panel, "subGridcontrol1"));
+				foreach (System.Windows.Forms.DataGridViewCell cell in grid.Rows[0].Cells)
+					if (cell.Visible) { grid.CurrentCell = cell; break; }
+				panel.GetType().GetField("A25CMEmpCod", flags).SetValue(panel, (short)657);
+				panel.GetType().GetField("A511CRCliCod", flags).SetValue(panel, 801L);
+				panel.GetType().GetField("A502CRCliDes", flags).SetValue(panel, "ANA");
+				panel.GetType().GetMethod("E17V1DP2", flags).Invoke(panel, null);
+				Assert.Equal("", Convert.ToString(Db.Scalar("SELECT TRIM(CRCliAti) FROM CRCli WHERE CMEmpCod = 657 AND CRCliCod = 801")));
+				Assert.Equal("MARIA", Convert.ToString(Db.Scalar("SELECT TRIM(CRCliCUsu) FROM CRCli WHERE CMEmpCod = 657 AND CRCliCod = 801")));
+			}
+			finally { com.genexus.GXutil.PanelSink = null; com.genexus.GXutil.MessageSink = null; clean(); }
+		}
 	}
 }
