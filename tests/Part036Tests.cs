@@ -275,5 +275,31 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.PanelSink = null; com.genexus.GXutil.MessageSink = null; clean(); }
 		}
+
+		/// <summary>kh001b, the KH instalments panel: its grid loaded again (as its refresh and a write-off reload it) shows the
+		/// open, overdue and interest totals of the rows listed once, not added onto the totals of the load before.</summary>
+		[Fact]
+		public void InstalmentsPanelReloadedShowsItsTotalsOnce()
+		{
+			Action clean = () => { Db.Run("DELETE FROM KHPar WHERE KHEmpEmp = 658"); Db.Run("DELETE FROM KHCli WHERE KHEmpEmp = 658"); };
+			clean();
+			try
+			{
+				var due = DateTime.Today.AddDays(-10).ToString("yyyy-MM-dd");
+				Db.Run("INSERT INTO KHCli (KHEmpEmp, KHCliCod, KHCliMSFan, KHCliMSRaz, KHCliSts) VALUES (658, 1, 'ALFA', 'ALFA SA', 'L')");
+				Db.Run("INSERT INTO KHPar (KHEmpEmp, KHCliCod, KHParDta, KHParSeq, KHParPar, KHParVlrOr, KHParVlrAb, KHParSts, KHParVct) VALUES (658, 1, '" + due + "', 1, 1, 100, 100, 'A', '" + due + "'), (658, 1, '" + due + "', 1, 2, 50, 50, 'A', '" + due + "')");
+				object panel = Db.Open(Db.Connect(), "fldkh", "kh001b");
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("AV28Ec", flags).SetValue(panel, (short)658);
+				panel.GetType().GetField("AV46KHParSts", flags).SetValue(panel, "A");
+				panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+				panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+				Assert.Equal(150m, (decimal)Db.Field(panel, "AV15Abe_KHParVlr"));
+				Assert.Equal(150m, (decimal)Db.Field(panel, "AV25Ven_KHParVlr"));
+			}
+			finally { clean(); }
+		}
 	}
 }
