@@ -150,8 +150,8 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(AV16Ok, "S") == 0 )
          {
             GXt_int1 = (int)(AV18Ret) ;
-            // GXt_int1 receives the dialog's return code in AV18Ret; the path is used as returned,
-            // so an empty directory still gives a path ending in "\CMNCM.XLSX".
+            // GXt_int1 receives the dialog's return code in AV18Ret; an empty folder, as a cancelled
+            // dialog leaves, ends the run without exporting.
             GxCommonDialogs.GxSelDir( out  AV21Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1) ;
             AV18Ret = GXt_int1 ;
             if ( String.IsNullOrWhiteSpace( AV21Diretorio) )
