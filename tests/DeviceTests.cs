@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>J21, devices: an external object of the program drives the device library through part 009.</summary>
+	/// <summary>Devices: an external object of the program drives the device library through part 009.</summary>
 	public class DeviceTests
 	{
 		static string FreshLog()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>J3, the utilities panel: its start connects through BELNOVO.XML and passes the access check, which counts the use.</summary>
+	/// <summary>The utilities panel: its start connects through BELNOVO.XML and passes the access check, which counts the use.</summary>
 	public class PanelTests
 	{
 		[Fact]

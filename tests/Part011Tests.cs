@@ -395,7 +395,7 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
-		// Issue 45 (h1): cases for the mends of issue 45 reviewed by h1.
+		// Cases for the mends of bank-account classes.
 		/// <summary>Closing a month whose statement date lies before the month's end carries the closing balance (opening plus
 		/// credits less debits) into the next month's opening balance.</summary>
 		[Fact]
@@ -516,7 +516,7 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
-		// Issue 45 (h3): the movement transaction's next and previous, and the statement panel's month steps of the end date
+		// The movement transaction's next and previous, and the statement panel's month steps of the end date
 		/// <summary>Next on a movement of the movement transaction loads the account's following movement, and previous
 		/// the one before.</summary>
 		[Fact]
@@ -575,7 +575,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
 
-		// Issue 45 (h2): the cash closing reports' settlement flags and card total, the period's month step.
+		// The cash closing reports' settlement flags and card total, the period's month step.
 		/// <summary>The cash closing report (rrcx01b) marks each customer credit row with its own settlement flag: "S" for a
 		/// credit entry posted through the cash box, "N" for any other row.</summary>
 		[Fact]

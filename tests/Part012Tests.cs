@@ -69,7 +69,7 @@ namespace Belnovo.Tests
 			finally { Db.Run("DELETE FROM cetm2 WHERE CMEmpCod = 930"); }
 		}
 
-		// Issue 45 (h4): pce01d cuts at the run of spaces, pce01i keeps prices whose input is zero, pce12i1a reads its purchases, pce01j4 keeps the table price.
+		// pce01d cuts at the run of spaces, pce01i keeps prices whose input is zero, pce12i1a reads its purchases, pce01j4 keeps the table price.
 		/// <summary>pce01d keeps the description up to its first run of four spaces, then two spaces and the suffix.</summary>
 		[Fact]
 		public void DescriptionIsCutWhereTheRunOfSpacesBegins()
@@ -132,7 +132,7 @@ namespace Belnovo.Tests
 			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 643"); Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 643"); }
 		}
 
-		// Issue 45 (h5): stock procedures of 012 after the mends
+		// Stock procedures of 012 after the mends
 		/// <summary>pce02b6a sets the closing stock of the company's CEMes rows of a branch and month to the branch stock.</summary>
 		[Fact]
 		public void MonthClosingStockIsSetOnTheCompanysRows()
@@ -192,7 +192,7 @@ namespace Belnovo.Tests
 			finally { foreach (var table in new[] { "CETri", "CEAno", "CEProF" }) Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 655"); }
 		}
 
-		// Issue 45 (h6): repricing of a register, the product lines of a label, a subgroup range's deletion, a weight label.
+		// Repricing of a register, the product lines of a label, a subgroup range's deletion, a weight label.
 		/// <summary>pce10f "A" reprices every item of the register from its product prices and keeps it.</summary>
 		[Fact]
 		public void RegisterItemsAreRepriced()
@@ -265,7 +265,7 @@ namespace Belnovo.Tests
 			finally { Db.Run("DELETE FROM cepro WHERE CMEmpCod = 668"); Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 668"); }
 		}
 
-		// Issue 45 (h7): stock procedures of part 012 after their mends.
+		// Stock procedures of part 012 after their mends.
 
 		/// <summary>pce58f in truncation mode cuts the 7-decimal product (2.4799 x 0.5 = 1.23995) to 1.23, and a zero quantity gives 0.</summary>
 		[Fact]
@@ -357,7 +357,7 @@ namespace Belnovo.Tests
 			finally { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 645"); }
 		}
 
-		// Issue 51 (h012): stock procedures of part 012 after their mends.
+		// Stock procedures of part 012 after their mends.
 		/// <summary>pce64l1, as rrce13a runs it after pce64l: a colour of a product with 20 sizes (19 columns and the total)
 		/// adds the 19 listed sizes into slot 20 and stops at the list's end for the 20th.</summary>
 		[Fact]

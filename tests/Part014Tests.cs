@@ -739,7 +739,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
-		/// <summary>Issue 51: ttce02a1 set to ask a supervisor when the sale price falls below the cost (CMPrF field 61 "S"): a
+		/// <summary>ttce02a1 set to ask a supervisor when the sale price falls below the cost (CMPrF field 61 "S"): a
 		/// price typed below the cost with no supervisor given goes back to the stored price, and the product keeps it.</summary>
 		[Fact]
 		public void ProductRegisterPutsBackASalePriceBelowTheCostWhenNoSupervisorIsGiven()
@@ -774,7 +774,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
-		/// <summary>Issue 51: the kits of a company (ttce02h1, header CEKT1) opened on a kit: Next moves to the company's following
+		/// <summary>The kits of a company (ttce02h1, header CEKT1) opened on a kit: Next moves to the company's following
 		/// kit and Previous back to the one before it.</summary>
 		[Fact]
 		public void KitsMoveToTheCompanysNextAndPreviousKit()
@@ -799,7 +799,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
-		/// <summary>Issue 51: a product saved in the product register ttce02ad (as wcm00g opens it) keeps the grouping,
+		/// <summary>A product saved in the product register ttce02ad (as wcm00g opens it) keeps the grouping,
 		/// representative and lab its row holds; they are no control of that screen.</summary>
 		[Fact]
 		public void ProductSavedInTheRegisterKeepsItsGroupingRepresentativeAndLab()
@@ -833,7 +833,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 51: a SKU lot typed in ttce02y is inserted with its creation time stamped with the time of the
+		/// <summary>A SKU lot typed in ttce02y is inserted with its creation time stamped with the time of the
 		/// insert, as the procedures that write lots (pce12i4, pcp04d) stamp it.</summary>
 		[Fact]
 		public void SkuLotInsertedInTtce02yIsStampedWithItsCreationTime()
@@ -865,7 +865,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 51: the product x supplier history ttce03a: a record typed in insert mode without touching the
+		/// <summary>The product x supplier history ttce03a: a record typed in insert mode without touching the
 		/// type combo is saved with the default type COM (a purchase).</summary>
 		[Fact]
 		public void ProductSupplierHistoryIsInsertedWithTheDefaultType()
@@ -898,7 +898,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 51: a month's stock balance ttce27 (CECEM), opened in update mode on its month: a changed opening
+		/// <summary>A month's stock balance ttce27 (CECEM), opened in update mode on its month: a changed opening
 		/// value is saved with the name of the user who saved it.</summary>
 		[Fact]
 		public void MonthlyStockBalanceIsSavedWithTheUserName()
@@ -927,7 +927,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 51: a phase's user settings ttce25c, opened in update mode by pce68b on a user: a user typed over it
+		/// <summary>A phase's user settings ttce25c, opened in update mode by pce68b on a user: a user typed over it
 		/// that has no settings yet is saved as a new record, and the loaded one stays.</summary>
 		[Fact]
 		public void PhaseUserSettingsOpenedForUpdateInsertANewUserTypedOverTheKey()

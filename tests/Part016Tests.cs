@@ -86,7 +86,7 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
-		/// <summary>Issue 53: the invoices report of a group (rrcm08a, as wcm02l6 calls it) prints the group's description and,
+		/// <summary>The invoices report of a group (rrcm08a, as wcm02l6 calls it) prints the group's description and,
 		/// for a branch whose code is not the company's, its incoming invoices with items of the group.</summary>
 		[Fact]
 		public void GroupInvoicesReportPrintsTheGroupAndTheBranchInvoices()
@@ -116,7 +116,7 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
-		/// <summary>Issue 53: the inventory report (rrcm08b, as wcm02l8 calls it) with the branch's own figures prints the grand
+		/// <summary>The inventory report (rrcm08b, as wcm02l8 calls it) with the branch's own figures prints the grand
 		/// total also when its last row has a negative quantity.</summary>
 		[Fact]
 		public void InventoryReportPrintsTheGrandTotalAfterANegativeRow()
@@ -137,7 +137,7 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
-		/// <summary>Issue 53: the possible-errors report (rrcm06a, as wcm05b1 calls it) prints a product held at another branch
+		/// <summary>The possible-errors report (rrcm06a, as wcm05b1 calls it) prints a product held at another branch
 		/// with that product's own current stock.</summary>
 		[Fact]
 		public void PossibleErrorsReportPrintsTheStockOfAProductOfAnotherBranch()

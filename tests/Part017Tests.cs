@@ -667,7 +667,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 53: a carrier (ttcm28a, CMTra) opened for update as wcm02n opens it: a code typed over the key that no
+		/// <summary>A carrier (ttcm28a, CMTra) opened for update as wcm02n opens it: a code typed over the key that no
 		/// carrier has yet is saved as a new carrier, and the loaded one stays.</summary>
 		[Fact]
 		public void CarrierOpenedForUpdateInsertsANewCodeTypedOverTheKey()
@@ -691,7 +691,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 53: a branch's NF-e parameters (ttcm35a) with both an NF-e and an NFC-e model set and only the NF-e
+		/// <summary>A branch's NF-e parameters (ttcm35a) with both an NF-e and an NFC-e model set and only the NF-e
 		/// model registered (CMPNF): the NFC-e model is refused when its field is left and when the branch is saved.</summary>
 		[Fact]
 		public void NfceModelNotRegisteredIsRefusedWhenAnNfeModelIsSetToo()
@@ -722,7 +722,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 53: a professional (ttcadpro, CMPro) of a type the combo offers past the first four, 7 - CRP, is
+		/// <summary>A professional (ttcadpro, CMPro) of a type the combo offers past the first four, 7 - CRP, is
 		/// saved.</summary>
 		[Fact]
 		public void ProfessionalOfTheSeventhOfferedTypeIsSaved()
@@ -744,7 +744,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 53: a visit of an employee to a client (ttcm02c2, CMUsA) opened for update as 038's wcf02b opens it: a
+		/// <summary>A visit of an employee to a client (ttcm02c2, CMUsA) opened for update as 038's wcf02b opens it: a
 		/// user typed over the key is saved as a new visit, and the loaded one stays.</summary>
 		[Fact]
 		public void EmployeeVisitOpenedForUpdateInsertsTheUserTypedOverTheKey()
@@ -767,7 +767,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 53: an employee's hours of a day (ttcm02c, CMUsH) opened for update as 038's wcf02a opens it: a user
+		/// <summary>An employee's hours of a day (ttcm02c, CMUsH) opened for update as 038's wcf02a opens it: a user
 		/// typed over the key is saved as a new day, and the loaded one stays.</summary>
 		[Fact]
 		public void EmployeeHoursOpenedForUpdateInsertTheUserTypedOverTheKey()
@@ -789,7 +789,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 53: a terminal's settings (ttcm15a, CMPm1) as 018's wcm02h opens them: a deleted terminal gives way
+		/// <summary>A terminal's settings (ttcm15a, CMPm1) as 018's wcm02h opens them: a deleted terminal gives way
 		/// to the next terminal, which the screen loads.</summary>
 		[Fact]
 		public void DeletedTerminalGivesWayToTheNextTerminal()
@@ -811,7 +811,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 53: an employee's month of hours (ttcm02d, CMUBH) as 038's wcf02a1 opens it: a deleted month gives
+		/// <summary>An employee's month of hours (ttcm02d, CMUBH) as 038's wcf02a1 opens it: a deleted month gives
 		/// way to the employee's next month, and the company's last month leaves the screen on the caller's company.</summary>
 		[Fact]
 		public void DeletedEmployeeMonthGivesWayToTheNextMonthOfTheCompany()
@@ -835,7 +835,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 53: a chart (ttcm44a, CMGR1) opened as PGrafico04C opens it: Next moves to the branch's following chart
+		/// <summary>A chart (ttcm44a, CMGR1) opened as PGrafico04C opens it: Next moves to the branch's following chart
 		/// and Previous back, and Next from the branch's last chart stays on it, not on another branch's.</summary>
 		[Fact]
 		public void ChartsMoveToTheBranchsNextAndPreviousChart()
@@ -863,7 +863,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
-		/// <summary>Issue 53: a user's authority on a program (ttcm39a, CMAut) opened as wcm02k opens it: Next moves to the
+		/// <summary>A user's authority on a program (ttcm39a, CMAut) opened as wcm02k opens it: Next moves to the
 		/// company's following authority and Previous back, and Next from the company's last one stays on it.</summary>
 		[Fact]
 		public void AuthoritiesMoveToTheCompanysNextAndPreviousAuthority()
@@ -891,7 +891,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
-		/// <summary>Issue 53: the parameters table 02 (ttcm15b, CMPm2) as ttcm01b opens it: Next and Previous load the
+		/// <summary>The parameters table 02 (ttcm15b, CMPm2) as ttcm01b opens it: Next and Previous load the
 		/// neighbouring code.</summary>
 		[Fact]
 		public void ParametersTable02NextAndPreviousLoadTheNeighbouringCode()
@@ -914,7 +914,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 53: the fiscal printers of a branch (ttcm24a, CMIFi1) as uwcm00a opens them: Next and Previous load
+		/// <summary>The fiscal printers of a branch (ttcm24a, CMIFi1) as uwcm00a opens them: Next and Previous load
 		/// the branch's neighbouring printer and stay on the caller's company and branch.</summary>
 		[Fact]
 		public void FiscalPrintersMoveToTheBranchsNextAndPreviousPrinter()
@@ -940,7 +940,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		/// <summary>Issue 53: a program's access settings (ttcm03a, CMPrg) as the menus open it on their company: Next and
+		/// <summary>A program's access settings (ttcm03a, CMPrg) as the menus open it on their company: Next and
 		/// Previous load the company's neighbouring program, and Next on its last program stays on the company.</summary>
 		[Fact]
 		public void ProgramAccessMovesToTheCompanysNextAndPreviousProgram()
@@ -967,7 +967,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
-		/// <summary>Issue 53: an appointment's notes for the receptionist (ttcm05f, CMAge) as wca01a opens it: Next and Previous
+		/// <summary>An appointment's notes for the receptionist (ttcm05f, CMAge) as wca01a opens it: Next and Previous
 		/// load the professional's neighbouring appointment with its patient, and Next on the last one stays on the professional.</summary>
 		[Fact]
 		public void ReceptionistNotesMoveToTheProfessionalsNextAndPreviousAppointment()
@@ -998,7 +998,7 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
-		/// <summary>Issue 53: a salesperson's commission by group (ttcm02e, CMCVG) as wcm08u1 opens it: Next loads the company's
+		/// <summary>A salesperson's commission by group (ttcm02e, CMCVG) as wcm08u1 opens it: Next loads the company's
 		/// next salesperson with their group lines, Next on the last one stays on the company, and Previous goes back.</summary>
 		[Fact]
 		public void GroupCommissionMovesToTheCompanysNextSalesperson()

@@ -161,7 +161,7 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
-		/// <summary>Issue 53: the sales line panel WCM08I3 as wcr19a opens it, with a reference price of zero: a discount value
+		/// <summary>The sales line panel WCM08I3 as wcr19a opens it, with a reference price of zero: a discount value
 		/// typed and left gives a discount of 0 % instead of a division by zero.</summary>
 		[Fact]
 		public void SalesLineWithoutAReferencePriceTakesADiscountValue()

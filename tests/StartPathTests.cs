@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>J2, the start's path from uwcm00b to the systems menu: the revision check (psql021, psql021md), the login
+	/// <summary>The start's path from uwcm00b to the systems menu: the revision check (psql021, psql021md), the login
 	/// procedure evlavo00 and its menus evlavo00bkh/evlavo00bapi up to the licence check, and the systems menu behind it.</summary>
 	public class StartPathTests
 	{

@@ -26,7 +26,7 @@ namespace Belnovo.Tests
 		}
 	}
 
-	/// <summary>J1, the program's start: connection through BELNOVO.XML, then the version stamps of CmEmp.</summary>
+	/// <summary>The program's start: connection through BELNOVO.XML, then the version stamps of CmEmp.</summary>
 	public class StartTests
 	{
 		static IGxContext Connected(out string[] settings)
@@ -45,7 +45,7 @@ namespace Belnovo.Tests
 			return v;
 		}
 
-		/// <summary>J7: the update folder saved by the settings panel (selector 34) is what the next start reads (XX).</summary>
+		/// <summary>The update folder saved by the settings panel (selector 34) is what the next start reads (XX).</summary>
 		[Fact]
 		public void SavedUpdateFolderIsReadBackOnTheNextStart()
 		{

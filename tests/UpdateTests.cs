@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>J6, the automatic update: the download, unpacking and copy of a version, and the text-file procedure it writes its scripts with.</summary>
+	/// <summary>The automatic update: the download, unpacking and copy of a version, and the text-file procedure it writes its scripts with.</summary>
 	public class UpdateTests
 	{
 		static object[] Run(IGxContext context, string operation, string file, short handle, int length, string text)
