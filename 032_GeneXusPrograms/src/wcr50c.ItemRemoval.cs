@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Subroutines of the sales screen that wcr50c's pieces call and none of them holds: 'VERIFICA SE PODE EMITIR
    /// VENDA' (S742), 'INICIALIZA CLIENTE' (S782), 'INICIALIZA TIPO DE RECEBIMENTO' (S772), 'MOSTRA LINHAS' (S156)
-   /// and 'ELIMINA PRODUTO DA LISTA' (S242), as its sibling screen wcr50a has them (wcr50a.17.cs), under wcr50c's
+   /// and 'ELIMINA PRODUTO DA LISTA' (S242), as its sibling screen wcr50a has them (wcr50a.ItemRemoval.cs), under wcr50c's
    /// field numbers (the list box is the runtime's GXListBox: items are appended).
    /// </summary>
    public partial class wcr50c : com.genexus.ui.GXWorkpanel

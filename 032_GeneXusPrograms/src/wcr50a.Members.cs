@@ -1969,7 +1969,7 @@ namespace GeneXus.Programs {
       protected com.genexus.ui.GXTabPage tpageTabpageelement2 ;
       protected com.genexus.ui.GXTabPage tpageTabpageelement4 ;
       protected com.genexus.ui.GXTabPage tpageTabpageelement5 ;
-      // Read by the events written from wcr50c (wcr50a.43.cs), under wcr50c's numbers.
+      // Read by the events written from wcr50c (wcr50a.SaleButtons.cs), under wcr50c's numbers.
       protected decimal A856CEKT2Qtd ;
       protected decimal A857CEKT2PreCu ;
       protected decimal A858CEKT2PreVd ;
