@@ -1730,7 +1730,7 @@ namespace GeneXus.Programs {
       protected com.genexus.ui.GXTabPage tpageTabpageelement3 ;
       protected com.genexus.ui.GXTabPage tpageTabpageelement4 ;
       protected com.genexus.ui.GXTabPage tpageTabpageelement5 ;
-      // Read by the subroutines written from wcr50c (wcr50d.51.cs), under wcr50c's numbers.
+      // Read by the subroutines written from wcr50c (wcr50d.ClearScreen.cs), under wcr50c's numbers.
       protected short A28CxCxaCheOu ;
       protected decimal A4441CxCxaTrcIn ;
       protected decimal A4442CxCxaTrcFi ;
