@@ -430,7 +430,7 @@ namespace GeneXus.Programs {
 					((decimal[]) buf[5])[0] = rslt.getDecimal(6);
 					return;
 				case 25 :
-					// The item lines are read up to their 198th character (wcr92a.10.cs), the extra ones up to the 109th.
+					// The item lines are read up to their 198th character (wcr92a.StagedLines.cs), the extra ones up to the 109th.
 					((string[]) buf[0])[0] = rslt.getString(1, 200);
 					((string[]) buf[1])[0] = rslt.getString(2, 100);
 					return;
