@@ -9,7 +9,7 @@ using com.genexus.uifactory;
 namespace GeneXus.Programs {
    /// <summary>
    /// wcr02er, "F3 - PESQUISA VENDA P/ PLACA" of 031's Wcr02e (in no file of the first commit; its data helper and grid
-   /// row stand in wcr02er_impl.cs): written in the shortest form its caller and helper show. Given company, branch, company
+   /// row stand in subwcr02er__sf1.cs): written in the shortest form its caller and helper show. Given company, branch, company
    /// name, the plate, V1 and user, it lists the company's customers (cursor 0, CRCli) that own a vehicle of that plate
    /// (cursor 1, CRVEI) in a grid of code and name, and hands every value back unchanged.
    /// </summary>
