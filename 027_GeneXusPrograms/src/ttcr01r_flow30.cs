@@ -1,7 +1,7 @@
 namespace GeneXus.Programs {
 	public partial class ttcr01r
 	{
-		/// <summary>The flow of ttcr01r's installment grid: each call goes to the class's own *_flow30 members (ttcr01r.3.cs),
+		/// <summary>The flow of ttcr01r's installment grid: each call goes to the class's own *_flow30 members (ttcr01r.Dispatch.cs),
 		/// as the flow of the sibling ttcr01l1 does.</summary>
 		public class TTCR01R_flow30 : com.genexus.ui.GXSubfileFlow
 		{
