@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// What no piece of ttpd01a holds, written from their use in its pieces and after its twin ttpd03a (the same screen,
    /// footer, events and grid flow, the branch CMFil given by the caller as its header): its fields, constructors, execute,
    /// initialize with its cursors' buffers, its events, the branch level, and the level of its lines, the branch's
-   /// representatives (PDRep: code, name, status), as ttpd03a.2.cs holds its own; a representative named by an order
+   /// representatives (PDRep: code, name, status), as ttpd03a.LineSave.cs holds its own; a representative named by an order
    /// (PDPDC) is not deleted.
    /// </summary>
    public partial class ttpd01a
