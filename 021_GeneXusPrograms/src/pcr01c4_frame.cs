@@ -8,7 +8,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// What the pieces of pcr01c4 (PCR01C4.cs, pcr01c4.2.cs: moves a sale with its lines to another branch) use and no piece
+	/// What the pieces of pcr01c4 (PCR01C4.cs, pcr01c4.MovementInserts.cs: moves a sale with its lines to another branch) use and no piece
 	/// declares: its constructors and execute (as wcr01c4 calls it), its fields, typed from their use and from the columns of
 	/// its cursors (db/schema.sql), initialize with the data store of its helper, the copies of the header, instalments, items
 	/// and stock moves (S111, S121, S131, S191) in the form of its other copies (S141..S181), and its error routine S201.
