@@ -7,7 +7,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// What the pieces of the marketplace procedure evlavo00l (evlavo00l.cs ... evlavo00l.14.cs, EVLAVO00L.9.cs) use and
+   /// What the pieces of the marketplace procedure evlavo00l (evlavo00l.cs ... evlavo00l.Initialize.cs, evlavo00l.OrderTracking.cs) use and
    /// no piece declares: its constructors and its fields, typed from their use (initialize's values, the cursors'
    /// buffers, the casts of the calls' answers).
    /// </summary>
@@ -604,7 +604,7 @@ namespace GeneXus.Programs
    }
 
    /// <summary>
-   /// The calls evlavo00l.13.cs makes straight to other procedures pass some values as constants or outputs where the
+   /// The calls evlavo00l.DataLoading.cs makes straight to other procedures pass some values as constants or outputs where the
    /// called procedure takes them by reference: these forward each such call to the procedure's own execute.
    /// </summary>
    static class evlavo00l_calls
