@@ -4,20 +4,20 @@
 using System;
 namespace GeneXus.Programs {
    internal static class ttcr13a_calls {
-      // ttcr13a.12.cs:310
+      // ttcr13a.ExchangeConfirmation.cs:310
       internal static void execute( this evlavo07c obj, ref short a0, ref short a1, ref string a2, out string a3 )
       {
          a3 = default(string);
          obj.execute( ref a0, ref a1, ref a2, ref a3 );
       }
-      // ttcr13a.9.cs:161
+      // ttcr13a.ExchangeChecks.cs:161
       internal static void execute( this evlavo07c obj, short a0, short a1, ref string a2, ref string a3 )
       {
          short p0 = a0;
          short p1 = a1;
          obj.execute( ref p0, ref p1, ref a2, ref a3 );
       }
-      // ttcr13a.9.cs:122
+      // ttcr13a.ExchangeChecks.cs:122
       internal static void execute( this evlavo07e obj, short a0, short a1, String a2, ref String[] a3 )
       {
          short p0 = a0;
@@ -25,7 +25,7 @@ namespace GeneXus.Programs {
          String p2 = a2;
          obj.execute( ref p0, ref p1, ref p2, ref a3 );
       }
-      // ttcr13a.9.cs:354
+      // ttcr13a.ExchangeChecks.cs:354
       internal static void execute( this evlavo09c obj, short a0, short a1, string a2, string a3, string a4, decimal a5, short a6, out string a7, string a8, string a9, decimal a10 )
       {
          short p0 = a0;
@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
          decimal p10 = a10;
          obj.execute( ref p0, ref p1, ref p2, ref p3, ref p4, ref p5, ref p6, ref a7, ref p8, ref p9, ref p10 );
       }
-      // ttcr13a.9.cs:257
+      // ttcr13a.ExchangeChecks.cs:257
       internal static void execute( this evlavo09g obj, short a0, short a1, short a2, out String a3 )
       {
          short p0 = a0;
@@ -50,7 +50,7 @@ namespace GeneXus.Programs {
          a3 = default(String);
          obj.execute( ref p0, ref p1, ref p2, ref a3 );
       }
-      // ttcr13a.9.cs:224
+      // ttcr13a.ExchangeChecks.cs:224
       internal static void execute( this evlavo14g obj, short a0, string a1, out string a2 )
       {
          short p0 = a0;
@@ -58,14 +58,14 @@ namespace GeneXus.Programs {
          a2 = default(string);
          obj.execute( ref p0, ref p1, ref a2 );
       }
-      // ttcr13a.9.cs:277
+      // ttcr13a.ExchangeChecks.cs:277
       internal static void execute( this evlavo39a obj, short a0, string a1, ref string[] a2, ref string a3 )
       {
          short p0 = a0;
          string p1 = a1;
          obj.execute( ref p0, ref p1, ref a2, ref a3 );
       }
-      // ttcr13a.9.cs:356
+      // ttcr13a.ExchangeChecks.cs:356
       internal static void execute( this evlavo56a obj, short a0, short a1, short a2, out String a3, String a4 )
       {
          short p0 = a0;
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
          String p4 = a4;
          obj.execute( ref p0, ref p1, ref p2, ref a3, ref p4 );
       }
-      // ttcr13a.9.cs:28
+      // ttcr13a.ExchangeChecks.cs:28
       internal static void execute( this evlavo57a obj, out short a0, out short a1, out string a2, ref string a3, out string a4, out string a5, string a6, string a7, string a8, string a9, out string a10, out string a11, out short a12, out string a13 )
       {
          a0 = default(short);
@@ -93,27 +93,27 @@ namespace GeneXus.Programs {
          a13 = default(string);
          obj.execute( ref a0, ref a1, ref a2, ref a3, ref a4, ref a5, ref p6, ref p7, ref p8, ref p9, ref a10, ref a11, ref a12, ref a13 );
       }
-      // ttcr13a.12.cs:430
+      // ttcr13a.ExchangeConfirmation.cs:430
       internal static void execute( this evlavo60r obj, ref string a0, short a1, out decimal a2 )
       {
          short p1 = a1;
          a2 = default(decimal);
          obj.execute( ref a0, ref p1, ref a2 );
       }
-      // ttcr13a.9.cs:18
+      // ttcr13a.ExchangeChecks.cs:18
       internal static void execute( this evlavo68a obj, string a0, ref long a1, ref long a2 )
       {
          string p0 = a0;
          obj.execute( ref p0, ref a1, ref a2 );
       }
-      // ttcr13a.12.cs:298
+      // ttcr13a.ExchangeConfirmation.cs:298
       internal static void execute( this pcr27d obj, ref short a0, ref short a1, ref DateTime a2, ref int a3, short a4, ref long a5, String a6, ref String a7 )
       {
          short p4 = a4;
          String p6 = a6;
          obj.execute( ref a0, ref a1, ref a2, ref a3, ref p4, ref a5, ref p6, ref a7 );
       }
-      // ttcr13a.9.cs:215, ttcr13a.9.cs:237
+      // ttcr13a.ExchangeChecks.cs:215, ttcr13a.ExchangeChecks.cs:237
       internal static void execute( this pcr27d obj, short a0, short a1, DateTime a2, int a3, out short a4, long a5, String a6, out String a7 )
       {
          short p0 = a0;
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
          a7 = default(String);
          obj.execute( ref p0, ref p1, ref p2, ref p3, ref a4, ref p5, ref p6, ref a7 );
       }
-      // ttcr13a.9.cs:264
+      // ttcr13a.ExchangeChecks.cs:264
       internal static void execute( this pcr90i obj, short a0, short a1, DateTime a2, int a3, out string a4 )
       {
          short p0 = a0;
@@ -136,13 +136,13 @@ namespace GeneXus.Programs {
          a4 = default(string);
          obj.execute( ref p0, ref p1, ref p2, ref p3, ref a4 );
       }
-      // ttcr13a.12.cs:237
+      // ttcr13a.ExchangeConfirmation.cs:237
       internal static void execute( this ppd03c obj, ref short a0, ref short a1, ref long a2, ref String a3, String a4, ref String a5 )
       {
          String p4 = a4;
          obj.execute( ref a0, ref a1, ref a2, ref a3, ref p4, ref a5 );
       }
-      // ttcr13a.12.cs:450
+      // ttcr13a.ExchangeConfirmation.cs:450
       internal static void execute( this wce02bm4 obj, ref short a0, ref short a1, ref long a2, ref string a3, long a4, string a5, out string a6, out string a7, out short a8, ref string a9 )
       {
          long p4 = a4;
@@ -152,7 +152,7 @@ namespace GeneXus.Programs {
          a8 = default(short);
          obj.execute( ref a0, ref a1, ref a2, ref a3, ref p4, ref p5, ref a6, ref a7, ref a8, ref a9 );
       }
-      // ttcr13a.9.cs:146, ttcr13a.9.cs:219, ttcr13a.9.cs:229, ttcr13a.9.cs:242, ttcr13a.9.cs:348
+      // ttcr13a.ExchangeChecks.cs:146, ttcr13a.ExchangeChecks.cs:219, ttcr13a.ExchangeChecks.cs:229, ttcr13a.ExchangeChecks.cs:242, ttcr13a.ExchangeChecks.cs:348
       internal static void execute( this wcm08h1 obj, short a0, String a1, String a2, String a3, String a4, String a5, String a6, String a7 )
       {
          short p0 = a0;
@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
          String p7 = a7;
          obj.execute( ref p0, ref p1, ref p2, ref p3, ref p4, ref p5, ref p6, ref p7 );
       }
-      // ttcr13a.12.cs:147, ttcr13a.12.cs:155, ttcr13a.12.cs:334, ttcr13a.12.cs:381, ttcr13a.12.cs:389, ttcr13a.12.cs:481
+      // ttcr13a.ExchangeConfirmation.cs:147, ttcr13a.ExchangeConfirmation.cs:155, ttcr13a.ExchangeConfirmation.cs:334, ttcr13a.ExchangeConfirmation.cs:381, ttcr13a.ExchangeConfirmation.cs:389, ttcr13a.ExchangeConfirmation.cs:481
       internal static void execute( this wcm08h1 obj, short a0, String a1, String a2, String a3, String a4, String a5, String a6, ref String a7 )
       {
          short p0 = a0;
@@ -177,13 +177,13 @@ namespace GeneXus.Programs {
          String p6 = a6;
          obj.execute( ref p0, ref p1, ref p2, ref p3, ref p4, ref p5, ref p6, ref a7 );
       }
-      // ttcr13a.12.cs:140
+      // ttcr13a.ExchangeConfirmation.cs:140
       internal static void execute( this wcm0a obj, ref short a0, string a1, ref string a2 )
       {
          string p1 = a1;
          obj.execute( ref a0, ref p1, ref a2 );
       }
-      // ttcr13a.9.cs:212, ttcr13a.9.cs:345
+      // ttcr13a.ExchangeChecks.cs:212, ttcr13a.ExchangeChecks.cs:345
       internal static void execute( this wcm0a obj, short a0, out string a1, out string a2 )
       {
          short p0 = a0;
@@ -191,7 +191,7 @@ namespace GeneXus.Programs {
          a2 = default(string);
          obj.execute( ref p0, ref a1, ref a2 );
       }
-      // ttcr13a.9.cs:298
+      // ttcr13a.ExchangeChecks.cs:298
       internal static void execute( this wcx08i obj, short a0, short a1, string a2, out string a3, out string a4 )
       {
          short p0 = a0;
