@@ -13,7 +13,7 @@ namespace GeneXus.Programs
       {
          eventLevelContext();
          // The discount routine runs only when both the percent and the final value are non-zero
-         // and the percent field's program flag (entry 1, see ttcr05d.5) is a single space.
+         // and the percent field's program flag (entry 1, see ttcr05d.SaleTypes.cs) is a single space.
          if ( (AV24CRPtm2PerD!=DecimalUtil.doubleToDec(0)) && (A3521CRPTm2VlrF!=DecimalUtil.doubleToDec(0)) && ( StringUtil.StrCmp(AV58CMPrgCmp[1], " ") == 0 ) )
          {
             // The last argument "S" is passed as a constant, while the codes, percent, final value
