@@ -4,7 +4,7 @@ namespace GeneXus.Programs {
 	{
 		/// <summary>
 		/// The grid callbacks of the tank grid that no piece of ttpo008 declares: each forwards to the
-		/// owner's *_flow30 member, as the ones in ttpo008.9.cs do; refreshScreen shows the variables again.
+		/// owner's *_flow30 member, as the ones in ttpo008.Initialize.cs do; refreshScreen shows the variables again.
 		/// </summary>
 		public partial class TTPO008_flow30
 		{
