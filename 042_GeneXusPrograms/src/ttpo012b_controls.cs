@@ -1,7 +1,7 @@
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The names ttpo012b.2.cs gives the edit controls it builds (by their attributes: edtPODtaMov, edtPOCxa2MDM1...)
+	/// The names ttpo012b.Screen.cs gives the edit controls it builds (by their attributes: edtPODtaMov, edtPOCxa2MDM1...)
 	/// for the controls ttpo012b.cs declares and the other pieces use in English (MovementDateEdit,
 	/// CashMonthDebitField1...), paired by the value each piece puts in them: each name stands for that one control.
 	/// </summary>
