@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// TTPO025, in no file of the first commit: a pump's interventions (POBIT lines under POBom),
    /// opened by ttpo001's 'to_bombas_fluxo_Caixa' button with the company, branch, company name, pump
-   /// and user. Written from that caller, its grid row subttpo025__grd_1 (gx.cs: number, date,
+   /// and user. Written from that caller, its grid row subttpo025__grd_1 (ppo032.cs: number, date,
    /// technician, CNPJ, CPF, reason) and its sibling ttpo024 (a pump body's seals), whose form it keeps.
    /// </summary>
    public class ttpo025 : GXTransaction

@@ -3,7 +3,7 @@ using GeneXus.Application;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// WPO003A, the panel itself in no file of the first commit (WPO003A.cs holds only its data helper and grid
+   /// WPO003A, the panel itself in no file of the first commit (wpo003a__default.cs holds only its data helper and grid
    /// row): written from its callers, wpo001a ('F6 - Duplicatas', with status "A") and wwpo000, which give it the
    /// company, branch, company name, a date range, a status and the user, as they give them to its sibling
    /// wpo003b, the company's fuel invoices (POENF) of a status over a date range. It opens that list with the
