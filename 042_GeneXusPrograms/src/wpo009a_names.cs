@@ -4,7 +4,7 @@ using com.genexus.uifactory;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// The English names CashierStatusSummaryPanel*.cs (wpo009a's dispatch, grid copy and initialize) give wpo009a's
+	/// The English names CashierStatusSummaryPanel.cs and wpo009a.Initialize.cs (wpo009a's dispatch, grid copy and initialize) give wpo009a's
 	/// fields, controls and routines: each stands for the one its other pieces name. The grid row they call
 	/// ReconciliationRow is wpo009a's grid row; the two small buttons "&amp;-" and "&amp;*" run the suggested-dates routine
 	/// S112 ('DTAS SUGERIDAS') and the event that refreshes them, E12VRY2 ('F2 - ATUALIZ DTAS SUGERIDAS').

@@ -6,7 +6,7 @@ namespace GeneXus.Programs {
 	public partial class wpo009f
 	{
 		/// <summary>
-		/// The English names CostMovementPanel*.cs (wpo009f's event dispatch and its call to wmodelo4) give wpo009f's
+		/// The English names CostMovementPanel.cs and wpo009f.Dispatch.cs (wpo009f's event dispatch and its call to wmodelo4) give wpo009f's
 		/// fields and controls: each stands for that one field, as the panel's own pieces name it.
 		/// </summary>
 		protected ref short CompanyCode => ref AV7Ec;
