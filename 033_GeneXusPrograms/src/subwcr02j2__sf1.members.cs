@@ -1,6 +1,6 @@
 namespace GeneXus.Programs {
 	/// <summary>
-	/// The row's key columns as wcr02j2's kit routine (S232, a-fldcw-a.fldcrwp4-wp.cs) writes them back after each call:
+	/// The row's key columns as wcr02j2's kit routine (S232, wcr02j2.KitSale.cs) writes them back after each call:
 	/// properties over the row's own fields (company, branch, product, sale item).
 	/// </summary>
 	public partial class subwcr02j2__sf1

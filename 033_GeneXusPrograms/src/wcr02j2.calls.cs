@@ -1,7 +1,7 @@
 using System;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// wcr02j2's kit routine (S232, a-fldcw-a.fldcrwp4-wp.cs) calls pcr21r, wcr13a, ttcr13a1, ttcr13a and pcr21c with values, as
+	/// wcr02j2's kit routine (S232, wcr02j2.KitSale.cs) calls pcr21r, wcr13a, ttcr13a1, ttcr13a and pcr21c with values, as
 	/// procedures taking their inputs by value; these take every argument by ref. Each call form is written here, once,
 	/// handing its values to the procedure (what the procedure hands back stays in it, as the call is written).
 	/// </summary>
