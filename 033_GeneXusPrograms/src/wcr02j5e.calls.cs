@@ -1,7 +1,7 @@
 using System;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// wcr02j5e.2.cs calls pcr70f (with "out" for its result), wcr01ca and pcr69c with some values given as constants;
+	/// wcr02j5e.DateRange.cs calls pcr70f (with "out" for its result), wcr01ca and pcr69c with some values given as constants;
 	/// these take every argument by ref. Each call form is written here, once, handing the values to the procedure and
 	/// what it hands back to the caller's variables.
 	/// </summary>
