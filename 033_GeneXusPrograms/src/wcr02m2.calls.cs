@@ -3,7 +3,7 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
    /// <summary>
-   /// wcr02m2.13.cs calls evlavo07a, wcm08h1h, pcr20b, pce58b, wmodelo4, pcr30e and pcr72c with values (and "out" for the result), as
+   /// wcr02m2.SlipAndMenu.cs calls evlavo07a, wcm08h1h, pcr20b, pce58b, wmodelo4, pcr30e and pcr72c with values (and "out" for the result), as
    /// procedures taking their inputs by value; these take every argument by ref. Each call form is written here, once,
    /// handing its values to the procedure and its result back.
    /// </summary>
@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// ttcr20a, the invoice transaction (029, loaded as fldcrtrn3), as wcr02m2.13.cs starts it with values: loaded through
+      /// ttcr20a, the invoice transaction (029, loaded as fldcrtrn3), as wcr02m2.SlipAndMenu.cs starts it with values: loaded through
       /// ClassLoader by its assembly name, its values handed on in the order of its parameters (company, branch, trade name,
       /// invoice sequence, fiscal printer model, origin, print flag, change, return, user).
       /// </summary>
