@@ -4,7 +4,7 @@ using GeneXus.Windows;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// The members of wcr02j3's grid row (in FLDCRWP4.cs) that the grid calls and the row lacks, over its columns in the
+	/// The members of wcr02j3's grid row (in wcr02j3.cs) that the grid calls and the row lacks, over its columns in the
 	/// panel's order: VCMFilCod, VCRMov5DtaMov, VCRMov3Par, VCRMov5DtaVct, VCRMov5DtaPgto, VCRMov5VlrOrg, VCRMov5VlrTot,
 	/// VCRMov5TipBai, VCRMov5Est, VCRMov5Flag, VCRMov5ModBxa, VCRMov5AcrVlrDevSerCob, VCRMov5VlrAcr, VCRMov5Bco, VCRMov5Chq,
 	/// VCRMov5DesVlrDevSerCob, VCRMov5VlrDes, VCRMov5QtdDiaAtr, VPreDat, VCRMov5CUsu, VCRMovDta, VCRMovSeq, VCRMov5Cod,
