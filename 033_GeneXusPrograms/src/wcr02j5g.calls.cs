@@ -1,7 +1,7 @@
 using System;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// wcr02j5g.aspx.cs calls evlavo68a, evlavo09l, evlavo39a, evlavo57a and evlavo07e with some values given as
+	/// wcr02j5g.StartEvent.cs calls evlavo68a, evlavo09l, evlavo39a, evlavo57a and evlavo07e with some values given as
 	/// constants; these take every argument by ref. Each call form is written here, once, handing the values to the
 	/// procedure and what it hands back to the caller's variables.
 	/// </summary>
