@@ -4,7 +4,7 @@ namespace GeneXus.Programs {
    {
       public partial class WCR02B6_flow02
       {
-         // The two members of the grid's flow that the adapter in DueDateWorkPanel.2.cs lacks; like its others, they
+         // The two members of the grid's flow that the adapter in wcr02b6.Dispatch.cs lacks; like its others, they
          // forward to the panel's _flow02 methods (wcr02b6.cs).
          public bool getNoaccept( int col ,
                                   com.genexus.ui.GXSubfileElement element ,
