@@ -2,7 +2,7 @@ using System;
 
 namespace GeneXus.Programs {
    /// <summary>
-   /// wcr02e3.2.cs calls wcm08h1 (018), ttcm03a (017), pcr08gja and pcr09a1 (022) directly, giving message texts, the
+   /// wcr02e3.PromissoryNote.cs calls wcm08h1 (018), ttcm03a (017), pcr08gja and pcr09a1 (022) directly, giving message texts, the
    /// program name, the sequence, cheque mode and flags as values where those classes take every argument by reference:
    /// these forms take the values and hand them on.
    /// </summary>
