@@ -3,7 +3,7 @@ using GeneXus.Metadata;
 namespace GeneXus.Programs {
    /// <summary>
    /// Member of wcr02e6 that its pieces call and none holds: F13 and the two help buttons (E26VAE2) open the actions screen
-   /// wmodelo4, as these keys do in the part's other panels. Its other events and subroutines stand in fldcrwp1.aspx.cs.
+   /// wmodelo4, as these keys do in the part's other panels. Its other events and subroutines stand in wcr02e6.ClientSearch.cs.
    /// </summary>
    public partial class wcr02e6
    {
