@@ -2,7 +2,7 @@ namespace GeneXus.Programs {
    /// <summary>Members of wcr02ef2 that its pieces use and none declares.</summary>
    public partial class wcr02ef2
    {
-      // The password flag the parameters event (wcr02ef2.7.cs) hands to wcm0d and reads back: AV59, which the other
+      // The password flag the parameters event (wcr02ef2.EventMenu.cs) hands to wcm0d and reads back: AV59, which the other
       // pieces name AV59Senha_Tcha.
       protected string AV59Senha_Norsatix
       {
