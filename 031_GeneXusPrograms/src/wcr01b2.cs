@@ -4,7 +4,7 @@ using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>
    /// The panel that wcr01b1 and wcr01b3 open for an agreement (company, branch, type code and its date, company name,
-   /// user). No file of the first commit holds it (its data helper and grid row stand in rhynoGenIDE.cs, which stays out):
+   /// user). No file of the first commit holds it (its data helper and grid row stand in wcr01b2__default.cs, which stays out):
    /// written in the shortest form its callers show, it takes their values and hands them back unchanged.
    /// </summary>
    public class wcr01b2
