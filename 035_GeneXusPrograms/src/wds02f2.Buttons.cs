@@ -5,7 +5,7 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using com.genexus;
    /// <summary>
-   /// The events of wds02f2 that no piece of the first commit holds, written from their calls (wds02f2.4.cs) and the
+   /// The events of wds02f2 that no piece of the first commit holds, written from their calls (wds02f2.Dispatch.cs) and the
    /// variables the pieces declare for them and use nowhere else, in the form of the same events of its sibling wds02f1:
    /// E31 (button "Excell"): the grid's rows into the spreadsheet AV49Planilha (named in the start event), line AV63Linha;
    /// E32 (F1): closes the panel, as wds02f1's F1; E33 (button "Ações", F13): the actions menu wmodelo4 with the panel's
