@@ -9,7 +9,7 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The DS menu's frame, which no piece of the first commit holds, written from the pieces (wds00.cs, .2, .3) in the
+   /// The DS menu's frame, which no piece of the first commit holds, written from the pieces (wds00.cs, wds00.SalesTotals.cs, wds00.ReportButtons.cs) in the
    /// form of the other work panels of this part (wds08, wds02f2): constructors, execute with the seven values its
    /// callers wcm00f and wmodulos pass, the screen with its tab of three pages and the buttons the start event lays out
    /// (bttBt_cad1..20 on the registrations page, bttBt_con1..22 on the queries page, bttBt_rel1..20 on the reports
