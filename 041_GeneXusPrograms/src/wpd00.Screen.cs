@@ -8,9 +8,9 @@ using com.genexus.uifactory;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// What no piece of wpd00 (the orders menu: wpd00.cs, wpd00.2.cs, ProgramDispatchPanel*.cs) holds, written from the pieces:
-	/// the names wpd00.2.cs gives the variables ProgramDispatchPanel declares under English names (AV11Ec is CompanyCode...),
-	/// the event numbers its dispatch calls for the handlers ProgramDispatchPanel.2.cs names (E13VL32 the exit routine,
+	/// What no piece of wpd00 (the orders menu: wpd00.cs, wpd00.Dispatch.cs, ProgramDispatchPanel*.cs) holds, written from the pieces:
+	/// the names wpd00.Dispatch.cs gives the variables ProgramDispatchPanel declares under English names (AV11Ec is CompanyCode...),
+	/// the event numbers its dispatch calls for the handlers wpd00.ProgramRuns.cs names (E13VL32 the exit routine,
 	/// E14VL32.. the buttons), the start event (window position, as the other panels keep it, and the branch's client or
 	/// supplier setting from CMFIA, which wpd02a takes) and the screen: three tab pages of buttons, Cadastros, Consultas and
 	/// Relatórios, a button shown where its handler runs a program.
