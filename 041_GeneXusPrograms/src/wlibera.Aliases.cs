@@ -2,9 +2,9 @@ using System;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The English names wlibera.7.cs and wlibera.8.cs (control transfers, the row's variables, the buttons' dispatch) give
+	/// The English names wlibera.FieldMoves.cs and wlibera.Initialize.cs (control transfers, the row's variables, the buttons' dispatch) give
 	/// members the other pieces declare under their own names: each is the variable its control is bound to in the screen
-	/// (wlibera.6.cs: FilialCodeMs is AV5CMFilCodMs, edtavCmfilcodms's), the row's open value and bank slip (AV42CRMov3VlAberto,
+	/// (wlibera.Screen.cs: FilialCodeMs is AV5CMFilCodMs, edtavCmfilcodms's), the row's open value and bank slip (AV42CRMov3VlAberto,
 	/// AV31CRMov3CodBolBco, the grid's columns), the CPF/CNPJ edit (edtavCrclicpfcgc) and the function-key buttons
 	/// (FunctionButtonN is bttBtfN, the button of the event its key runs): properties that refer to them.
 	/// </summary>
