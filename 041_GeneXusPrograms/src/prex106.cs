@@ -4,7 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>
-   /// prex106: splits an amount into the word groups prex101 (the amount in words, fldout4.cs) joins: S2 the cents
+   /// prex106: splits an amount into the word groups prex101 (the amount in words, prex101.cs) joins: S2 the cents
    /// ("... CENTAVOS"), S3 the units (prex101 adds REAL or REAIS), S6 the thousands ("... MIL"), S9 the millions
    /// ("... MILHOES"), S12 the billions ("... BILHOES"); a group that is zero is a single space, which prex101 reads as
    /// absent. Snum is the integer part's last nine digits (millions, thousands, units, three each) that prex101 tests.
