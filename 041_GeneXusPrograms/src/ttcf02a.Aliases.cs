@@ -2,7 +2,7 @@ using System;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The names ttcf02a's pieces (ttcf02a.cs, .2, .3) give the employee's attributes, which EmployeeRegistration's pieces
+	/// The names ttcf02a's pieces (ttcf02a.cs, ttcf02a.Lookups.cs, ttcf02a.Save.cs) give the employee's attributes, which EmployeeRegistration's pieces
 	/// declare under English names (A1460CFFunCod is FunctionCode, A1436CFFunDes FunctionDescription...): the same members,
 	/// so these are properties that refer to them.
 	/// </summary>

@@ -2,7 +2,7 @@ using System;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The names ttcf03b's pieces (ttcf03b.cs, .2, .3) give the transaction's attributes and variables, which CfFuqTransaction's
+	/// The names ttcf03b's pieces (ttcf03b.cs, ttcf03b.ProductEvents.cs, ttcf03b.Save.cs) give the transaction's attributes and variables, which CfFuqTransaction's
 	/// pieces declare under English names (A1460CFFunCod is FunctionCode, A6830CFFuQ1ProC ProductCode1, A7012CFFuQVlr1T
 	/// Item1Value...), and the screen's controls (edtCFFunCod is FunctionCodeField...): the same members, so these are properties
 	/// that refer to them.

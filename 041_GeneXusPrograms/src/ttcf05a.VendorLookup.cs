@@ -2,8 +2,8 @@ using System;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The names ttcf05a's pieces (ttcf05a.cs, .2-.7, .aspx) give the transaction's attributes, variables and controls,
-	/// which the pieces first called CashFlowMovementForm (.cs, .2-.6: renamed to ttcf05a) declare under English names
+	/// The names ttcf05a's pieces (ttcf05a.cs, ttcf05a.Validation.cs to ttcf05a.Confirm.cs, ttcf05a.CheckExtendedTable.cs) give the transaction's attributes, variables and controls,
+	/// which the pieces first called CashFlowMovementForm (CashFlowMovementForm.cs, ttcf05a.Startup.cs to ttcf05a.Constructors.cs: renamed to ttcf05a) declare under English names
 	/// (A1460CFFunCod is FunctionCode, its Z value OriginalFunctionDescription's kin...): the same members, so these are
 	/// properties that refer to them.
 	/// </summary>

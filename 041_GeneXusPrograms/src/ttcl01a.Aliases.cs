@@ -3,7 +3,7 @@ using com.genexus.ui;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The names ttcl01a's pieces (ttcl01a.cs, .2, .3, __default, _impl) give the transaction's attributes, variables and
+	/// The names ttcl01a's pieces (ttcl01a.cs, ttcl01a.MemberEvents.cs, ttcl01a.CheckExtendedTable.cs, ttcl01a.LineSave.cs, ttcl01a_impl.cs) give the transaction's attributes, variables and
 	/// controls, which ClubMemberForm's pieces declare under English names (A1526CLTt1Cod is MemberCode, its Z value
 	/// MemberCodeBackup...): the same members, so these are properties that refer to them.
 	/// </summary>

@@ -3,7 +3,7 @@ using com.genexus.ui;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The names ttct05b's pieces (ttct05b.cs, .2, .3) give the transaction's key, variables and controls, which
+	/// The names ttct05b's pieces (ttct05b.cs, ttct05b.CstLookups.cs, ttct05b.CheckExtendedTable.cs) give the transaction's key, variables and controls, which
 	/// PisCofinsTransaction's pieces declare under English names (A6806CT05EmpCod is CompanyCode, its Z value
 	/// PreviousCompanyCode...): the same members, so these are properties that refer to them.
 	/// </summary>

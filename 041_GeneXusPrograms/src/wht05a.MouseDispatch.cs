@@ -6,11 +6,11 @@ using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    /// <summary>
-   /// What no piece of wht05a (WHT05A.cs, wht05a.2-4.cs, AnnualCalendarPanel*.cs) declares, written from their use: the
+   /// What no piece of wht05a (WHT05A.cs, wht05a.DayCells.cs, wht05a.MenuEvents.cs, wht05a.Initialize.cs, AnnualCalendarPanel*.cs, wht05a.Dispatch.cs) declares, written from their use: the
    /// data fields, the names AnnualCalendarPanel's pieces give the panel's variables (CompanyTradeName for AV5CMEmpNomFa,
    /// EcCode for AV7Ec...: the same variables, so they are properties over them), the standalone event, and the mouse
    /// dispatch: a click on a day cell lblLMMcDD runs that day's event, month m and day d (0-based) being event 19 + 31 m + d
-   /// (E19VN12..E149VN12 and E302VN12..E390VN12 in wht05a.2-3.cs, the days between as ShowMessageRowMColD in
+   /// (E19VN12..E149VN12 and E302VN12..E390VN12 in wht05a.DayCells.cs and wht05a.MenuEvents.cs, the days between as ShowMessageRowMColD in
    /// AnnualCalendarPanel.cs).
    /// </summary>
    public partial class wht05a

@@ -373,7 +373,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // Days left of the release (its end less today), as wlibera.3 and .4 count them,
+            // Days left of the release (its end less today), as wlibera.ReleaseCode.cs and wlibera.PasswordCheck.cs count them,
             // clamped at zero once the release has ended. Example: ending in 10 days gives 10;
             // ended 3 days ago gives -3, stored as 0. The short cast assumes the gap fits in 16 bits.
             AV112CRCliQtdDiaLib_Aux = (short)(DateTimeUtil.DDiff( AV43DtaPrvVct, Gx_date)) ;
