@@ -3,7 +3,7 @@ using System.Data;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// The parameter lists of pcr51dd's update cursors (P01XF7, P01XF8, P01XF9, P01XF11), which its helper
-	/// (fldcrpro3.cs) passes and declares nowhere: one entry for each "?" of the SQL, in its order, typed as the helper's
+	/// (pcr51dd.cs) passes and declares nowhere: one entry for each "?" of the SQL, in its order, typed as the helper's
 	/// setParameters binds them.
 	/// </summary>
 	public partial class pcr51dd__default
