@@ -149,7 +149,7 @@ namespace GeneXus.Programs
         protected string AV23Fechar;
         protected string AV128CMUsuNom_Aux;
         protected string AV129CMUsuNom_ORG;
-        // Declared from its use in wcm00a2.4.cs: "S" once wcm0d has taken the manager's password (no piece declared it).
+        // Declared from its use in wcm00a2.MenuEntries.cs: "S" once wcm0d has taken the manager's password (no piece declared it).
         protected string AV130Senha_Norsatix = "";
         protected string AV122CMUsuNomAux;
         protected string AV85MosMsg;
