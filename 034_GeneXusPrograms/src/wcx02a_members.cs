@@ -1,7 +1,7 @@
 using System;
 namespace GeneXus.Programs {
    /// <summary>
-   /// wcx02a.10.cs names variables 118 and 124 (whether the password was given, the password) AV118Informou_Senha_Norsatix
+   /// wcx02a.AccessCheck.cs names variables 118 and 124 (whether the password was given, the password) AV118Informou_Senha_Norsatix
    /// and AV124Senha_Norsatix, where the other pieces declare, start and use them as AV118Informou_Senha_Tcha and
    /// AV124Senha_Tcha: the same numbers are the same variables, so these names read and write those fields.
    /// </summary>
