@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// Data-store helper of pds24a (in wgx0242.cs): expenses (DSDsp) and purchases (CPMov2) are pointed at group 1,
+	/// Data-store helper of pds24a (in pds24a.cs): expenses (DSDsp) and purchases (CPMov2) are pointed at group 1,
 	/// subgroup 1; every group (DSGrp) and subgroup (DSSgr) is deleted; the company's general group and subgroup are
 	/// read and, where missing, inserted.
 	/// </summary>
