@@ -6,7 +6,7 @@ using GeneXus.XML;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// What the pieces of the NFe XML procedure pcr93a (pcr93a.cs ... pcr93a.7.cs, PCR93A.6.cs) use and no piece declares:
+   /// What the pieces of the NFe XML procedure pcr93a (pcr93a.cs ... pcr93a.Initialize.cs, pcr93a.PrintMail.cs) use and no piece declares:
    /// its fields, typed from their use (initialize's values, the cursors' buffers, the assignments and calls).
    /// </summary>
    public partial class pcr93a
