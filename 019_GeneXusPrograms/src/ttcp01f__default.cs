@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
 	/// class's own cursors in the form of ttcp01c's (the same tables): the entry with its branch, card and expense, its
 	/// supplier, day, bank and cost-centre checks, the next and previous entry by the key, the tables that refuse its
 	/// delete, and its instalments with their branch, cost centre and expense. The rest (reads and binds) is in
-	/// ttcp01f__default.2.cs, written from these cursors and the class's buffers.
+	/// ttcp01f__default.Cursors.cs, written from these cursors and the class's buffers.
 	/// </summary>
 	public partial class ttcp01f__default : DataStoreHelperBase, IDataStoreHelper
 	{
