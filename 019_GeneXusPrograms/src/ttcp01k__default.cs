@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
 	/// Data-store helper of ttcp01k (an entry, CPMov2, with its requisition products, CPMovR, on the line grid), written
 	/// from the class's own cursors: the entry (its supplier on CPCli, its day on CPMov1, its quantity summed from its
 	/// items on CPMov4), the next and previous entry by the key, the tables that refuse its delete, and its lines by their
-	/// key. The rest (reads and binds) is in ttcp01k__default.2.cs, written from these cursors and the class's buffers.
+	/// key. The rest (reads and binds) is in ttcp01k__default.Cursors.cs, written from these cursors and the class's buffers.
 	/// </summary>
 	public partial class ttcp01k__default : DataStoreHelperBase, IDataStoreHelper
 	{
