@@ -4,7 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// pcp15a is in no file of the first commit (its host wrapper pcp15a_wrapper.cs is); its callers ttcp05a, ttcp05d,
+	/// pcp15a is in no file of the first commit (its host wrapper, now pcp15a_wrapper.cs, is); its callers ttcp05a, ttcp05d,
 	/// ttcp05e and ttcp05g give it an item line's reference (CPMov4Ref) and the product's manufacturer reference, both by
 	/// reference, and show the line's reference it leaves ("the reference field is updated from" the manufacturer's).
 	/// Written in the shortest form that shows: a manufacturer reference given becomes the line's; none leaves it as it is.
