@@ -7,7 +7,7 @@ namespace GeneXus.Programs
 	/// its data provider (one entry per cursor of ttce02a1__default, the buffers in the order that helper reads them).</summary>
 	public partial class ttce02a1
 	{
-		/// <summary>The values piece .24 passes by reference to procedures that take every argument by reference.</summary>
+		/// <summary>The values ttce02a1.CheckExtendedTable.cs passes by reference to procedures that take every argument by reference.</summary>
 		protected short GXt_int4 ;
 		protected string GXt_char5 = "", GXt_char6 = "" ;
 		public override void initialize( )
