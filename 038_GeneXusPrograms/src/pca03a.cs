@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
    /// confirmation and closing, seller, sale type, reason, users, complaint, rescheduling, confirmation mark, patient
    /// description and birth date, dependent); the observation CMAgeObs5, which no argument carries, keeps its value.
    /// In no file of the first commit: written from its caller wca01a1 (it saves the booking shown, all 36 values by
-   /// reference, once every check has passed) and from its data helper pca03a__default (fldout1.Default.cs), whose
+   /// reference, once every check has passed) and from its data helper pca03a__default (pca03a__default.cs), whose
    /// cursors P02RS2 (the booking by its key) and P02RS3 (its UPDATE) it runs.
    /// </summary>
    public class pca03a : GXWinProcedure
