@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
    /// as the booking's procedures value, the sum of the prices of the marked ones. In no file of the first commit: written
    /// in its shortest form from its caller wca01a1 (company, branches, booking key, company name, the value, V1 and user,
    /// by reference; it shows the value returned), its first-commit data helper wca01e1__default and grid row
-   /// subwca01e1__gridelement1 (WCA01E1.cs), and its sibling picker wca01e1.
+   /// subwca01e1__gridelement1 (wca01e1__default.cs), and its sibling picker wca01e1.
    /// </summary>
    public class wca01e1 : GXWorkpanel
    {
