@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// The import of bookings into the agenda, opened by wca01a (only for one branch, the start branch) with the company,
    /// branch, user of the agenda, date and the patient's fields (name, UBS code, professional, date and time, registration,
    /// phones, CPF, birth date, address, number, district, CEP, mother), by reference. Its grid row and data helper stand in
-   /// wca01r.cs; the panel is in no file of the first commit: written in the shortest form the call shows, a window with the
+   /// wca01r__default.cs; the panel is in no file of the first commit: written in the shortest form the call shows, a window with the
    /// user's name that gives the twenty arguments back when closed.
    /// </summary>
    public class wca01r : GXWorkpanel
