@@ -4,7 +4,7 @@ namespace GeneXus.Programs {
    public partial class wcf02a
    {
       /// <summary>
-      /// The temporaries wcf02a.4.cs passes by reference where it calls other parts' classes with fixed values
+      /// The temporaries wcf02a.ActionMenu.cs passes by reference where it calls other parts' classes with fixed values
       /// (messages, a type code, an empty text), as every procedure and panel takes its arguments by reference.
       /// </summary>
       protected string GXt_s1, GXt_s2, GXt_s3, GXt_s4, GXt_s5, GXt_s6 ;
