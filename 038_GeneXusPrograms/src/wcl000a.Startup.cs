@@ -11,7 +11,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>
    /// The club's options menu (opened by wcl000 with the company, branch, company name, four texts, V1 and the user),
-   /// whose events stand in wcl000a.cs and wcl000a.2.cs: what no piece holds is written here around them, in the form
+   /// whose events stand in wcl000a.cs and wcl000a.AccessChecks.cs: what no piece holds is written here around them, in the form
    /// of the project's menus (wcf00, wcl000): its fields, constructors, arguments, start (the access-check mark read
    /// as wcl000 keeps it), its window with one button for each option event (labelled with the program the event
    /// names; the company name opens the branch choice, E76V5C2; Fechar runs E77V5C2) and the dispatch from each
