@@ -7,7 +7,7 @@ using GeneXus.Printer;
 
 namespace GeneXus.Programs {
 	/// <summary>
-	/// What rrce04cb2 (its piece is rrce04cb3.cs) uses and no piece held: constructors, execute, fields and the body
+	/// What rrce04cb2 (its piece is rrce04cb2.Initialize.cs) uses and no piece held: constructors, execute, fields and the body
 	/// that fills the 96 positions of its 6x16 barcode label sheet from the products given, as rrce04cb1 does.
 	/// </summary>
 	public partial class rrce04cb2
