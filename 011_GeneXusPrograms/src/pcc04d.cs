@@ -418,7 +418,7 @@ namespace GeneXus.Programs
       /// This is the error routine registered at the start of executePrivate. It builds a message
       /// from the error number and the DBMS text, has evlavo70b update Gx_eop, and hands the message
       /// to evlavo70a for the "SUPERVISOR" level. Both programs are loaded by name at run time from
-      /// the "rentetix" assembly.
+      /// the "fldcmpro" assembly.
       /// </summary>
       protected void S111( )
       {
@@ -426,7 +426,7 @@ namespace GeneXus.Programs
          Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
          GXt_int3 = context.Gx_eop;
          args = new Object[] {GXt_int3} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
          // ClassLoader may replace or drop the argument array, so values are copied back only when
          // it still has the expected length.
          if ( ( args != null ) && ( args.Length == 1 ) )
@@ -435,7 +435,7 @@ namespace GeneXus.Programs
          }
          context.Gx_eop = GXt_int3;
          args = new Object[] {Gx_msg, AV38Pgmname, "", "", "", "SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             Gx_msg = (string)(args[0]) ;

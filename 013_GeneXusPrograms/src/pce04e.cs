@@ -269,7 +269,7 @@ namespace GeneXus.Programs
 				// Database errors from here on are routed to S111.
 				ErrorHandler.SetRoutine(S111);
 				args = new Object[] {AV12Ec, AV13FilCod, AV9CMEmpNomFa, Gx_msg, AV29Pgmname, AV30Pgmdesc, "", "", "", "", "", AV15OK, AV17V1, AV16UsuNom};
-				ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				// Results are copied back only when the call returns the full 14-element array.
 				// Otherwise the locals keep their previous values.
 				if ( ( args != null ) && ( args.Length == 14 ) )
@@ -393,7 +393,7 @@ namespace GeneXus.Programs
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
 			GXt_int1 = (short)(context.Gx_eop);
 			args = new Object[] {GXt_int1};
-			ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			// The flag is updated only when exactly one value is returned.
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
@@ -402,7 +402,7 @@ namespace GeneXus.Programs
 			// The possibly updated flag is written back to the context.
 			context.Gx_eop = (short)(GXt_int1);
 			args = new Object[] {Gx_msg, AV29Pgmname, "", "", "", "SUPERVISOR"};
-			ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (String)(args[0]) ;

@@ -315,7 +315,7 @@ namespace GeneXus.Programs
 				args = new Object[] {(short)(1), (short)(1), (string)"RECIBOS", (string[])AV44Vetor} ;
 				// The settings procedure is loaded and run by name at runtime. Renaming or moving
 				// it does not cause a compile error here; it only fails when labels are printed.
-				GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				// The vector is taken back from args only if the call left a four-element array.
 				// Otherwise the local array keeps its initial empty strings, and the variant below
 				// evaluates to 0.

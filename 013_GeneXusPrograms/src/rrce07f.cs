@@ -206,7 +206,7 @@ namespace GeneXus.Programs {
 				// the program name and description, and AV17OK. Values are copied back only when
 				// the array still has exactly 14 entries. Entries 6 to 10 go in as empty strings
 				// and are not read back.
-				ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context ,remoteHandle, jContext }, "execute", args);
 				if ( ( args != null ) && ( args.Length == 14 ) )
 				{
 					AV13ec = (short)(args[0]) ;

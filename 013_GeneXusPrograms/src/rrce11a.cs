@@ -252,7 +252,7 @@ namespace GeneXus.Programs {
                // The dynamically loaded procedure fills AV26Var. The page header reads items 0 and
                // 4, so the array keeps the 30 empty items set in initialize if the call returns a
                // different shape.
-               ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo32a", new Object[] {context ,remoteHandle ,jContext}, "execute", args);
+               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo32a", new Object[] {context ,remoteHandle ,jContext}, "execute", args);
                if ( ( args != null ) && ( args.Length == 1 ) )
                {
                   AV26Var = (string[])(args[0]) ;

@@ -425,7 +425,7 @@ namespace GeneXus.Programs {
          // The window's current height and width are passed in. The call may return a stored
          // position in their place.
          args = new Object[] {"C", AV37ALTURA, AV38LARGURA} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo68a", new Object[] {context ,remoteHandle ,base.context}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo68a", new Object[] {context ,remoteHandle ,base.context}, "execute", args);
          // Each external call's results are read back only when the argument array still has the
          // length it was given. Any other shape leaves the local values as they were before the
          // call.
@@ -445,7 +445,7 @@ namespace GeneXus.Programs {
          // The four empty strings fill positional slots that this window never reads back. Only
          // indices 0 to 5 and 10 to 13 are copied from the result.
          args = new Object[] {AV15Ec, AV16FilCod, AV20CMEmpNomFa, Gx_msg, AV49Pgmname, AV52Pgmdesc, "", "", "", "", AV39UsaBD, AV30OK, AV17V1, AV18UsuNom} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context ,remoteHandle ,base.context}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context ,remoteHandle ,base.context}, "execute", args);
          if ( ( args != null ) && ( args.Length == 14 ) )
          {
             AV15Ec = (short)(args[0]) ;
@@ -497,7 +497,7 @@ namespace GeneXus.Programs {
          AV31Vetor[50-1] = "XX";
          this.refreshArray("Vetor");
          args = new Object[] {AV15Ec, AV16FilCod, "CONTASRECEB", AV31Vetor} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo07e", new Object[] {context ,remoteHandle ,base.context}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context ,remoteHandle ,base.context}, "execute", args);
          if ( ( args != null ) && ( args.Length == 4 ) )
          {
             AV15Ec = (short)(args[0]) ;
@@ -713,7 +713,7 @@ namespace GeneXus.Programs {
          AV36V_Eventos[22-1] = "";
          this.refreshArray("V_eventos");
          args = new Object[] {AV15Ec, AV16FilCod, AV20CMEmpNomFa, AV36V_Eventos, AV35Programa_Autoridade, AV49Pgmname, AV34Evento_Retorno, AV17V1, AV18UsuNom} ;
-         ClassLoader.Execute("selvetor","GeneXus.Programs.wmodelo4", new Object[] {context ,remoteHandle ,base.context}, "execute", args);
+         ClassLoader.Execute("fldout4","GeneXus.Programs.wmodelo4", new Object[] {context ,remoteHandle ,base.context}, "execute", args);
          if ( ( args != null ) && ( args.Length == 9 ) )
          {
             AV15Ec = (short)(args[0]) ;

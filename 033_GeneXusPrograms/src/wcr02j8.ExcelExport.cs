@@ -43,7 +43,7 @@ namespace GeneXus.Programs
 			// The prompt array is passed by reference through args; the dialog writes the user's
 			// answer back into element 19, which was preset to "N" so a missing answer counts as a
 			// refusal.
-			ClassLoader.Execute("bramevel", "GeneXus.Programs.wcm08h2", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h2", new Object[] {context, remoteHandle, base.context}, "execute", args);
 			// The returned array is only adopted when the call hands back exactly one argument;
 			// otherwise the local array, still holding "N" in slot 19, decides the branch.
 			if ( ( args != null ) && ( args.Length == 1 ) )
@@ -238,7 +238,7 @@ namespace GeneXus.Programs
 				// argument; only when all eight arguments come back is the possibly changed name
 				// taken and shown in the field.
 				args = new Object[] {(short)2, "", "", "", "", "", "", AV199Pgmname};
-				ClassLoader.Execute("bramevel", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 8 ) )
 				{
 					AV199Pgmname = (string)(args[7]);

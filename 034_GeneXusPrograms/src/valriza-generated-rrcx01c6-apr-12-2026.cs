@@ -332,7 +332,7 @@ namespace GeneXus.Programs {
 					// subtracted in the balance.
 					GXt_decimal1 = A8005CXCxaCCVlr;
 					args = new Object[] {A25CMEmpCod, A26CMFilCod, A8006CXCxaCCBco, A27CxCxaDta, GXt_decimal1} ;
-					ClassLoader.Execute("renvano","GeneXus.Programs.pcc17a", new Object[] {context ,remoteHandle, jContext},"execute",args);
+					ClassLoader.Execute("fldcc","GeneXus.Programs.pcc17a", new Object[] {context ,remoteHandle, jContext},"execute",args);
 					// Results are copied back only when the array still holds five entries.
 					// Otherwise GXt_decimal1 keeps the value it had before the call, which starts
 					// at 0 and is the previous A8005CXCxaCCVlr on any later pass.

@@ -288,7 +288,7 @@ namespace GeneXus.Programs {
 				// values are kept.
 				GXt_int1 = A5050POLMC2EntN;
 				args = new Object[] {A5018POEmpCod, A5032PODtaMov, A5046POTnqCod, "E", GXt_int1};
-				GeneXus.Metadata.ClassLoader.Execute("selvetor", "GeneXus.Programs.ppo036", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.ppo036", new Object[] {context, remoteHandle, base.context}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 5 ) )
 				{
 					A5018POEmpCod = (short)(args[0]);
@@ -323,7 +323,7 @@ namespace GeneXus.Programs {
 				}
 				GXt_int1 = A5049POLMC2Vda;
 				args = new Object[] {A5018POEmpCod, A5032PODtaMov, A5046POTnqCod, "V", GXt_int1};
-				GeneXus.Metadata.ClassLoader.Execute("selvetor", "GeneXus.Programs.ppo036", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.ppo036", new Object[] {context, remoteHandle, base.context}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 5 ) )
 				{
 					A5018POEmpCod = (short)(args[0]);
