@@ -19,13 +19,13 @@ public partial class ttcc02c : com.genexus.ui.GXTransaction
       GXPanel1.refreshFrame();
       // "ZZ9" with length 3 allows 0 to 999. The value is held as a short and right-aligned.
       edtCMFilCod = new com.genexus.ui.GUIObjectShort( new com.genexus.ui.GXEdit( 3 , "ZZ9" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 213 , 116 , 31 , 21 , GXPanel1 , false , 2 , com.genexus.GXTypeConstants.NUMERIC , false , true ) , GXPanel1 , 213 , 116 , 31 , 21 , com.genexus.uifactory.UIFactory.getColor(5) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , false , "A26CMFilCod" ) ;
-      ((com.genexus.ui.GXEdit)edtCMFilCod.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.RIGHT  );
+      ((com.genexus.ui.GXEdit)edtCMFilCod.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT  );
       ((com.genexus.ui.GUIObject)edtCMFilCod).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtCMFilCod).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // "ZZZ9" with length 4 allows 0 to 9999. The bank description field at line 49 sits directly
       // to its right on the same row (y 140).
       edtCCBcoCod = new com.genexus.ui.GUIObjectShort( new com.genexus.ui.GXEdit( 4 , "ZZZ9" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 213 , 140 , 38 , 21 , GXPanel1 , false , 2 , com.genexus.GXTypeConstants.NUMERIC , false , true ) , GXPanel1 , 213 , 140 , 38 , 21 , com.genexus.uifactory.UIFactory.getColor(5) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , false , "A340CCBcoCod" ) ;
-      ((com.genexus.ui.GXEdit)edtCCBcoCod.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.RIGHT  );
+      ((com.genexus.ui.GXEdit)edtCCBcoCod.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT  );
       ((com.genexus.ui.GUIObject)edtCCBcoCod).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtCCBcoCod).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // The picture has 18 digits, the widest field on the form, and it is backed by
@@ -34,42 +34,42 @@ public partial class ttcc02c : com.genexus.ui.GXTransaction
       // argument where the other edits pass 2. The origin field at line 57 and the footer fields
       // share that 0.
       edtCCMovSeqLc = new com.genexus.ui.GUIObjectLong( new com.genexus.ui.GXEdit( 18 , "ZZZZZZZZZZZZZZZZZ9" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 214 , 166 , 132 , 17 , GXPanel1 , false , 0 , com.genexus.GXTypeConstants.NUMERIC , false , true ) , GXPanel1 , 214 , 166 , 132 , 17 , GeneXus.Windows.Integer.MAX_VALUE, com.genexus.uifactory.UIFactory.getColor(8) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , false , "A393CCMovSeqLc" ) ;
-      ((com.genexus.ui.GXEdit)edtCCMovSeqLc.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtCCMovSeqLc.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtCCMovSeqLc).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtCCMovSeqLc).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // Centered, Arial size 16, 40 characters. The "@!" picture forces upper case. Its grey
       // background matches the header rectangle at line 178, which spans y 0 to 59.
       edtavCmempnomfa = new com.genexus.ui.GUIObjectString( new com.genexus.ui.GXEdit( 40 , "@!" , com.genexus.uifactory.UIFactory.getFont( "Arial" ,  3 ,  16 ), 157 , 16 , 360 , 27 , GXPanel1 , false , 2 , com.genexus.GXTypeConstants.VARCHAR , false , true ) , GXPanel1 , 157 , 16 , 360 , 27 , com.genexus.uifactory.UIFactory.getColor(224, 224, 224) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Arial",  3 ,  16) , false , "AV18CMEmpNomFa" ) ;
-      ((com.genexus.ui.GXEdit)edtavCmempnomfa.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.CENTER  );
+      ((com.genexus.ui.GXEdit)edtavCmempnomfa.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.CENTER  );
       ((com.genexus.ui.GUIObject)edtavCmempnomfa).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtavCmempnomfa).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // The statement date and its label at line 154 share the blue foreground (0, 0, 255). The
       // validation date at line 53 and its label at line 156 do the same, which ties each pair
       // together visually.
       edtCCBcoDtaCo = new GeneXus.Windows.GUIObjectDatetime( new com.genexus.ui.GXEdit( 8 , "99/99/9999" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 755 , 124 , 80 , 21 , GXPanel1 , false , 2 , com.genexus.GXTypeConstants.DATE , false , true ) , GXPanel1 , 755 , 124 , 80 , 21 , com.genexus.uifactory.UIFactory.getColor(5) ,  com.genexus.uifactory.UIFactory.getColor( 0, 0, 255) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , false , "A334CCBcoDtaCo" ) ;
-      ((com.genexus.ui.GXEdit)edtCCBcoDtaCo.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtCCBcoDtaCo.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtCCBcoDtaCo).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtCCBcoDtaCo).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // Thirty characters, upper-case picture. It shares the row of the bank code.
       edtCCBcoDes = new com.genexus.ui.GUIObjectString( new com.genexus.ui.GXEdit( 30 , "@!" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 259 , 140 , 220 , 21 , GXPanel1 , false , 2 , com.genexus.GXTypeConstants.CHAR , false , true ) , GXPanel1 , 259 , 140 , 220 , 21 , com.genexus.uifactory.UIFactory.getColor(5) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , false , "A328CCBcoDes" ) ;
-      ((com.genexus.ui.GXEdit)edtCCBcoDes.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtCCBcoDes.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtCCBcoDes).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtCCBcoDes).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       edtCCBcoEmpDt = new GeneXus.Windows.GUIObjectDatetime( new com.genexus.ui.GXEdit( 8 , "99/99/9999" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 755 , 150 , 80 , 21 , GXPanel1 , false , 2 , com.genexus.GXTypeConstants.DATE , false , true ) , GXPanel1 , 755 , 150 , 80 , 21 , com.genexus.uifactory.UIFactory.getColor(5) ,  com.genexus.uifactory.UIFactory.getColor( 0, 0, 255) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , false , "A329CCBcoEmpDt" ) ;
-      ((com.genexus.ui.GXEdit)edtCCBcoEmpDt.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtCCBcoEmpDt.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtCCBcoEmpDt).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtCCBcoEmpDt).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // Two-character code. Like the movement number, it takes Integer.MAX_VALUE in place of a
       // background colour.
       edtCCMovOrg = new com.genexus.ui.GUIObjectString( new com.genexus.ui.GXEdit( 2 , "@!" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 458 , 166 , 20 , 17 , GXPanel1 , false , 0 , com.genexus.GXTypeConstants.CHAR , false , true ) , GXPanel1 , 458 , 166 , 20 , 17 , GeneXus.Windows.Integer.MAX_VALUE, com.genexus.uifactory.UIFactory.getColor(8) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , false , "A385CCMovOrg" ) ;
-      ((com.genexus.ui.GXEdit)edtCCMovOrg.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtCCMovOrg.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtCCMovOrg).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtCCMovOrg).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // This and the movement type, amount, receivables choice and both notes fields pass true in
       // the argument before the data name, where the key and header fields pass false. The due
       // date is also the only field with a yellow background (255, 255, 0).
       edtCCMovDtaVc = new GeneXus.Windows.GUIObjectDatetime( new com.genexus.ui.GXEdit( 8 , "99/99/9999" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 380 , 251 , 80 , 21 , GXPanel1 , false , 2 , com.genexus.GXTypeConstants.DATE , false , true ) , GXPanel1 , 380 , 251 , 80 , 21 , com.genexus.uifactory.UIFactory.getColor(255, 255, 0) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , true , "A367CCMovDtaVc" ) ;
-      ((com.genexus.ui.GXEdit)edtCCMovDtaVc.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtCCMovDtaVc.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtCCMovDtaVc).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtCCMovDtaVc).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // The movement type is a GXComboBox, so its items are not listed here. It takes a long value
@@ -90,7 +90,7 @@ public partial class ttcc02c : com.genexus.ui.GXTransaction
       // to 999,999,999.99, so 1234.5 displays as "1,234.50". The value is right-aligned so the
       // decimal points line up.
       edtCCMovVlr = new GeneXus.Windows.GUIObjectDecimal2( new com.genexus.ui.GXEdit( 12 , "ZZZ,ZZZ,ZZ9.99" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 380 , 331 , 108 , 21 , GXPanel1 , false , 2 , com.genexus.GXTypeConstants.NUMERIC , true , true ) , GXPanel1 , 380 , 331 , 108 , 21 , com.genexus.uifactory.UIFactory.getColor(5) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , true , "A376CCMovVlr" ) ;
-      ((com.genexus.ui.GXEdit)edtCCMovVlr.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.RIGHT  );
+      ((com.genexus.ui.GXEdit)edtCCMovVlr.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT  );
       ((com.genexus.ui.GUIObject)edtCCMovVlr).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtCCMovVlr).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // The empty string is the stored code for the "Aberto" status, so a blank status means open,
@@ -114,43 +114,43 @@ public partial class ttcc02c : com.genexus.ui.GXTransaction
       // The movement notes allow 40 characters and the auxiliary notes at line 96 allow 100. Both
       // force upper case through "@!".
       edtCCMovObs = new com.genexus.ui.GUIObjectString( new com.genexus.ui.GXEdit( 40 , "@!" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 380 , 386 , 290 , 21 , GXPanel1 , false , 2 , com.genexus.GXTypeConstants.VARCHAR , false , true ) , GXPanel1 , 380 , 386 , 290 , 21 , com.genexus.uifactory.UIFactory.getColor(5) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , true , "A374CCMovObs" ) ;
-      ((com.genexus.ui.GXEdit)edtCCMovObs.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtCCMovObs.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtCCMovObs).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtCCMovObs).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       edtCCMovObsAu = new com.genexus.ui.GUIObjectString( new com.genexus.ui.GXEdit( 100 , "@!" , com.genexus.uifactory.UIFactory.getFont( "Arial" ,  0 ,  9 ), 380 , 411 , 310 , 21 , GXPanel1 , false , 2 , com.genexus.GXTypeConstants.VARCHAR , false , true ) , GXPanel1 , 380 , 411 , 310 , 21 , com.genexus.uifactory.UIFactory.getColor(5) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Arial",  0 ,  9) , true , "A406CCMovObsAu" ) ;
-      ((com.genexus.ui.GXEdit)edtCCMovObsAu.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtCCMovObsAu.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtCCMovObsAu).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtCCMovObsAu).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // The footer fields, lines 100 to 120, sit at y 611 or 612. They lie inside the grey strip
       // drawn at line 177, which spans y 607 to 632. Moving the strip or resizing the panel
       // without moving these fields would leave them outside it.
       edtavEc = new com.genexus.ui.GUIObjectShort( new com.genexus.ui.GXEdit( 3 , "ZZ9" , com.genexus.uifactory.UIFactory.getFont( "Arial" ,  1 ,  9 ), 58 , 611 , 27 , 17 , GXPanel1 , false , 0 , com.genexus.GXTypeConstants.NUMERIC , false , true ) , GXPanel1 , 58 , 611 , 27 , 17 , com.genexus.uifactory.UIFactory.getColor(224, 224, 224) ,  com.genexus.uifactory.UIFactory.getColor( 0, 0, 192) ,  com.genexus.uifactory.UIFactory.getFont("Arial",  1 ,  9) , false , "AV19Ec" ) ;
-      ((com.genexus.ui.GXEdit)edtavEc.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtavEc.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtavEc).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtavEc).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       edtavFilcod = new com.genexus.ui.GUIObjectShort( new com.genexus.ui.GXEdit( 3 , "ZZ9" , com.genexus.uifactory.UIFactory.getFont( "Arial" ,  1 ,  9 ), 136 , 611 , 39 , 16 , GXPanel1 , false , 0 , com.genexus.GXTypeConstants.NUMERIC , false , true ) , GXPanel1 , 136 , 611 , 39 , 16 , com.genexus.uifactory.UIFactory.getColor(224, 224, 224) ,  com.genexus.uifactory.UIFactory.getColor( 0, 64, 0) ,  com.genexus.uifactory.UIFactory.getFont("Arial",  1 ,  9) , false , "AV20FilCod" ) ;
-      ((com.genexus.ui.GXEdit)edtavFilcod.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtavFilcod.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtavFilcod).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtavFilcod).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // Ten characters with an empty picture, so no case conversion is applied.
       edtavUsunom = new com.genexus.ui.GUIObjectString( new com.genexus.ui.GXEdit( 10 , "" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 256 , 611 , 76 , 17 , GXPanel1 , false , 0 , com.genexus.GXTypeConstants.CHAR , false , true ) , GXPanel1 , 256 , 611 , 76 , 17 , com.genexus.uifactory.UIFactory.getColor(224, 224, 224) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , false , "AV16UsuNom" ) ;
-      ((com.genexus.ui.GXEdit)edtavUsunom.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtavUsunom.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtavUsunom).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtavUsunom).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // A single digit, 0 to 9, right-aligned.
       edtavV1 = new com.genexus.ui.GUIObjectShort( new com.genexus.ui.GXEdit( 1 , "9" , com.genexus.uifactory.UIFactory.getFont( "Courier New" ,  0 ,  9 ), 348 , 611 , 13 , 17 , GXPanel1 , false , 0 , com.genexus.GXTypeConstants.NUMERIC , false , true ) , GXPanel1 , 348 , 611 , 13 , 17 , com.genexus.uifactory.UIFactory.getColor(224, 224, 224) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Courier New",  0 ,  9) , false , "AV23V1" ) ;
-      ((com.genexus.ui.GXEdit)edtavV1.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.RIGHT  );
+      ((com.genexus.ui.GXEdit)edtavV1.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT  );
       ((com.genexus.ui.GUIObject)edtavV1).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtavV1).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // Holds up to 129 characters but shows only 88 pixels, so a long value is clipped on screen.
       edtavPgmname = new com.genexus.ui.GUIObjectString( new com.genexus.ui.GXEdit( 129 , "" , com.genexus.uifactory.UIFactory.getFont( "Arial" ,  0 ,  9 ), 905 , 611 , 88 , 16 , GXPanel1 , false , 0 , com.genexus.GXTypeConstants.CHAR , true , true ) , GXPanel1 , 905 , 611 , 88 , 16 , com.genexus.uifactory.UIFactory.getColor(224, 224, 224) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Arial",  0 ,  9) , false , "AV35Pgmname" ) ;
-      ((com.genexus.ui.GXEdit)edtavPgmname.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtavPgmname.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtavPgmname).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtavPgmname).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // The picture is "99/99/99", a two-digit year, while the statement, validation and due dates
       // use "99/99/9999". The field is bound to Gx_date, not to a table attribute.
       edtavToday = new GeneXus.Windows.GUIObjectDatetime( new com.genexus.ui.GXEdit( 8 , "99/99/99" , com.genexus.uifactory.UIFactory.getFont( "Arial" ,  0 ,  8 ), 492 , 612 , 48 , 16 , GXPanel1 , false , 0 , com.genexus.GXTypeConstants.DATE , true , true ) , GXPanel1 , 492 , 612 , 48 , 16 , com.genexus.uifactory.UIFactory.getColor(224, 224, 224) ,  com.genexus.uifactory.UIFactory.getColor( 8) ,  com.genexus.uifactory.UIFactory.getFont("Arial",  0 ,  8) , false , "Gx_date" ) ;
-      ((com.genexus.ui.GXEdit)edtavToday.getGXComponent()).setAlignment(com.genexus.uifactory.TextAlignment.LEFT  );
+      ((com.genexus.ui.GXEdit)edtavToday.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT  );
       ((com.genexus.ui.GUIObject)edtavToday).addFocusListener(this);
       ((com.genexus.ui.GUIObject)edtavToday).getGXComponent().setHelpId("HLP_TTCC02C.htm");
       // Cancel, help, and the X and A letter buttons call setFiresEvents(false). Enter, delete,

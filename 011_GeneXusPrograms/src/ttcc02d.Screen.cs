@@ -18,31 +18,31 @@ namespace GeneXus.Programs {
          // The bank code is limited to four digits by the "ZZZ9" picture. The wide bank
          // description field to its right, at x=391, shows the description for this code.
          edtCCBcoCod = new com.genexus.ui.GUIObjectShort(new com.genexus.ui.GXEdit(4, "ZZZ9", com.genexus.uifactory.UIFactory.getFont("Courier New", 1, 16), 310, 124, 62, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 310, 124, 62, 30, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Courier New", 1, 16), false, "A340CCBcoCod");
-         ((com.genexus.ui.GXEdit)edtCCBcoCod.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.CENTER);
+         ((com.genexus.ui.GXEdit)edtCCBcoCod.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.CENTER);
          edtCCBcoCod.addFocusListener(this);
          edtCCBcoCod.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // Width 18 with an 18-character picture matches GUIObjectLong's range of values. The
          // next-sequence display is smaller than the fields around it (9-point font, 17 px tall)
          // and carries the red "(Próxima Sequencia)" caption placed just above it at y=122.
          edtCCMovSeqLc = new com.genexus.ui.GUIObjectLong(new com.genexus.ui.GXEdit(18, "ZZZZZZZZZZZZZZZZZ9", com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), 853, 138, 132, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 853, 138, 132, 17, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), false, "A393CCMovSeqLc");
-         ((com.genexus.ui.GXEdit)edtCCMovSeqLc.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.CENTER);
+         ((com.genexus.ui.GXEdit)edtCCMovSeqLc.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.CENTER);
          edtCCMovSeqLc.addFocusListener(this);
          edtCCMovSeqLc.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // The company name is drawn on the same light grey (224,224,224) as the header rectangle,
          // so it reads as part of the header and not as an input box.
          edtavCmempnomfa = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(40, "@!", com.genexus.uifactory.UIFactory.getFont("Arial", 3, 16), 157, 16, 360, 27, GXPanel1, false, 2, com.genexus.GXTypeConstants.VARCHAR, false, true), GXPanel1, 157, 16, 360, 27, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Arial", 3, 16), false, "AV8CMEmpNomFa");
-         ((com.genexus.ui.GXEdit)edtavCmempnomfa.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.RIGHT);
+         ((com.genexus.ui.GXEdit)edtavCmempnomfa.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT);
          edtavCmempnomfa.addFocusListener(this);
          edtavCmempnomfa.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          edtCCBcoDes = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(30, "@!", com.genexus.uifactory.UIFactory.getFont("Courier New", 1, 16), 391, 124, 400, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true), GXPanel1, 391, 124, 400, 30, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Courier New", 1, 16), false, "A328CCBcoDes");
-         ((com.genexus.ui.GXEdit)edtCCBcoDes.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.LEFT);
+         ((com.genexus.ui.GXEdit)edtCCBcoDes.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          edtCCBcoDes.addFocusListener(this);
          edtCCBcoDes.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // The due date is the only date field drawn with a yellow background. The "-" and "+"
          // buttons sit beside it at x=302 and x=451, and the "F4 - Data Próxima Segunda" button is
          // on the same row at y=234.
          edtCCMovDtaVc = new GeneXus.Windows.GUIObjectDatetime(new com.genexus.ui.GXEdit(8, "99/99/9999", com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 14), 327, 234, 120, 28, GXPanel1, false, 2, com.genexus.GXTypeConstants.DATE, false, true), GXPanel1, 327, 234, 120, 28, com.genexus.uifactory.UIFactory.getColor(255, 255, 0), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 14), true, "A367CCMovDtaVc");
-         ((com.genexus.ui.GXEdit)edtCCMovDtaVc.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.LEFT);
+         ((com.genexus.ui.GXEdit)edtCCMovDtaVc.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          edtCCMovDtaVc.addFocusListener(this);
          edtCCMovDtaVc.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // Its items are not added here: the combo is constructed with this transaction and 37,
@@ -56,20 +56,20 @@ namespace GeneXus.Programs {
          // field can hold every value the movement number can. Change both together or the two
          // values can no longer be compared digit for digit.
          edtavConfirm_ccmovnro = new com.genexus.ui.GUIObjectLong(new com.genexus.ui.GXEdit(15, "ZZZZZZZZZZZZZZ9", com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 14), 302, 326, 175, 28, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 302, 326, 175, 28, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 14), true, "AV50Confirm_CCMovNro");
-         ((com.genexus.ui.GXEdit)edtavConfirm_ccmovnro.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.CENTER);
+         ((com.genexus.ui.GXEdit)edtavConfirm_ccmovnro.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.CENTER);
          edtavConfirm_ccmovnro.addFocusListener(this);
          edtavConfirm_ccmovnro.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // Bound to A368CCMovNro, the stored movement number. It sits at x=714, to the right of
          // the confirmation field at x=302, under the label "Confirmar N° Movimento".
          edtCCMovNro = new com.genexus.ui.GUIObjectLong(new com.genexus.ui.GXEdit(15, "ZZZZZZZZZZZZZZ9", com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 14), 714, 326, 175, 28, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 714, 326, 175, 28, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 14), true, "A368CCMovNro");
-         ((com.genexus.ui.GXEdit)edtCCMovNro.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.CENTER);
+         ((com.genexus.ui.GXEdit)edtCCMovNro.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.CENTER);
          edtCCMovNro.addFocusListener(this);
          edtCCMovNro.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // Width 12 with picture "ZZZ,ZZZ,ZZ9.99" allows up to 999,999,999.99, which is nine
          // integer digits and two decimals. GUIObjectDecimal2 keeps the value to two decimal
          // places to match the picture.
          edtCCMovVlr = new GeneXus.Windows.GUIObjectDecimal2(new com.genexus.ui.GXEdit(12, "ZZZ,ZZZ,ZZ9.99", com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 14), 302, 372, 175, 28, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, true, true), GXPanel1, 302, 372, 175, 28, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 14), true, "A376CCMovVlr");
-         ((com.genexus.ui.GXEdit)edtCCMovVlr.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.CENTER);
+         ((com.genexus.ui.GXEdit)edtCCMovVlr.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.CENTER);
          edtCCMovVlr.addFocusListener(this);
          edtCCMovVlr.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // The combo stores only the code "D" or "C" in A375CCMovDC, and the labels are just what
@@ -84,48 +84,48 @@ namespace GeneXus.Programs {
          cmbCCMovDC.addItemListener(this);
          cmbCCMovDC.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          edtCCMovObs = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(40, "@!", com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 14), 302, 418, 450, 28, GXPanel1, false, 2, com.genexus.GXTypeConstants.VARCHAR, false, true), GXPanel1, 302, 418, 450, 28, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 14), true, "A374CCMovObs");
-         ((com.genexus.ui.GXEdit)edtCCMovObs.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.LEFT);
+         ((com.genexus.ui.GXEdit)edtCCMovObs.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          edtCCMovObs.addFocusListener(this);
          edtCCMovObs.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // The statement date and validation date are shown in blue, which matches the blue
          // caption labels and the blue rectangle rctRectelement4 drawn around them at (780,532).
          edtCCBcoDtaCo = new GeneXus.Windows.GUIObjectDatetime(new com.genexus.ui.GXEdit(8, "99/99/9999", com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), 896, 546, 80, 21, GXPanel1, false, 2, com.genexus.GXTypeConstants.DATE, false, true), GXPanel1, 896, 546, 80, 21, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(0, 0, 255), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), false, "A334CCBcoDtaCo");
-         ((com.genexus.ui.GXEdit)edtCCBcoDtaCo.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.LEFT);
+         ((com.genexus.ui.GXEdit)edtCCBcoDtaCo.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          edtCCBcoDtaCo.addFocusListener(this);
          edtCCBcoDtaCo.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          edtCCBcoEmpDt = new GeneXus.Windows.GUIObjectDatetime(new com.genexus.ui.GXEdit(8, "99/99/9999", com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), 896, 572, 80, 21, GXPanel1, false, 2, com.genexus.GXTypeConstants.DATE, false, true), GXPanel1, 896, 572, 80, 21, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(0, 0, 255), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), false, "A329CCBcoEmpDt");
-         ((com.genexus.ui.GXEdit)edtCCBcoEmpDt.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.LEFT);
+         ((com.genexus.ui.GXEdit)edtCCBcoEmpDt.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          edtCCBcoEmpDt.addFocusListener(this);
          edtCCBcoEmpDt.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // The company and branch codes are limited to three digits each by the "ZZ9" picture, and
          // each uses its own foreground colour.
          edtavEc = new com.genexus.ui.GUIObjectShort(new com.genexus.ui.GXEdit(3, "ZZ9", com.genexus.uifactory.UIFactory.getFont("Arial", 1, 9), 58, 611, 27, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 58, 611, 27, 17, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(0, 0, 192), com.genexus.uifactory.UIFactory.getFont("Arial", 1, 9), false, "AV9Ec");
-         ((com.genexus.ui.GXEdit)edtavEc.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.LEFT);
+         ((com.genexus.ui.GXEdit)edtavEc.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          edtavEc.addFocusListener(this);
          edtavEc.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          edtavFilcod = new com.genexus.ui.GUIObjectShort(new com.genexus.ui.GXEdit(3, "ZZ9", com.genexus.uifactory.UIFactory.getFont("Arial", 1, 9), 136, 611, 39, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 136, 611, 39, 16, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(0, 64, 0), com.genexus.uifactory.UIFactory.getFont("Arial", 1, 9), false, "AV10FilCod");
-         ((com.genexus.ui.GXEdit)edtavFilcod.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.LEFT);
+         ((com.genexus.ui.GXEdit)edtavFilcod.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          edtavFilcod.addFocusListener(this);
          edtavFilcod.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          edtavUsunom = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(10, "@!", com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), 256, 611, 76, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.CHAR, false, true), GXPanel1, 256, 611, 76, 17, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), false, "AV7UsuNom");
-         ((com.genexus.ui.GXEdit)edtavUsunom.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.LEFT);
+         ((com.genexus.ui.GXEdit)edtavUsunom.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          edtavUsunom.addFocusListener(this);
          edtavUsunom.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // A single-digit field, width 1 with picture "9", so it can only show values from 0 to 9.
          edtavV1 = new com.genexus.ui.GUIObjectShort(new com.genexus.ui.GXEdit(1, "9", com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), 348, 611, 13, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 348, 611, 13, 17, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), false, "AV20V1");
-         ((com.genexus.ui.GXEdit)edtavV1.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.CENTER);
+         ((com.genexus.ui.GXEdit)edtavV1.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.CENTER);
          edtavV1.addFocusListener(this);
          edtavV1.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // Width 129 with an empty picture, in a box only 88 px wide, so a long program name is
          // cut off on screen.
          edtavPgmname = new com.genexus.ui.GUIObjectString(new com.genexus.ui.GXEdit(129, "", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 9), 907, 611, 88, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.CHAR, true, true), GXPanel1, 907, 611, 88, 16, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Arial", 0, 9), false, "AV53Pgmname");
-         ((com.genexus.ui.GXEdit)edtavPgmname.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.LEFT);
+         ((com.genexus.ui.GXEdit)edtavPgmname.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          edtavPgmname.addFocusListener(this);
          edtavPgmname.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // Picture "99/99/99" shows a two-digit year, unlike the "99/99/9999" used by the other
          // date fields. It is bound to Gx_date.
          edtavToday = new GeneXus.Windows.GUIObjectDatetime(new com.genexus.ui.GXEdit(8, "99/99/99", com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), 492, 612, 48, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.DATE, true, true), GXPanel1, 492, 612, 48, 16, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont("Arial", 0, 8), false, "Gx_date");
-         ((com.genexus.ui.GXEdit)edtavToday.getGXComponent()).setAlignment(com.genexus.uifactory.LabelAlignment.LEFT);
+         ((com.genexus.ui.GXEdit)edtavToday.getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          edtavToday.addFocusListener(this);
          edtavToday.getGXComponent().setHelpId("HLP_TTCC02D.htm");
          // The cancel button is listed last in the focus order even though it is created first.

@@ -879,33 +879,33 @@ namespace GeneXus.Programs {
     {
        Object[] prmP019A2;
        prmP019A2 = new Object[] {
-       new ParDVDbType("@AV10CETrs2FilO",SqlDbType.SmallInt,3,0) ,
-       new ParDVDbType("@AV11CETrs2FilD",SqlDbType.SmallInt,3,0) ,
-       new ParDVDbType("@AV12CETrs1Dta",SqlDbType.DateTime,8,0) ,
-       new ParDVDbType("@AV13CETrs2Seq",SqlDbType.Int,5,0)
+       new ParDef("@AV10CETrs2FilO",SqlDbType.SmallInt,3,0) ,
+       new ParDef("@AV11CETrs2FilD",SqlDbType.SmallInt,3,0) ,
+       new ParDef("@AV12CETrs1Dta",SqlDbType.DateTime,8,0) ,
+       new ParDef("@AV13CETrs2Seq",SqlDbType.Int,5,0)
        };
        Object[] prmP019A3;
        prmP019A3 = new Object[] {
-       new ParDVDbType("@CMEmpCod",SqlDbType.SmallInt,4,0) ,
-       new ParDVDbType("@AV14CETrs2FilO",SqlDbType.SmallInt,3,0) ,
-       new ParDVDbType("@AV24CETrs2FilD",SqlDbType.SmallInt,3,0) ,
-       new ParDVDbType("@AV27CETrs1Dta",SqlDbType.DateTime,8,0) ,
-       new ParDVDbType("@AV28CETrs2Seq",SqlDbType.Int,5,0)
+       new ParDef("@CMEmpCod",SqlDbType.SmallInt,4,0) ,
+       new ParDef("@AV14CETrs2FilO",SqlDbType.SmallInt,3,0) ,
+       new ParDef("@AV24CETrs2FilD",SqlDbType.SmallInt,3,0) ,
+       new ParDef("@AV27CETrs1Dta",SqlDbType.DateTime,8,0) ,
+       new ParDef("@AV28CETrs2Seq",SqlDbType.Int,5,0)
        };
        Object[] prmP019A4;
        prmP019A4 = new Object[] {
-       new ParDVDbType("@AV10CETrs2FilO",SqlDbType.SmallInt,3,0) ,
-       new ParDVDbType("@AV11CETrs2FilD",SqlDbType.SmallInt,3,0) ,
-       new ParDVDbType("@AV12CETrs1Dta",SqlDbType.DateTime,8,0) ,
-       new ParDVDbType("@AV13CETrs2Seq",SqlDbType.Int,5,0)
+       new ParDef("@AV10CETrs2FilO",SqlDbType.SmallInt,3,0) ,
+       new ParDef("@AV11CETrs2FilD",SqlDbType.SmallInt,3,0) ,
+       new ParDef("@AV12CETrs1Dta",SqlDbType.DateTime,8,0) ,
+       new ParDef("@AV13CETrs2Seq",SqlDbType.Int,5,0)
        };
        Object[] prmP019A5;
        prmP019A5 = new Object[] {
-       new ParDVDbType("@CMEmpCod",SqlDbType.SmallInt,4,0) ,
-       new ParDVDbType("@AV14CETrs2FilO",SqlDbType.SmallInt,3,0) ,
-       new ParDVDbType("@AV24CETrs2FilD",SqlDbType.SmallInt,3,0) ,
-       new ParDVDbType("@AV27CETrs1Dta",SqlDbType.DateTime,8,0) ,
-       new ParDVDbType("@AV28CETrs2Seq",SqlDbType.Int,5,0)
+       new ParDef("@CMEmpCod",SqlDbType.SmallInt,4,0) ,
+       new ParDef("@AV14CETrs2FilO",SqlDbType.SmallInt,3,0) ,
+       new ParDef("@AV24CETrs2FilD",SqlDbType.SmallInt,3,0) ,
+       new ParDef("@AV27CETrs1Dta",SqlDbType.DateTime,8,0) ,
+       new ParDef("@AV28CETrs2Seq",SqlDbType.Int,5,0)
        };
        def= new CursorDef[] {
            new CursorDef("P019A2", "SELECT CMFilCod, CETrs2FilO, CETrs2FilD, CETrs1Dta, CETrs2Seq, CMEmpCod, CETrs2Sts, CETrs2Obs, CETrs2CUsu, CETrs2NFFD, CETrs2NFFO FROM CETRS2 WHERE (CETrs2FilO = @AV10CETrs2FilO) AND (CETrs2FilD = @AV11CETrs2FilD) AND (CETrs1Dta = @AV12CETrs1Dta) AND (CETrs2Seq = @AV13CETrs2Seq) ORDER BY CETrs2FilO, CETrs2FilD, CETrs1Dta, CETrs2Seq ",true, GxErrorMask.GX_NOMASK, false, this,prmP019A2,0,GxCacheFrequency.OFF,false,false )

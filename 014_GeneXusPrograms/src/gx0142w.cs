@@ -455,27 +455,27 @@ namespace GeneXus.Programs {
          GXPanel1.refreshFrame();
          /* Subfile embedded GXControl */
          edtavCcesgrcod = new GUIObjectShort(new GXEdit(  4 ,"ZZZ9",UIFactory.getFont( "Courier New", 0, 9), 164 ,   5 , 38 , 21 , GXPanel1, false, 2, GXTypeConstants.NUMERIC, false, true), GXPanel1, 164, 5, 38, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9),  true,  "AV5cCESgrCod" );
-         ((GXEdit) (edtavCcesgrcod.getGXComponent())).setAlignment(GXAlignment.Right);
+         ((GXEdit) (edtavCcesgrcod.getGXComponent())).setAlignment(AlignmentConstants.RIGHT);
          edtavCcesgrcod.addFocusListener(this);
          edtavCcesgrcod.getGXComponent().setHelpId("HLP_Gx0142w.htm");
          /* Subfile embedded GXControl */
          edtavCcesgrdes = new GUIObjectString(new GXEdit( 30 ,"@!",UIFactory.getFont( "Courier New", 0, 9), 164 ,  30 ,220 , 21 , GXPanel1, false, 2, GXTypeConstants.CHAR, false, true), GXPanel1, 164, 30, 220, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9),  true,  "AV6cCESgrDes" );
-         ((GXEdit) (edtavCcesgrdes.getGXComponent())).setAlignment(GXAlignment.Left);
+         ((GXEdit) (edtavCcesgrdes.getGXComponent())).setAlignment(AlignmentConstants.LEFT);
          edtavCcesgrdes.addFocusListener(this);
          edtavCcesgrdes.getGXComponent().setHelpId("HLP_Gx0142w.htm");
          /* Subfile embedded GXControl */
          edtavCcesgrcusu = new GUIObjectString(new GXEdit( 10 ,"",UIFactory.getFont( "Courier New", 0, 9), 164 ,  55 , 80 , 21 , GXPanel1, false, 2, GXTypeConstants.CHAR, false, true), GXPanel1, 164, 55, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9),  true,  "AV7cCESgrCUsu" );
-         ((GXEdit) (edtavCcesgrcusu.getGXComponent())).setAlignment(GXAlignment.Left);
+         ((GXEdit) (edtavCcesgrcusu.getGXComponent())).setAlignment(AlignmentConstants.LEFT);
          edtavCcesgrcusu.addFocusListener(this);
          edtavCcesgrcusu.getGXComponent().setHelpId("HLP_Gx0142w.htm");
          /* Subfile embedded GXControl */
          edtavCcesgrchor = new GUIObjectString(new GXEdit( 8 ,"",UIFactory.getFont( "Courier New", 0, 9), 164 ,  80 , 66 , 21 , GXPanel1, false, 2, GXTypeConstants.CHAR, false, true), GXPanel1, 164, 80, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9),  true,  "AV8cCESgrCHor" );
-         ((GXEdit) (edtavCcesgrchor.getGXComponent())).setAlignment(GXAlignment.Left);
+         ((GXEdit) (edtavCcesgrchor.getGXComponent())).setAlignment(AlignmentConstants.LEFT);
          edtavCcesgrchor.addFocusListener(this);
          edtavCcesgrchor.getGXComponent().setHelpId("HLP_Gx0142w.htm");
          /* Subfile embedded GXControl */
          edtavCcesgrcdta = new GUIObjectDatetime(new GXEdit( 8 ,"99/99/9999",UIFactory.getFont( "Courier New", 0, 9), 164 ,  105 , 80 , 21 , GXPanel1, false, 2, GXTypeConstants.DATE, false, true), GXPanel1, 164, 105, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9),  true,  "AV9cCESgrCDta" );
-         ((GXEdit) (edtavCcesgrcdta.getGXComponent())).setAlignment(GXAlignment.Right);
+         ((GXEdit) (edtavCcesgrcdta.getGXComponent())).setAlignment(AlignmentConstants.RIGHT);
          edtavCcesgrcdta.addFocusListener(this);
          edtavCcesgrcdta.getGXComponent().setHelpId("HLP_Gx0142w.htm");
          // The grid is fed by Gx0142w_load12, which runs the query, and driven by Gx0142w_flow12,

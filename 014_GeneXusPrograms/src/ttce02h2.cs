@@ -16,15 +16,15 @@ namespace GeneXus.Programs {
          GXPanel1.setPixelsPerInch(96, 96);
          GXPanel1.refreshFrame();
          edtCEKT1CodOr = new GUIObjectLong(new GXEdit(18, "ZZZZZZZZZZZZZZZZZ9", UIFactory.getFont( "Arial", 1, 18), 137, 56, 126, 36, GXPanel1, false, 2, GXTypeConstants.NUMERIC, false, true),GXPanel1 ,137, 56, 126, 36, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 1, 18), false, "A864CEKT1CodOr");
-         ((GXEdit) ((GUIObject)edtCEKT1CodOr).getGXComponent() ).setAlignment(WWConstants.RIGHT);
+         ((GXEdit) ((GUIObject)edtCEKT1CodOr).getGXComponent() ).setAlignment(AlignmentConstants.RIGHT);
          ((GUIObject)edtCEKT1CodOr).addFocusListener(this);
          ((GUIObject)edtCEKT1CodOr).getGXComponent().setHelpId("HLP_TTCE02H2.htm");
          edtavObs = new GUIObjectString(new GXEdit(40, "@!", UIFactory.getFont( "Arial", 1, 20), 167, 6, 530, 40, GXPanel1, false, 2, GXTypeConstants.CHAR, false, true),GXPanel1 ,167, 6, 530, 40, UIFactory.getColor(255,255,0), UIFactory.getColor(0,0,192), UIFactory.getFont( "Arial", 1, 20), false, "AV43Obs");
-         ((GXEdit) ((GUIObject)edtavObs).getGXComponent() ).setAlignment(WWConstants.CENTER);
+         ((GXEdit) ((GUIObject)edtavObs).getGXComponent() ).setAlignment(AlignmentConstants.CENTER);
          ((GUIObject)edtavObs).addFocusListener(this);
          ((GUIObject)edtavObs).getGXComponent().setHelpId("HLP_TTCE02H2.htm");
          edtavCeprodes = new GUIObjectString(new GXEdit(35, "@!", UIFactory.getFont( "Arial", 1, 18), 265, 56, 604, 36, GXPanel1, false, 2, GXTypeConstants.CHAR, false, true),GXPanel1 ,265, 56, 604, 36, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Arial", 1, 18), false, "AV15CEProDes");
-         ((GXEdit) ((GUIObject)edtavCeprodes).getGXComponent() ).setAlignment(WWConstants.LEFT);
+         ((GXEdit) ((GUIObject)edtavCeprodes).getGXComponent() ).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject)edtavCeprodes).addFocusListener(this);
          ((GUIObject)edtavCeprodes).getGXComponent().setHelpId("HLP_TTCE02H2.htm");
          TTCE02H2_flow21 TTCE02H2_flow21_impl;
@@ -40,29 +40,29 @@ namespace GeneXus.Programs {
          ((GXSubfileBase)subSf1).addFocusListener(this);
          ((GXSubfileBase)subSf1).setSortOnClick(true);
          edtavEc = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont( "Arial", 1, 9), 58, 511, 27, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true),GXPanel1 ,58, 511, 27, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(0,0,192), UIFactory.getFont( "Arial", 1, 9), false, "AV9Ec");
-         ((GXEdit) ((GUIObject)edtavEc).getGXComponent() ).setAlignment(WWConstants.LEFT);
+         ((GXEdit) ((GUIObject)edtavEc).getGXComponent() ).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject)edtavEc).addFocusListener(this);
          ((GUIObject)edtavEc).getGXComponent().setHelpId("HLP_TTCE02H2.htm");
          edtavFilcod = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont( "Arial", 1, 9), 136, 511, 39, 16, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true),GXPanel1 ,136, 511, 39, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(0,64,0), UIFactory.getFont( "Arial", 1, 9), false, "AV10FilCod");
-         ((GXEdit) ((GUIObject)edtavFilcod).getGXComponent() ).setAlignment(WWConstants.LEFT);
+         ((GXEdit) ((GUIObject)edtavFilcod).getGXComponent() ).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject)edtavFilcod).addFocusListener(this);
          ((GUIObject)edtavFilcod).getGXComponent().setHelpId("HLP_TTCE02H2.htm");
          edtavUsunom = new GUIObjectString(new GXEdit(10, "@!", UIFactory.getFont( "Courier New", 0, 9), 256, 511, 76, 17, GXPanel1, false, 0, GXTypeConstants.CHAR, false, true),GXPanel1 ,256, 511, 76, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "AV7UsuNom");
-         ((GXEdit) ((GUIObject)edtavUsunom).getGXComponent() ).setAlignment(WWConstants.LEFT);
+         ((GXEdit) ((GUIObject)edtavUsunom).getGXComponent() ).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject)edtavUsunom).addFocusListener(this);
          ((GUIObject)edtavUsunom).getGXComponent().setHelpId("HLP_TTCE02H2.htm");
          edtavV1 = new GUIObjectShort(new GXEdit(2, "Z9", UIFactory.getFont( "Courier New", 0, 9), 348, 511, 20, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true),GXPanel1 ,348, 511, 20, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "AV21V1");
-         ((GXEdit) ((GUIObject)edtavV1).getGXComponent() ).setAlignment(WWConstants.RIGHT);
+         ((GXEdit) ((GUIObject)edtavV1).getGXComponent() ).setAlignment(AlignmentConstants.RIGHT);
          ((GUIObject)edtavV1).addFocusListener(this);
          ((GUIObject)edtavV1).getGXComponent().setHelpId("HLP_TTCE02H2.htm");
          // Program name and date fields are created read-only. They only show context in the
          // footer strip.
          edtavPgmname = new GUIObjectString(new GXEdit(129, "", UIFactory.getFont( "Arial", 0, 9), 781, 511, 88, 16, GXPanel1, false, 0, GXTypeConstants.CHAR, true, true),GXPanel1 ,781, 511, 88, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 9), false, "AV59Pgmname");
-         ((GXEdit) ((GUIObject)edtavPgmname).getGXComponent() ).setAlignment(WWConstants.LEFT);
+         ((GXEdit) ((GUIObject)edtavPgmname).getGXComponent() ).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject)edtavPgmname).addFocusListener(this);
          ((GUIObject)edtavPgmname).getGXComponent().setHelpId("HLP_TTCE02H2.htm");
          edtavToday = new GUIObjectDatetime(new GXEdit(8, "99/99/99", UIFactory.getFont( "Arial", 0, 8), 492, 512, 48, 16, GXPanel1, false, 0, GXTypeConstants.DATE, true, true),GXPanel1 ,492, 512, 48, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), false, "Gx_date");
-         ((GXEdit) ((GUIObject)edtavToday).getGXComponent() ).setAlignment(WWConstants.LEFT);
+         ((GXEdit) ((GUIObject)edtavToday).getGXComponent() ).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject)edtavToday).addFocusListener(this);
          ((GUIObject)edtavToday).getGXComponent().setHelpId("HLP_TTCE02H2.htm");
          bttButtonelement5 = UIFactory.getGXButton( GXPanel1 , context.GetImagePath( "cfd6c09b-465f-0fae-1a62-ad4e97ecd5f2", "", context.GetTheme() ) ,135,461,128,38);
@@ -102,12 +102,12 @@ namespace GeneXus.Programs {
          bttButtonelement1.setTooltip("A");
          bttButtonelement1.addActionListener(this);
          bttButtonelement1.setFiresEvents(false);
-         lblLabelelement6 = UIFactory.getLabel(GXPanel1, "Produto :", 0, Integer.MAX_VALUE, UIFactory.getColor(1), UIFactory.getFont("Arial", 1, 16), false, WWConstants.LEFT, 31, 63, 94, 24);
-         lblLabelelement2 = UIFactory.getLabel(GXPanel1, "Empresa", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, WWConstants.LEFT, 5, 513, 48, 13);
-         lblLabelelement3 = UIFactory.getLabel(GXPanel1, "Filial", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, WWConstants.LEFT, 106, 513, 26, 13);
-         lblLabelelement1 = UIFactory.getLabel(GXPanel1, "Usuário", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, WWConstants.LEFT, 209, 513, 43, 13);
-         lblLabelelement4 = UIFactory.getLabel(GXPanel1, "Data Dia", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, WWConstants.LEFT, 437, 513, 50, 13);
-         lblLabelelement5 = UIFactory.getLabel(GXPanel1, "Programa", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, WWConstants.LEFT, 721, 513, 53, 13);
+         lblLabelelement6 = UIFactory.getLabel(GXPanel1, "Produto :", 0, Integer.MAX_VALUE, UIFactory.getColor(1), UIFactory.getFont("Arial", 1, 16), false, AlignmentConstants.LEFT, 31, 63, 94, 24);
+         lblLabelelement2 = UIFactory.getLabel(GXPanel1, "Empresa", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, AlignmentConstants.LEFT, 5, 513, 48, 13);
+         lblLabelelement3 = UIFactory.getLabel(GXPanel1, "Filial", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, AlignmentConstants.LEFT, 106, 513, 26, 13);
+         lblLabelelement1 = UIFactory.getLabel(GXPanel1, "Usuário", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, AlignmentConstants.LEFT, 209, 513, 43, 13);
+         lblLabelelement4 = UIFactory.getLabel(GXPanel1, "Data Dia", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, AlignmentConstants.LEFT, 437, 513, 50, 13);
+         lblLabelelement5 = UIFactory.getLabel(GXPanel1, "Programa", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, AlignmentConstants.LEFT, 721, 513, 53, 13);
          rctRectelement1 = UIFactory.getGXRectangle(GXPanel1, 2, 2, 507, 878, 25, UIFactory.getColor(224,224,224), UIFactory.getColor(8), 1);
          // Tab order follows this list, with header fields first, then the grid, the footer fields
          // and the buttons. A new control must be added here to be reachable by focus.

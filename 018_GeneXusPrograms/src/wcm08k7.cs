@@ -435,49 +435,49 @@ namespace GeneXus.Programs {
          // Invoice date, entered in the mask 99/99/9999. The initial value is DateTime.MinValue,
          // as set in initialize, until the load fills it.
          edtavCrmov2dtanf = new GeneXus.Windows.GUIObjectDatetime( new GXEdit(8, "99/99/9999", UIFactory.getFont("Courier New", 0, 12),  114, 18, 110, 25,  GXPanel1, false, 2, GXTypeConstants.DATE, false, true), GXPanel1, 114, 18, 110, 25, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 12), true, "AV34CRMov2DtaNf");
-         ((GXEdit) ((GUIObject) edtavCrmov2dtanf).getGXComponent()).setAlignment(TextAlignment.LEFT);
+         ((GXEdit) ((GUIObject) edtavCrmov2dtanf).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          (edtavCrmov2dtanf).addFocusListener(this);
          (edtavCrmov2dtanf).getGXComponent().setHelpId("HLP_WCM08K7.htm");
          // Invoice number. The ZZZZZ9 mask shows up to six digits, with leading zeros blanked,
          // even though the variable is a long.
          edtavCrmov2nronf = new GUIObjectLong( new GXEdit(10, "ZZZZZ9", UIFactory.getFont("Courier New", 0, 12),  114, 49, 110, 25,  GXPanel1, false, 2, GXTypeConstants.NUMERIC, false, true), GXPanel1, 114, 49, 110, 25, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 12), true, "AV32CRMov2NroNf");
-         ((GXEdit) ((GUIObject) edtavCrmov2nronf).getGXComponent()).setAlignment(TextAlignment.RIGHT);
+         ((GXEdit) ((GUIObject) edtavCrmov2nronf).getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          (edtavCrmov2nronf).addFocusListener(this);
          (edtavCrmov2nronf).getGXComponent().setHelpId("HLP_WCM08K7.htm");
          // Invoice series, up to three characters. The "@!" picture forces the text to upper case.
          edtavCrmov2sernf = new GUIObjectString( new GXEdit(3, "@!", UIFactory.getFont("Courier New", 0, 12),  114, 78, 40, 25,  GXPanel1, false, 2, GXTypeConstants.CHAR, false, true), GXPanel1, 114, 78, 40, 25, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 12), true, "AV33CRMov2SerNf");
-         ((GXEdit) ((GUIObject) edtavCrmov2sernf).getGXComponent()).setAlignment(TextAlignment.LEFT);
+         ((GXEdit) ((GUIObject) edtavCrmov2sernf).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          (edtavCrmov2sernf).addFocusListener(this);
          (edtavCrmov2sernf).getGXComponent().setHelpId("HLP_WCM08K7.htm");
          // The first note field holds 40 characters. The two note lines below it hold 35 each.
          edtavCrmov2obs = new GUIObjectString( new GXEdit(40, "@!", UIFactory.getFont("Courier New", 0, 12),  114, 109, 410, 25,  GXPanel1, false, 2, GXTypeConstants.VARCHAR, false, true), GXPanel1, 114, 109, 410, 25, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 12), true, "AV35CRMov2Obs");
-         ((GXEdit) ((GUIObject) edtavCrmov2obs).getGXComponent()).setAlignment(TextAlignment.LEFT);
+         ((GXEdit) ((GUIObject) edtavCrmov2obs).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          (edtavCrmov2obs).addFocusListener(this);
          (edtavCrmov2obs).getGXComponent().setHelpId("HLP_WCM08K7.htm");
          edtavCrmov2obs1 = new GUIObjectString( new GXEdit(35, "@!", UIFactory.getFont("Courier New", 0, 12),  114, 139, 409, 24,  GXPanel1, false, 2, GXTypeConstants.CHAR, false, true), GXPanel1, 114, 139, 409, 24, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 12), true, "AV36CRMov2Obs1");
-         ((GXEdit) ((GUIObject) edtavCrmov2obs1).getGXComponent()).setAlignment(TextAlignment.LEFT);
+         ((GXEdit) ((GUIObject) edtavCrmov2obs1).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          (edtavCrmov2obs1).addFocusListener(this);
          (edtavCrmov2obs1).getGXComponent().setHelpId("HLP_WCM08K7.htm");
          edtavCrmov2obs2 = new GUIObjectString( new GXEdit(35, "@!", UIFactory.getFont("Courier New", 0, 12),  114, 169, 409, 24,  GXPanel1, false, 2, GXTypeConstants.CHAR, false, true), GXPanel1, 114, 169, 409, 24, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 12), true, "AV37CRMov2Obs2");
-         ((GXEdit) ((GUIObject) edtavCrmov2obs2).getGXComponent()).setAlignment(TextAlignment.LEFT);
+         ((GXEdit) ((GUIObject) edtavCrmov2obs2).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          (edtavCrmov2obs2).addFocusListener(this);
          (edtavCrmov2obs2).getGXComponent().setHelpId("HLP_WCM08K7.htm");
          // Company, branch, user and program sit in the status strip as display-only fields.
          // initialize disables them.
          edtavEc = new GUIObjectShort( new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9),  56, 214, 27, 17,  GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true), GXPanel1, 56, 214, 27, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(0, 0, 192), UIFactory.getFont("Arial", 1, 9), false, "AV7Ec");
-         ((GXEdit) ((GUIObject) edtavEc).getGXComponent()).setAlignment(TextAlignment.LEFT);
+         ((GXEdit) ((GUIObject) edtavEc).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          (edtavEc).addFocusListener(this);
          (edtavEc).getGXComponent().setHelpId("HLP_WCM08K7.htm");
          edtavFilcod = new GUIObjectShort( new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9),  152, 214, 39, 16,  GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true), GXPanel1, 152, 214, 39, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(0, 64, 0), UIFactory.getFont("Arial", 1, 9), false, "AV8FilCod");
-         ((GXEdit) ((GUIObject) edtavFilcod).getGXComponent()).setAlignment(TextAlignment.LEFT);
+         ((GXEdit) ((GUIObject) edtavFilcod).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          (edtavFilcod).addFocusListener(this);
          (edtavFilcod).getGXComponent().setHelpId("HLP_WCM08K7.htm");
          edtavUsunom = new GUIObjectString( new GXEdit(10, "@!", UIFactory.getFont("Courier New", 0, 9),  284, 214, 76, 17,  GXPanel1, false, 0, GXTypeConstants.CHAR, false, true), GXPanel1, 284, 214, 76, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "AV6UsuNom");
-         ((GXEdit) ((GUIObject) edtavUsunom).getGXComponent()).setAlignment(TextAlignment.LEFT);
+         ((GXEdit) ((GUIObject) edtavUsunom).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          (edtavUsunom).addFocusListener(this);
          (edtavUsunom).getGXComponent().setHelpId("HLP_WCM08K7.htm");
          edtavPgmname = new GUIObjectString( new GXEdit(129, "", UIFactory.getFont("Arial", 0, 9),  437, 214, 88, 16,  GXPanel1, false, 0, GXTypeConstants.CHAR, true, true), GXPanel1, 437, 214, 88, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 9), false, "AV44Pgmname");
-         ((GXEdit) ((GUIObject) edtavPgmname).getGXComponent()).setAlignment(TextAlignment.LEFT);
+         ((GXEdit) ((GUIObject) edtavPgmname).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          (edtavPgmname).addFocusListener(this);
          (edtavPgmname).getGXComponent().setHelpId("HLP_WCM08K7.htm");
          bttBtn_enter1 = UIFactory.getGXButton( GXPanel1 , context.GetImagePath("33c09a7a-7717-391d-8ef6-825f2a9c4851", "", context.GetTheme()) , 490,6,33,33);

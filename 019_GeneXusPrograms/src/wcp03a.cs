@@ -1159,22 +1159,22 @@ namespace GeneXus.Programs {
 		GXPanel1.setPixelsPerInch(96, 96);
 		GXPanel1.refreshFrame();
 		edtavCmempnomfa = new com.genexus.ui.GUIObjectString((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(40, "@!", com.genexus.uifactory.UIFactory.getFont( "Arial", 3, 16), 156, 17, 360, 27, GXPanel1, false, 2, com.genexus.GXTypeConstants.VARCHAR, false, true ), GXPanel1, 156, 17, 360, 27, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Arial", 3, 16), false, "AV5CMEmpNomFa");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavCmempnomfa).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.CENTER);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavCmempnomfa).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.CENTER);
 		((com.genexus.ui.GUIObject)edtavCmempnomfa).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavCmempnomfa).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavCpclicod = new com.genexus.ui.GUIObjectLong((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(14, "ZZZZZZZZZZZZZ9", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), 185, 70, 122, 23, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true ), GXPanel1, 185, 70, 122, 23, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), true, "AV18CPCliCod");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavCpclicod).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.RIGHT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavCpclicod).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT);
 		((com.genexus.ui.GUIObject)edtavCpclicod).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavCpclicod).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavCpclides = new com.genexus.ui.GUIObjectString((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(35, "@!", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), 347, 70, 290, 23, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true ), GXPanel1, 347, 70, 290, 23, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), false, "AV19CPCliDes");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavCpclides).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.LEFT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavCpclides).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
 		((com.genexus.ui.GUIObject)edtavCpclides).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavCpclides).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavFilaux = new com.genexus.ui.GUIObjectShort((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(3, "ZZ9", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), 718, 70, 34, 23, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true ), GXPanel1, 718, 70, 34, 23, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), true, "AV34FilAux");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavFilaux).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.RIGHT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavFilaux).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT);
 		((com.genexus.ui.GUIObject)edtavFilaux).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavFilaux).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
@@ -1184,22 +1184,22 @@ namespace GeneXus.Programs {
 		((com.genexus.ui.GUIObject)chkavCfgautprg).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavCrmov2codclifor = new com.genexus.ui.GUIObjectLong((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(14, "ZZZZZZZZZZZZZ9", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), 185, 96, 122, 23, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true ), GXPanel1, 185, 96, 122, 23, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), true, "AV38CRMov2CodCliFor");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavCrmov2codclifor).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.RIGHT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavCrmov2codclifor).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT);
 		((com.genexus.ui.GUIObject)edtavCrmov2codclifor).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavCrmov2codclifor).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavCrmov2desclifor = new com.genexus.ui.GUIObjectString((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(35, "@!", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), 347, 96, 290, 23, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true ), GXPanel1, 347, 96, 290, 23, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), false, "AV39CRMov2DesCliFor");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavCrmov2desclifor).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.LEFT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavCrmov2desclifor).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
 		((com.genexus.ui.GUIObject)edtavCrmov2desclifor).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavCrmov2desclifor).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavDtaini = new GeneXus.Windows.GUIObjectDatetime((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(8, "99/99/9999", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), 718, 96, 90, 23, GXPanel1, false, 2, com.genexus.GXTypeConstants.DATE, false, true ), GXPanel1, 718, 96, 90, 23, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), true, "AV20DtaIni");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavDtaini).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.LEFT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavDtaini).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
 		((com.genexus.ui.GUIObject)edtavDtaini).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavDtaini).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavDtafim = new GeneXus.Windows.GUIObjectDatetime((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(8, "99/99/9999", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), 854, 96, 90, 23, GXPanel1, false, 2, com.genexus.GXTypeConstants.DATE, false, true ), GXPanel1, 854, 96, 90, 23, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), true, "AV21DtaFim");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavDtafim).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.LEFT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavDtafim).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
 		((com.genexus.ui.GUIObject)edtavDtafim).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavDtafim).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
@@ -1216,47 +1216,47 @@ namespace GeneXus.Programs {
 		subSf2.setSortOnClick(true);
 		subSf2.addItemListener(this);
 		edtavTotguia = new com.genexus.ui.GUIObjectLong((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(18, "ZZZZZZZZZZZZZZZZZ9", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), 213, 552, 121, 21, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true ), GXPanel1, 213, 552, 121, 21, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), false, "AV32TotGuia");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavTotguia).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.RIGHT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavTotguia).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT);
 		((com.genexus.ui.GUIObject)edtavTotguia).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavTotguia).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavTotal = new GeneXus.Windows.GUIObjectDecimal2((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(12, "ZZZ,ZZZ,ZZ9.99", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), 511, 552, 121, 21, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, true, true ), GXPanel1, 511, 552, 121, 21, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), false, "AV22Total");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavTotal).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.RIGHT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavTotal).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT);
 		((com.genexus.ui.GUIObject)edtavTotal).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavTotal).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavTotalpac = new GeneXus.Windows.GUIObjectDecimal2((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(12, "ZZZ,ZZZ,ZZ9.99", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), 874, 552, 122, 23, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true ), GXPanel1, 874, 552, 122, 23, com.genexus.uifactory.UIFactory.getColor(5), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 10), false, "AV47TotalPac");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavTotalpac).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.RIGHT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavTotalpac).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT);
 		((com.genexus.ui.GUIObject)edtavTotalpac).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavTotalpac).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavEc = new com.genexus.ui.GUIObjectShort((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(3, "ZZ9", com.genexus.uifactory.UIFactory.getFont( "Arial", 1, 9), 60, 593, 27, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, true ), GXPanel1, 60, 593, 27, 17, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(0, 0, 192), com.genexus.uifactory.UIFactory.getFont( "Arial", 1, 9), false, "AV7Ec");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavEc).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.LEFT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavEc).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
 		((com.genexus.ui.GUIObject)edtavEc).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavEc).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavFilcod = new com.genexus.ui.GUIObjectShort((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(3, "ZZ9", com.genexus.uifactory.UIFactory.getFont( "Arial", 1, 9), 138, 593, 39, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, true ), GXPanel1, 138, 593, 39, 16, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(0, 64, 0), com.genexus.uifactory.UIFactory.getFont( "Arial", 1, 9), false, "AV8FilCod");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavFilcod).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.LEFT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavFilcod).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
 		((com.genexus.ui.GUIObject)edtavFilcod).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavFilcod).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavUsunom = new com.genexus.ui.GUIObjectString((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(10, "@!", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 9), 258, 593, 76, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.CHAR, false, true ), GXPanel1, 258, 593, 76, 17, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 9), false, "AV6UsuNom");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavUsunom).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.LEFT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavUsunom).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
 		((com.genexus.ui.GUIObject)edtavUsunom).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavUsunom).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavV1 = new com.genexus.ui.GUIObjectShort((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(2, "Z9", com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 9), 350, 593, 20, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, true ), GXPanel1, 350, 593, 20, 17, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Courier New", 0, 9), false, "AV9V1");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavV1).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.RIGHT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavV1).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT);
 		((com.genexus.ui.GUIObject)edtavV1).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavV1).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavPgmname = new com.genexus.ui.GUIObjectString((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(129, "", com.genexus.uifactory.UIFactory.getFont( "Arial", 0, 9), 908, 593, 88, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.CHAR, true, true ), GXPanel1, 908, 593, 88, 16, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Arial", 0, 9), false, "AV63Pgmname");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavPgmname).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.LEFT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavPgmname).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
 		((com.genexus.ui.GUIObject)edtavPgmname).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavPgmname).getGXComponent().setHelpId("HLP_WCP03A.htm");
 
 		edtavToday = new GeneXus.Windows.GUIObjectDatetime((com.genexus.ui.GXComponent) new com.genexus.ui.GXEdit(8, "99/99/99", com.genexus.uifactory.UIFactory.getFont( "Arial", 0, 8), 494, 594, 48, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.DATE, true, true ), GXPanel1, 494, 594, 48, 16, com.genexus.uifactory.UIFactory.getColor(224, 224, 224), com.genexus.uifactory.UIFactory.getColor(8), com.genexus.uifactory.UIFactory.getFont( "Arial", 0, 8), false, "Gx_date");
-		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavToday).getGXComponent()).setAlignment(com.genexus.uifactory.EAlignment.LEFT);
+		((com.genexus.ui.GXEdit)((com.genexus.ui.GUIObject)edtavToday).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
 		((com.genexus.ui.GUIObject)edtavToday).addFocusListener(this);
 		((com.genexus.ui.GUIObject)edtavToday).getGXComponent().setHelpId("HLP_WCP03A.htm");
 

@@ -25,7 +25,7 @@ namespace GeneXus.Programs {
          // as is the field at line 63. Its last flag is false, while most editable data fields
          // pass true.
          edtCRChACod = new GUIObjectInt((GXComponent) (new GXEdit(9, "ZZZZZZZZ9", UIFactory.getFont( "Courier New", 0, 9), 5, 62, 69, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 5, 62, 69, 17, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A3432CRChACod");
-         ((GXEdit) edtCRChACod.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChACod.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          // Every edit field registers the form as a focus listener, so entering or leaving a field
          // reaches the form's focus handlers. A new field without this call will not trigger them.
          edtCRChACod.addFocusListener(this);
@@ -34,109 +34,109 @@ namespace GeneXus.Programs {
          // the 9-point Courier New data fields below. It sits in the header band, not in the data
          // frame.
          edtavCmempnomfa = new GUIObjectString((GXComponent) (new GXEdit(25, "", UIFactory.getFont( "Arial", 3, 16), 157, 16, 360, 27, GXPanel1, false, 2, GXTypeConstants.CHAR,false,true)), GXPanel1, 157, 16, 360, 27, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Arial", 3, 16), false, "AV19CMEmpNomFa");
-         ((GXEdit) edtavCmempnomfa.getGXComponent()).setAlignment(HorizontalAlign.CENTER);
+         ((GXEdit) edtavCmempnomfa.getGXComponent()).setAlignment(AlignmentConstants.CENTER);
          edtavCmempnomfa.addFocusListener(this);
          ((GXEdit) edtavCmempnomfa.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          // The picture "ZZZ,ZZZ,ZZ9.99" displays up to 999,999,999.99 with two decimals; Z
          // positions print blank for leading zeros. The same picture is used for change, discount,
          // addition and amount received.
          edtCRChAVlr = new GUIObjectDecimal2((GXComponent) (new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont( "Courier New", 0, 9), 414, 126, 108, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,true,true)), GXPanel1, 414, 126, 108, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A2542CRChAVlr");
-         ((GXEdit) edtCRChAVlr.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChAVlr.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChAVlr.addFocusListener(this);
          ((GXEdit) edtCRChAVlr.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          // The picture "99/99/9999" gives a four-digit year on every editable date field. The
          // footer date at line 180 uses "99/99/99" instead, in an 8-point font within a 48-pixel
          // width.
          edtCRChADtaLc = new GUIObjectDatetime((GXComponent) (new GXEdit(8, "99/99/9999", UIFactory.getFont( "Courier New", 0, 9), 656, 126, 80, 21, GXPanel1, false, 2,GXTypeConstants.DATE,false,true)), GXPanel1, 656, 126, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A3416CRChADtaLc");
-         ((GXEdit) edtCRChADtaLc.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChADtaLc.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChADtaLc.addFocusListener(this);
          ((GXEdit) edtCRChADtaLc.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChADtaVc = new GUIObjectDatetime((GXComponent) (new GXEdit(8, "99/99/9999", UIFactory.getFont( "Courier New", 0, 9), 414, 155, 80, 21, GXPanel1, false, 2,GXTypeConstants.DATE,false,true)), GXPanel1, 414, 155, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3408CRChADtaVc");
-         ((GXEdit) edtCRChADtaVc.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChADtaVc.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChADtaVc.addFocusListener(this);
          ((GXEdit) edtCRChADtaVc.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChACodCl = new GUIObjectLong((GXComponent) (new GXEdit(14, "ZZZZZZZZZZZZZ9", UIFactory.getFont( "Courier New", 0, 9), 414, 181, 93, 20, GXPanel1, false, 2, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 414, 181, 93, 20, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3419CRChACodCl");
-         ((GXEdit) edtCRChACodCl.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChACodCl.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChACodCl.addFocusListener(this);
          ((GXEdit) edtCRChACodCl.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChADesCl = new GUIObjectString((GXComponent) (new GXEdit(35, "", UIFactory.getFont( "Courier New", 0, 9), 537, 181, 255, 21, GXPanel1, false, 2, GXTypeConstants.CHAR,false,true)), GXPanel1, 537, 181, 255, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A3420CRChADesCl");
-         ((GXEdit) edtCRChADesCl.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChADesCl.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChADesCl.addFocusListener(this);
          ((GXEdit) edtCRChADesCl.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChANom = new GUIObjectString((GXComponent) (new GXEdit(40, "@!", UIFactory.getFont( "Courier New", 0, 9), 415, 207, 290, 21, GXPanel1, false, 2, GXTypeConstants.VARCHAR,false,true)), GXPanel1, 415, 207, 290, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3410CRChANom");
-         ((GXEdit) edtCRChANom.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChANom.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChANom.addFocusListener(this);
          ((GXEdit) edtCRChANom.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChACpfCl = new GUIObjectString((GXComponent) (new GXEdit(20, "", UIFactory.getFont( "Courier New", 0, 9), 415, 231, 150, 21, GXPanel1, false, 2, GXTypeConstants.CHAR,false,true)), GXPanel1, 415, 231, 150, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3422CRChACpfCl");
-         ((GXEdit) edtCRChACpfCl.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChACpfCl.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChACpfCl.addFocusListener(this);
          ((GXEdit) edtCRChACpfCl.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          // This numeric field sits beside the customer document field on the same row (y 233
          // against 231). Its picture holds 18 digits, and it is wrapped as a long, like the
          // customer code.
          edtCRChACpfNr = new GUIObjectLong((GXComponent) (new GXEdit(18, "ZZZZZZZZZZZZZZZZZ9", UIFactory.getFont( "Courier New", 0, 9), 577, 233, 132, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 577, 233, 132, 17, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A3427CRChACpfNr");
-         ((GXEdit) edtCRChACpfNr.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChACpfNr.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChACpfNr.addFocusListener(this);
          ((GXEdit) edtCRChACpfNr.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChACodBc = new GUIObjectInt((GXComponent) (new GXEdit(5, "ZZZZ9", UIFactory.getFont( "Courier New", 0, 9), 415, 256, 45, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 415, 256, 45, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3411CRChACodBc");
-         ((GXEdit) edtCRChACodBc.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChACodBc.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChACodBc.addFocusListener(this);
          ((GXEdit) edtCRChACodBc.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChAAge = new GUIObjectShort((GXComponent) (new GXEdit(4, "ZZZ9", UIFactory.getFont( "Courier New", 0, 9), 525, 256, 38, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 525, 256, 38, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3421CRChAAge");
-         ((GXEdit) edtCRChAAge.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChAAge.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChAAge.addFocusListener(this);
          ((GXEdit) edtCRChAAge.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChACodCt = new GUIObjectString((GXComponent) (new GXEdit(15, "@!", UIFactory.getFont( "Courier New", 0, 9), 677, 256, 115, 21, GXPanel1, false, 2, GXTypeConstants.CHAR,false,true)), GXPanel1, 677, 256, 115, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3414CRChACodCt");
-         ((GXEdit) edtCRChACodCt.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChACodCt.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChACodCt.addFocusListener(this);
          ((GXEdit) edtCRChACodCt.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChANroCh = new GUIObjectInt((GXComponent) (new GXEdit(8, "ZZZZZZZ9", UIFactory.getFont( "Courier New", 0, 9), 415, 280, 66, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 415, 280, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3412CRChANroCh");
-         ((GXEdit) edtCRChANroCh.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChANroCh.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChANroCh.addFocusListener(this);
          ((GXEdit) edtCRChANroCh.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChAVlrTr = new GUIObjectDecimal2((GXComponent) (new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont( "Courier New", 0, 9), 677, 281, 108, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,true,true)), GXPanel1, 677, 281, 108, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3424CRChAVlrTr");
-         ((GXEdit) edtCRChAVlrTr.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChAVlrTr.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChAVlrTr.addFocusListener(this);
          ((GXEdit) edtCRChAVlrTr.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChADtaBa = new GUIObjectDatetime((GXComponent) (new GXEdit(8, "99/99/9999", UIFactory.getFont( "Courier New", 0, 9), 415, 308, 80, 21, GXPanel1, false, 2,GXTypeConstants.DATE,false,true)), GXPanel1, 415, 308, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3409CRChADtaBa");
-         ((GXEdit) edtCRChADtaBa.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChADtaBa.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChADtaBa.addFocusListener(this);
          ((GXEdit) edtCRChADtaBa.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChAQtdDi = new GUIObjectLong((GXComponent) (new GXEdit(10, "ZZZZZZZZZ9", UIFactory.getFont( "Courier New", 0, 9), 558, 308, 80, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 558, 308, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A3439CRChAQtdDi");
-         ((GXEdit) edtCRChAQtdDi.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChAQtdDi.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChAQtdDi.addFocusListener(this);
          ((GXEdit) edtCRChAQtdDi.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChADesCh = new GUIObjectString((GXComponent) (new GXEdit(40, "@!", UIFactory.getFont( "Courier New", 0, 9), 415, 332, 290, 21, GXPanel1, false, 2, GXTypeConstants.VARCHAR,false,true)), GXPanel1, 415, 332, 290, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3413CRChADesCh");
-         ((GXEdit) edtCRChADesCh.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChADesCh.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChADesCh.addFocusListener(this);
          ((GXEdit) edtCRChADesCh.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          // The two rate fields use "ZZ9.99", so they display at most 999.99. The calculated rate
          // at line 103 is bound to a variable (AV23TaxJrs), not to a table attribute.
          edtCRChATxaDs = new GUIObjectDecimal2((GXComponent) (new GXEdit(6, "ZZ9.99", UIFactory.getFont( "Courier New", 0, 9), 415, 360, 52, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 415, 360, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3440CRChATxaDs");
-         ((GXEdit) edtCRChATxaDs.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChATxaDs.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChATxaDs.addFocusListener(this);
          ((GXEdit) edtCRChATxaDs.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtavTaxjrs = new GUIObjectDecimal2((GXComponent) (new GXEdit(6, "ZZ9.99", UIFactory.getFont( "Courier New", 0, 9), 640, 360, 52, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 640, 360, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "AV23TaxJrs");
-         ((GXEdit) edtavTaxjrs.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtavTaxjrs.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtavTaxjrs.addFocusListener(this);
          ((GXEdit) edtavTaxjrs.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChAVlrDs = new GUIObjectDecimal2((GXComponent) (new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont( "Courier New", 0, 9), 415, 388, 108, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,true,true)), GXPanel1, 415, 388, 108, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3437CRChAVlrDs");
-         ((GXEdit) edtCRChAVlrDs.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChAVlrDs.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChAVlrDs.addFocusListener(this);
          ((GXEdit) edtCRChAVlrDs.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChAVlrAc = new GUIObjectDecimal2((GXComponent) (new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont( "Courier New", 0, 9), 642, 388, 108, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,true,true)), GXPanel1, 642, 388, 108, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3438CRChAVlrAc");
-         ((GXEdit) edtCRChAVlrAc.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChAVlrAc.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChAVlrAc.addFocusListener(this);
          ((GXEdit) edtCRChAVlrAc.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChAVlrAp = new GUIObjectDecimal2((GXComponent) (new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont( "Courier New", 0, 9), 415, 416, 108, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,true,true)), GXPanel1, 415, 416, 108, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A3441CRChAVlrAp");
-         ((GXEdit) edtCRChAVlrAp.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChAVlrAp.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChAVlrAp.addFocusListener(this);
          ((GXEdit) edtCRChAVlrAp.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          // Notes are capped at 100 characters and use "@!", as do the other free-text fields
          // (name, destination, account). This field is 32 pixels tall, while the other rows are
          // 21.
          edtCRChAObs = new GUIObjectString((GXComponent) (new GXEdit(100, "@!", UIFactory.getFont( "Courier New", 0, 9), 416, 443, 371, 32, GXPanel1, false, 2, GXTypeConstants.VARCHAR,false,true)), GXPanel1, 416, 443, 371, 32, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A3415CRChAObs");
-         ((GXEdit) edtCRChAObs.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChAObs.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChAObs.addFocusListener(this);
          ((GXEdit) edtCRChAObs.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          // The combo box is built with the no-position constructor; its bounds (416, 481, 182, 21)
@@ -156,63 +156,63 @@ namespace GeneXus.Programs {
          cmbCRChASts.addItemListener(this);
          ((GXComboBox) cmbCRChASts.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChABcoCo = new GUIObjectShort((GXComponent) (new GXEdit(4, "ZZZ9", UIFactory.getFont( "Courier New", 0, 9), 750, 481, 38, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 750, 481, 38, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A3426CRChABcoCo");
-         ((GXEdit) edtCRChABcoCo.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChABcoCo.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChABcoCo.addFocusListener(this);
          ((GXEdit) edtCRChABcoCo.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChADtaMo = new GUIObjectDatetime((GXComponent) (new GXEdit(8, "99/99/9999", UIFactory.getFont( "Courier New", 0, 9), 418, 507, 80, 21, GXPanel1, false, 2,GXTypeConstants.DATE,false,true)), GXPanel1, 418, 507, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A3433CRChADtaMo");
-         ((GXEdit) edtCRChADtaMo.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChADtaMo.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChADtaMo.addFocusListener(this);
          ((GXEdit) edtCRChADtaMo.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChASeqMo = new GUIObjectInt((GXComponent) (new GXEdit(6, "ZZZZ9", UIFactory.getFont( "Courier New", 0, 9), 507, 507, 52, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 507, 507, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A3434CRChASeqMo");
-         ((GXEdit) edtCRChASeqMo.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChASeqMo.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChASeqMo.addFocusListener(this);
          ((GXEdit) edtCRChASeqMo.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChAParOr = new GUIObjectShort((GXComponent) (new GXEdit(2, "Z9", UIFactory.getFont( "Courier New", 0, 9), 750, 507, 24, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 750, 507, 24, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A3435CRChAParOr");
-         ((GXEdit) edtCRChAParOr.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtCRChAParOr.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtCRChAParOr.addFocusListener(this);
          ((GXEdit) edtCRChAParOr.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChaCPrg = new GUIObjectString((GXComponent) (new GXEdit(11, "@!", UIFactory.getFont( "Courier New", 0, 9), 418, 531, 87, 21, GXPanel1, false, 2, GXTypeConstants.CHAR,false,true)), GXPanel1, 418, 531, 87, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A8037CRChaCPrg");
-         ((GXEdit) edtCRChaCPrg.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChaCPrg.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChaCPrg.addFocusListener(this);
          ((GXEdit) edtCRChaCPrg.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtCRChaCUsu = new GUIObjectString((GXComponent) (new GXEdit(10, "@!", UIFactory.getFont( "Courier New", 0, 9), 512, 531, 80, 21, GXPanel1, false, 2, GXTypeConstants.CHAR,false,true)), GXPanel1, 512, 531, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A8039CRChaCUsu");
-         ((GXEdit) edtCRChaCUsu.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChaCUsu.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChaCUsu.addFocusListener(this);
          ((GXEdit) edtCRChaCUsu.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          // The audit timestamp uses a date-and-time picture, "99/99/9999 99:99:99", and the
          // DATETIME type, unlike the date-only fields. It is 143 pixels wide to fit the longer
          // text.
          edtCRChaCTst = new GUIObjectDatetime((GXComponent) (new GXEdit(10, "99/99/9999 99:99:99", UIFactory.getFont( "Courier New", 0, 9), 600, 531, 143, 21, GXPanel1, false, 2,GXTypeConstants.DATETIME,false,true)), GXPanel1, 600, 531, 143, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "A8038CRChaCTst");
-         ((GXEdit) edtCRChaCTst.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtCRChaCTst.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtCRChaCTst.addFocusListener(this);
          ((GXEdit) edtCRChaCTst.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          // Footer fields pass 0 where editable data fields pass 2 in the same GXEdit position.
          // Each has its own foreground colour: blue (0, 0, 192) for company and dark green (0, 64,
          // 0) for branch.
          edtavEc = new GUIObjectShort((GXComponent) (new GXEdit(3, "ZZ9", UIFactory.getFont( "Arial", 1, 9), 58, 611, 27, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 58, 611, 27, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(0, 0, 192), UIFactory.getFont( "Arial", 1, 9), false, "AV18Ec");
-         ((GXEdit) edtavEc.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtavEc.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtavEc.addFocusListener(this);
          ((GXEdit) edtavEc.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtavFilcod = new GUIObjectShort((GXComponent) (new GXEdit(3, "ZZ9", UIFactory.getFont( "Arial", 1, 9), 136, 611, 39, 16, GXPanel1, false, 0, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 136, 611, 39, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(0, 64, 0), UIFactory.getFont( "Arial", 1, 9), false, "AV20FilCod");
-         ((GXEdit) edtavFilcod.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtavFilcod.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtavFilcod.addFocusListener(this);
          ((GXEdit) edtavFilcod.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtavUsunom = new GUIObjectString((GXComponent) (new GXEdit(10, "", UIFactory.getFont( "Courier New", 0, 9), 256, 611, 76, 17, GXPanel1, false, 0, GXTypeConstants.CHAR,false,true)), GXPanel1, 256, 611, 76, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "AV17UsuNom");
-         ((GXEdit) edtavUsunom.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtavUsunom.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtavUsunom.addFocusListener(this);
          ((GXEdit) edtavUsunom.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtavV1 = new GUIObjectShort((GXComponent) (new GXEdit(2, "Z9", UIFactory.getFont( "Courier New", 0, 9), 348, 611, 20, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC,false,true)), GXPanel1, 348, 611, 20, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "AV16V1");
-         ((GXEdit) edtavV1.getGXComponent()).setAlignment(HorizontalAlign.RIGHT);
+         ((GXEdit) edtavV1.getGXComponent()).setAlignment(AlignmentConstants.RIGHT);
          edtavV1.addFocusListener(this);
          ((GXEdit) edtavV1.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          // The program name field allows 129 characters but is only 88 pixels wide, so longer
          // names are clipped on screen.
          edtavPgmname = new GUIObjectString((GXComponent) (new GXEdit(129, "", UIFactory.getFont( "Arial", 0, 9), 905, 611, 88, 16, GXPanel1, false, 0, GXTypeConstants.CHAR,true,true)), GXPanel1, 905, 611, 88, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 9), false, "AV35Pgmname");
-         ((GXEdit) edtavPgmname.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtavPgmname.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtavPgmname.addFocusListener(this);
          ((GXEdit) edtavPgmname.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          edtavToday = new GUIObjectDatetime((GXComponent) (new GXEdit(8, "99/99/99", UIFactory.getFont( "Arial", 0, 8), 492, 612, 48, 16, GXPanel1, false, 0,GXTypeConstants.DATE,true,true)), GXPanel1, 492, 612, 48, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), false, "Gx_date");
-         ((GXEdit) edtavToday.getGXComponent()).setAlignment(HorizontalAlign.LEFT);
+         ((GXEdit) edtavToday.getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          edtavToday.addFocusListener(this);
          ((GXEdit) edtavToday.getGXComponent()).setHelpId("HLP_TTCR03B.htm");
          // Image buttons resolve their pictures through GetImagePath with the current theme, so

@@ -25,7 +25,7 @@ namespace GeneXus.Programs {
          // labels and the outlined rectangle. The other controls pass a real colour in that
          // position.
          edtCRPTmCod = new GUIObjectShort((GXComponent) new GXEdit(2, "Z9", UIFactory.getFont("Arial", 0, 14), 408, 29, 32, 29, GXPanel1, false, 2, GXTypeConstants.NUMERIC, false, true), GXPanel1, 408, 29, 32, 29, Integer.MAX_VALUE, UIFactory.getColor(0, 0, 128), UIFactory.getFont("Arial", 0, 14), false, "A3510CRPTmCod");
-         ((GXEdit) ((GUIObject) edtCRPTmCod).getGXComponent()).setAlignment(ControlConstants.ALIGN_CENTER);
+         ((GXEdit) ((GUIObject) edtCRPTmCod).getGXComponent()).setAlignment(AlignmentConstants.CENTER);
          ((GUIObject) edtCRPTmCod).addFocusListener(this);
          ((GUIObject) edtCRPTmCod).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          // This field is 25 characters wide with an empty picture, so the text is shown as-is and
@@ -85,59 +85,59 @@ namespace GeneXus.Programs {
          // Product code entry: up to 18 digits, matching the width of the "Produto" grid column.
          // If one width changes, the other should change with it.
          edtavCeprocod = new GUIObjectLong((GXComponent) new GXEdit(18, "ZZZZZZZZZZZZZZZZZ9", UIFactory.getFont("Arial", 1, 16), 80, 488, 190, 30, GXPanel1, false, 2, GXTypeConstants.NUMERIC, false, true), GXPanel1, 80, 488, 190, 30, UIFactory.getColor(255, 255, 0), UIFactory.getColor(8), UIFactory.getFont("Arial", 1, 16), false, "AV58CEProCod");
-         ((GXEdit) ((GUIObject) edtavCeprocod).getGXComponent()).setAlignment(ControlConstants.ALIGN_CENTER);
+         ((GXEdit) ((GUIObject) edtavCeprocod).getGXComponent()).setAlignment(AlignmentConstants.CENTER);
          ((GUIObject) edtavCeprocod).addFocusListener(this);
          ((GUIObject) edtavCeprocod).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          // The description is 35 characters with "@!" (upper case), the same as the grid's
          // description column.
          edtavCeprodes = new GUIObjectString((GXComponent) new GXEdit(35, "@!", UIFactory.getFont("Arial", 1, 16), 273, 488, 450, 30, GXPanel1, false, 2, GXTypeConstants.CHAR, false, true), GXPanel1, 273, 488, 450, 30, UIFactory.getColor(255, 255, 0), UIFactory.getColor(8), UIFactory.getFont("Arial", 1, 16), false, "AV35CEProDes");
-         ((GXEdit) ((GUIObject) edtavCeprodes).getGXComponent()).setAlignment(ControlConstants.ALIGN_LEFT);
+         ((GXEdit) ((GUIObject) edtavCeprodes).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject) edtavCeprodes).addFocusListener(this);
          ((GUIObject) edtavCeprodes).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          // The current product's unit price uses the same four-decimal picture as the grid's
          // unit-price column.
          edtavCepropre1t = new GUIObjectDecimal2((GXComponent) new GXEdit(12, "Z,ZZZ,ZZ9.9999", UIFactory.getFont("Arial", 1, 16), 726, 488, 132, 30, GXPanel1, false, 2, GXTypeConstants.NUMERIC, true, true), GXPanel1, 726, 488, 132, 30, UIFactory.getColor(255, 255, 0), UIFactory.getColor(8), UIFactory.getFont("Arial", 1, 16), false, "AV59CEProPre1T");
-         ((GXEdit) ((GUIObject) edtavCepropre1t).getGXComponent()).setAlignment(ControlConstants.ALIGN_CENTER);
+         ((GXEdit) ((GUIObject) edtavCepropre1t).getGXComponent()).setAlignment(AlignmentConstants.CENTER);
          ((GUIObject) edtavCepropre1t).addFocusListener(this);
          ((GUIObject) edtavCepropre1t).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          // This edit is bound to A3487CRPtm2DspV. It is drawn at x 307, y 544, which falls among
          // the function-key buttons.
          edtCRPtm2DspV = new GUIObjectLong((GXComponent) new GXEdit(18, "ZZZZZZZZZZZZZZZZZ9", UIFactory.getFont("Courier New", 0, 9), 307, 544, 58, 20, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true), GXPanel1, 307, 544, 58, 20, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A3487CRPtm2DspV");
-         ((GXEdit) ((GUIObject) edtCRPtm2DspV).getGXComponent()).setAlignment(ControlConstants.ALIGN_CENTER);
+         ((GXEdit) ((GUIObject) edtCRPtm2DspV).getGXComponent()).setAlignment(AlignmentConstants.CENTER);
          ((GUIObject) edtCRPtm2DspV).addFocusListener(this);
          ((GUIObject) edtCRPtm2DspV).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          // The large running total is bound to A3486CRPtm2AuxV. It has two decimals and a 24-point
          // font, and the "Total :" label sits to its left at x 646.
          edtCRPtm2AuxV = new GUIObjectDecimal2((GXComponent) new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont("Arial", 0, 24), 732, 552, 262, 44, GXPanel1, false, 2, GXTypeConstants.NUMERIC, true, true), GXPanel1, 732, 552, 262, 44, UIFactory.getColor(192, 192, 192), UIFactory.getColor(1), UIFactory.getFont("Arial", 0, 24), false, "A3486CRPtm2AuxV");
-         ((GXEdit) ((GUIObject) edtCRPtm2AuxV).getGXComponent()).setAlignment(ControlConstants.ALIGN_CENTER);
+         ((GXEdit) ((GUIObject) edtCRPtm2AuxV).getGXComponent()).setAlignment(AlignmentConstants.CENTER);
          ((GUIObject) edtCRPtm2AuxV).addFocusListener(this);
          ((GUIObject) edtCRPtm2AuxV).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          edtavEc = new GUIObjectShort((GXComponent) new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9), 58, 611, 27, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true), GXPanel1, 58, 611, 27, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(0, 0, 192), UIFactory.getFont("Arial", 1, 9), false, "AV33Ec");
-         ((GXEdit) ((GUIObject) edtavEc).getGXComponent()).setAlignment(ControlConstants.ALIGN_LEFT);
+         ((GXEdit) ((GUIObject) edtavEc).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject) edtavEc).addFocusListener(this);
          ((GUIObject) edtavEc).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          edtavFilcod = new GUIObjectShort((GXComponent) new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9), 136, 611, 39, 16, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true), GXPanel1, 136, 611, 39, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(0, 64, 0), UIFactory.getFont("Arial", 1, 9), false, "AV38FilCod");
-         ((GXEdit) ((GUIObject) edtavFilcod).getGXComponent()).setAlignment(ControlConstants.ALIGN_LEFT);
+         ((GXEdit) ((GUIObject) edtavFilcod).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject) edtavFilcod).addFocusListener(this);
          ((GUIObject) edtavFilcod).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          edtavUsunom = new GUIObjectString((GXComponent) new GXEdit(10, "", UIFactory.getFont("Courier New", 0, 9), 256, 611, 76, 17, GXPanel1, false, 0, GXTypeConstants.CHAR, false, true), GXPanel1, 256, 611, 76, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "AV20UsuNom");
-         ((GXEdit) ((GUIObject) edtavUsunom).getGXComponent()).setAlignment(ControlConstants.ALIGN_LEFT);
+         ((GXEdit) ((GUIObject) edtavUsunom).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject) edtavUsunom).addFocusListener(this);
          ((GUIObject) edtavUsunom).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          edtavV1 = new GUIObjectShort((GXComponent) new GXEdit(2, "Z9", UIFactory.getFont("Courier New", 0, 9), 348, 611, 20, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true), GXPanel1, 348, 611, 20, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "AV16V1");
-         ((GXEdit) ((GUIObject) edtavV1).getGXComponent()).setAlignment(ControlConstants.ALIGN_CENTER);
+         ((GXEdit) ((GUIObject) edtavV1).getGXComponent()).setAlignment(AlignmentConstants.CENTER);
          ((GUIObject) edtavV1).addFocusListener(this);
          ((GUIObject) edtavV1).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          // This edit is 129 characters wide but only 88 pixels on screen, so long program names
          // are cut off in the display.
          edtavPgmname = new GUIObjectString((GXComponent) new GXEdit(129, "", UIFactory.getFont("Arial", 0, 9), 905, 611, 88, 16, GXPanel1, false, 0, GXTypeConstants.CHAR, true, true), GXPanel1, 905, 611, 88, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 9), false, "AV115Pgmname");
-         ((GXEdit) ((GUIObject) edtavPgmname).getGXComponent()).setAlignment(ControlConstants.ALIGN_LEFT);
+         ((GXEdit) ((GUIObject) edtavPgmname).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject) edtavPgmname).addFocusListener(this);
          ((GUIObject) edtavPgmname).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          // This edit is bound to Gx_date with the picture "99/99/99", which shows a two-digit
          // year.
          edtavToday = new GUIObjectDatetime((GXComponent) new GXEdit(8, "99/99/99", UIFactory.getFont("Arial", 0, 8), 492, 612, 48, 16, GXPanel1, false, 0, GXTypeConstants.DATE, true, true), GXPanel1, 492, 612, 48, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 8), false, "Gx_date");
-         ((GXEdit) ((GUIObject) edtavToday).getGXComponent()).setAlignment(ControlConstants.ALIGN_LEFT);
+         ((GXEdit) ((GUIObject) edtavToday).getGXComponent()).setAlignment(AlignmentConstants.LEFT);
          ((GUIObject) edtavToday).addFocusListener(this);
          ((GUIObject) edtavToday).getGXComponent().setHelpId("HLP_TTCR05G.htm");
          // Button images are looked up by these identifiers through the current theme, so the same

@@ -28,13 +28,13 @@ namespace GeneXus.Programs {
          // flag before its variable name. The footer read-outs share both of these, so it reads as
          // a display field rather than a filter.
          edtavCmempnomfa = new GUIObjectString( new GXEdit(40, "@!", UIFactory.getFont( "Arial", 3, 16), 156, 17, 360, 27, GXPanel1, false, 2, com.genexus.GXTypeConstants.VARCHAR, false, true) , GXPanel1, 156, 17, 360, 27, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Arial", 3, 16), false, "AV11CMEmpNomFa");
-         ((GXEdit)((GUIObject)edtavCmempnomfa).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.RIGHT);
+         ((GXEdit)((GUIObject)edtavCmempnomfa).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.RIGHT);
          ((GUIObject)edtavCmempnomfa).addFocusListener(this);
          ((GUIObject)edtavCmempnomfa).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // The customer filter accepts up to 40 characters. The "@!" picture is the same one used
          // by the other text filters, except the fleet field.
          edtavC2370 = new GUIObjectString( new GXEdit(40, "@!", UIFactory.getFont( "Courier New", 0, 14), 79, 65, 459, 29, GXPanel1, false, 2, com.genexus.GXTypeConstants.VARCHAR, false, true) , GXPanel1, 79, 65, 459, 29, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 14), true, "AV6C2370");
-         ((GXEdit)((GUIObject)edtavC2370).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavC2370).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavC2370).addFocusListener(this);
          ((GUIObject)edtavC2370).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // This status combo is built with the panel as its owner plus a numeric argument, and it
@@ -47,13 +47,13 @@ namespace GeneXus.Programs {
          // The seller filter is CHAR of length 10. This matches the 10-character seller columns in
          // the grid (A3803CROrc1Ven and A3804CROrc1Ven2).
          edtavCrorc1ven = new GUIObjectString( new GXEdit(10, "@!", UIFactory.getFont( "Courier New", 0, 14), 419, 102, 120, 28, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true) , GXPanel1, 419, 102, 120, 28, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 14), true, "AV70CROrc1Ven");
-         ((GXEdit)((GUIObject)edtavCrorc1ven).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavCrorc1ven).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavCrorc1ven).addFocusListener(this);
          ((GUIObject)edtavCrorc1ven).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // The plate filter holds at most 7 characters, and the width of 87 pixels is sized for
          // that.
          edtavCrorc1plc = new GUIObjectString( new GXEdit(7, "@!", UIFactory.getFont( "Courier New", 0, 14), 730, 102, 87, 28, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true) , GXPanel1, 730, 102, 87, 28, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 14), true, "AV25CROrc1Plc");
-         ((GXEdit)((GUIObject)edtavCrorc1plc).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavCrorc1plc).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavCrorc1plc).addFocusListener(this);
          ((GUIObject)edtavCrorc1plc).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // The type combo's items pair a single-letter code with a label. The blank code is an
@@ -73,19 +73,19 @@ namespace GeneXus.Programs {
          // 9,999,999,999. That is beyond Int32.MaxValue (2,147,483,647). The grid's A3795CROrc1Cod
          // column uses the same width and type.
          edtavCrorc1cod = new GUIObjectLong( new GXEdit(10, "ZZZZZZZZZ9", UIFactory.getFont( "Courier New", 0, 14), 79, 136, 120, 28, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true) , GXPanel1, 79, 136, 120, 28, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 14), true, "AV22CrOrc1Cod");
-         ((GXEdit)((GUIObject)edtavCrorc1cod).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.CENTER);
+         ((GXEdit)((GUIObject)edtavCrorc1cod).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.CENTER);
          ((GUIObject)edtavCrorc1cod).addFocusListener(this);
          ((GUIObject)edtavCrorc1cod).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // The date edit stores 8 digits. The picture "99/99/9999" inserts the two slashes, so 10
          // characters are shown.
          edtavCrorc1dtaprvvda = new GUIObjectDatetime( new GXEdit(8, "99/99/9999", UIFactory.getFont( "Courier New", 0, 14), 419, 136, 120, 28, GXPanel1, false, 2, com.genexus.GXTypeConstants.DATE, false, true) , GXPanel1, 419, 136, 120, 28, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 14), true, "AV43CROrc1DtaPrvVda");
-         ((GXEdit)((GUIObject)edtavCrorc1dtaprvvda).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavCrorc1dtaprvvda).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavCrorc1dtaprvvda).addFocusListener(this);
          ((GUIObject)edtavCrorc1dtaprvvda).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // This is the only filter edit with an empty picture. Typed fleet text is not forced
          // through "@!" the way the other text filters are.
          edtavCrveifrota = new GUIObjectString( new GXEdit(20, "", UIFactory.getFont( "Courier New", 0, 14), 730, 136, 230, 28, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true) , GXPanel1, 730, 136, 230, 28, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 14), true, "AV61CRVeiFrota");
-         ((GXEdit)((GUIObject)edtavCrveifrota).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavCrveifrota).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavCrveifrota).addFocusListener(this);
          ((GUIObject)edtavCrveifrota).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // The load and flow handlers are given this panel so they can reach its variables while
@@ -151,7 +151,7 @@ namespace GeneXus.Programs {
          // The observation edit accepts up to 100 characters, the same length and picture as the
          // grid's A3787CROrc1Obs column, in a 338 by 46 box.
          edtavCrorc1obs = new GUIObjectString( new GXEdit(100, "@!", UIFactory.getFont( "Courier New", 0, 9), 162, 472, 338, 46, GXPanel1, false, 2, com.genexus.GXTypeConstants.VARCHAR, false, true) , GXPanel1, 162, 472, 338, 46, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "AV53CROrc1Obs");
-         ((GXEdit)((GUIObject)edtavCrorc1obs).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavCrorc1obs).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavCrorc1obs).addFocusListener(this);
          ((GUIObject)edtavCrorc1obs).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // The item listener is registered so that toggling this box reaches the panel. The box
@@ -167,44 +167,44 @@ namespace GeneXus.Programs {
          ((GUIObject)chkavCfgautprg).addItemListener(this);
          ((GUIObject)chkavCfgautprg).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          edtavCrorc1dtavda = new GUIObjectDatetime( new GXEdit(8, "99/99/9999", UIFactory.getFont( "Courier New", 0, 9), 906, 515, 80, 21, GXPanel1, false, 2, com.genexus.GXTypeConstants.DATE, false, true) , GXPanel1, 906, 515, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "AV42CROrc1DtaVda");
-         ((GXEdit)((GUIObject)edtavCrorc1dtavda).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavCrorc1dtavda).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavCrorc1dtavda).addFocusListener(this);
          ((GUIObject)edtavCrorc1dtavda).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // The count field is a long with the picture "Z,ZZZ,ZZZ,ZZ9", which holds 10 digits with
          // group separators. For example, 1234 shows as "1,234".
          edtavQtdorc = new GUIObjectLong( new GXEdit(10, "Z,ZZZ,ZZZ,ZZ9", UIFactory.getFont( "Courier New", 0, 9), 162, 524, 101, 21, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true) , GXPanel1, 162, 524, 101, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "AV67QtdOrc");
-         ((GXEdit)((GUIObject)edtavQtdorc).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.CENTER);
+         ((GXEdit)((GUIObject)edtavQtdorc).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.CENTER);
          ((GUIObject)edtavQtdorc).addFocusListener(this);
          ((GUIObject)edtavQtdorc).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // The footer read-outs start here and all sit at y 593 or 594, on top of the grey band
          // drawn by rctRectelement2 at y 589. Each one has the false flag before its variable name
          // and the band's grey background.
          edtavEc = new GUIObjectShort( new GXEdit(3, "ZZ9", UIFactory.getFont( "Arial", 1, 9), 60, 593, 27, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, true) , GXPanel1, 60, 593, 27, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(0, 0, 192), UIFactory.getFont( "Arial", 1, 9), false, "AV10Ec");
-         ((GXEdit)((GUIObject)edtavEc).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavEc).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavEc).addFocusListener(this);
          ((GUIObject)edtavEc).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          edtavFilcod = new GUIObjectShort( new GXEdit(3, "ZZ9", UIFactory.getFont( "Arial", 1, 9), 138, 593, 39, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, true) , GXPanel1, 138, 593, 39, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(0, 64, 0), UIFactory.getFont( "Arial", 1, 9), false, "AV13FilCod");
-         ((GXEdit)((GUIObject)edtavFilcod).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavFilcod).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavFilcod).addFocusListener(this);
          ((GUIObject)edtavFilcod).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          edtavUsunom = new GUIObjectString( new GXEdit(10, "@!", UIFactory.getFont( "Courier New", 0, 9), 258, 593, 76, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.CHAR, false, true) , GXPanel1, 258, 593, 76, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "AV12UsuNom");
-         ((GXEdit)((GUIObject)edtavUsunom).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavUsunom).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavUsunom).addFocusListener(this);
          ((GUIObject)edtavUsunom).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          edtavV1 = new GUIObjectShort( new GXEdit(2, "Z9", UIFactory.getFont( "Courier New", 0, 9), 350, 593, 20, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false, true) , GXPanel1, 350, 593, 20, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "AV35V1");
-         ((GXEdit)((GUIObject)edtavV1).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.CENTER);
+         ((GXEdit)((GUIObject)edtavV1).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.CENTER);
          ((GUIObject)edtavV1).addFocusListener(this);
          ((GUIObject)edtavV1).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // This field holds up to 129 characters but is only 88 pixels wide, so a long program
          // name is cut off on screen.
          edtavPgmname = new GUIObjectString( new GXEdit(129, "", UIFactory.getFont( "Arial", 0, 9), 908, 593, 88, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.CHAR, true, true) , GXPanel1, 908, 593, 88, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 9), false, "AV133Pgmname");
-         ((GXEdit)((GUIObject)edtavPgmname).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavPgmname).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavPgmname).addFocusListener(this);
          ((GUIObject)edtavPgmname).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // This date uses "99/99/99", showing a two-digit year, while every other date on the
          // screen shows four.
          edtavToday = new GUIObjectDatetime( new GXEdit(8, "99/99/99", UIFactory.getFont( "Arial", 0, 8), 494, 594, 48, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.DATE, true, true) , GXPanel1, 494, 594, 48, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), false, "Gx_date");
-         ((GXEdit)((GUIObject)edtavToday).getGXComponent()).setAlignment(com.genexus.uifactory.Alignment.LEFT);
+         ((GXEdit)((GUIObject)edtavToday).getGXComponent()).setAlignment(com.genexus.uifactory.AlignmentConstants.LEFT);
          ((GUIObject)edtavToday).addFocusListener(this);
          ((GUIObject)edtavToday).getGXComponent().setHelpId("HLP_WGx05W2.htm");
          // Image buttons get their picture through context.GetImagePath with the current theme.

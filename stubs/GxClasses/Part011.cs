@@ -97,17 +97,6 @@ namespace GeneXus
 	}
 }
 
-namespace com.genexus.uifactory
-{
-	/// <summary>The text alignments a panel hands to an edit's setAlignment (0 left, 1 right, 2 centre, as the runtime's
-	/// edit takes them), under both spellings the panels use.</summary>
-	public static partial class ControlAlignment
-	{
-		public const int Left = 0, Right = 1, Center = 2;
-		public const int LEFT = Left, RIGHT = Right, CENTER = Center;
-	}
-}
-
 namespace GeneXus.Utils
 {
 	public partial class GxStringCollection
@@ -134,12 +123,3 @@ namespace GeneXus.Application
 	}
 }
 
-namespace com.genexus.uifactory
-{
-	/// <summary>The text alignments ttcc02d hands to an edit's setAlignment under this name: the same values as
-	/// ControlAlignment (0 left, 1 right, 2 centre).</summary>
-	public static partial class LabelAlignment
-	{
-		public const int LEFT = ControlAlignment.Left, RIGHT = ControlAlignment.Right, CENTER = ControlAlignment.Center;
-	}
-}

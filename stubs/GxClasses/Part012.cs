@@ -150,12 +150,6 @@ namespace GeneXus
 
 namespace GeneXus.Data.NTier
 {
-	/// <summary>A cursor parameter given with its SqlDbType (another name of ParDef).</summary>
-	public partial class ParDVDbType : ParDef
-	{
-		public ParDVDbType(string name, System.Data.SqlDbType type, int size, int scale) : base(name, type, size, scale) { }
-	}
-
 	/// <summary>A cursor parameter given with its SqlDbType, its name written up to a quote (what follows the quote
 	/// repeats the type).</summary>
 	public partial class Parameter : ParDef

@@ -20,15 +20,6 @@ namespace com.genexus.ui
 
 namespace com.genexus.ui
 {
-	/// <summary>Text alignments by the names the prompt gx0142w gives them, as GXEdit.setAlignment takes them.</summary>
-	public static class GXAlignment
-	{
-		public const int Left = com.genexus.uifactory.AlignmentConstants.LEFT, Right = com.genexus.uifactory.AlignmentConstants.RIGHT, Center = com.genexus.uifactory.AlignmentConstants.CENTER;
-	}
-}
-
-namespace com.genexus.ui
-{
 	/// <summary>The screen piece of ttce02b casts its panel to GXComponent where a control takes the panel it goes on: the
 	/// cast gives the panel seen as a component, which converts back to the same panel where a GXPanel is taken.</summary>
 	public partial class GXPanel
@@ -58,15 +49,6 @@ namespace com.genexus
 	{
 		static readonly ClientPreferences preferences = new ClientPreferences();
 		public static ClientPreferences GetClientPreferences(this GeneXus.Application.IGxContext context) => preferences;
-	}
-}
-
-namespace com.genexus.ui
-{
-	/// <summary>Text alignments by the names ttce02h2's screen gives them (WWConstants), as GXEdit.setAlignment takes them.</summary>
-	public static class WWConstants
-	{
-		public const int LEFT = com.genexus.uifactory.AlignmentConstants.LEFT, RIGHT = com.genexus.uifactory.AlignmentConstants.RIGHT, CENTER = com.genexus.uifactory.AlignmentConstants.CENTER;
 	}
 }
 

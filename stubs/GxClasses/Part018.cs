@@ -1132,12 +1132,6 @@ namespace com.genexus.uifactory
 	public partial interface IGXImage { void addMouseListener(object l); bool isEventSource(object source); void setGXVisible(int on); }
 	public partial interface IGXRectangle { void setIBackground(int color); }
 
-	/// <summary>Text alignments as GXEdit.setAlignment takes them.</summary>
-	public static partial class TextAlignment
-	{
-		public const int LEFT = 0, RIGHT = 1, CENTER = 2;
-	}
-
 	public partial class KeyCodes
 	{
 		public int getF13() => (int)Keys.F13;

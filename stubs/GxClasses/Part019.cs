@@ -1,6 +1,5 @@
 // Stand-in for the GeneXus runtime, part 019 (fldcp): the exported-DLL mark of the Windows host wrappers and the
 // parameter types of the ADO cursors (GeneXus.Data.GxDbType), the data helpers' connection hook (conditionalConnect),
-// text alignments by the names wcp02r1's and wcr01c4c's screens give them (com.genexus.Alignment, com.genexus.ui.ParentObject),
 // a grid cell as the focusable control a transaction's line check hands to setNextFocus (ttcp03a), and the web-form hooks of a
 // work panel (webExecute, webEvent, webCAF, wcpOnClick: wcp07a), which a Windows work panel has and never calls, and wcp07a's
 // cursor form (its fields' list with a second flag, the nullable flags and the parameters' indexes; values bind in marker order).
@@ -37,28 +36,6 @@ namespace GeneXus.Data.NTier
 		/// <summary>The hook a helper overrides to open its connection before its cursors run (rrcp01a's does nothing);
 		/// the provider's data store opens the connection on first use, so the base does nothing either.</summary>
 		public virtual void conditionalConnect() { }
-	}
-}
-
-namespace com.genexus
-{
-	/// <summary>Text alignments by the names wcp02r1's screen gives them (com.genexus.Alignment.CENTER ...), as GXEdit.setAlignment
-	/// takes them.</summary>
-	public static class Alignment
-	{
-		public const int LEFT = com.genexus.uifactory.AlignmentConstants.LEFT, RIGHT = com.genexus.uifactory.AlignmentConstants.RIGHT,
-			CENTER = com.genexus.uifactory.AlignmentConstants.CENTER;
-	}
-}
-
-namespace com.genexus.ui
-{
-	/// <summary>Text alignments by the names wcr01c4c's screen gives them (ParentObject.Left ...), as GXEdit.setAlignment takes
-	/// them.</summary>
-	public static class ParentObject
-	{
-		public const int Left = com.genexus.uifactory.AlignmentConstants.LEFT, Right = com.genexus.uifactory.AlignmentConstants.RIGHT,
-			Center = com.genexus.uifactory.AlignmentConstants.CENTER;
 	}
 }
 
@@ -159,36 +136,6 @@ namespace GeneXus
 	}
 }
 
-namespace GXT
-{
-	using System.Drawing;
-	using com.genexus.uifactory;
-	using F = com.genexus.uifactory.UIFactory;
-
-	/// <summary>The user-interface factory under the name ttcp05f's screen piece gives it (GXT.UIFactory): the runtime's
-	/// com.genexus.uifactory.UIFactory, the same controls with the same arguments.</summary>
-	public static class UIFactory
-	{
-		public static int getColor(int index) => F.getColor(index);
-		public static int getColor(int r, int g, int b) => F.getColor(r, g, b);
-		public static Font getFont(string name, int style, int size) => F.getFont(name, style, size);
-		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string text, int x, int y, int w, int h) => F.getGXButton(panel, text, x, y, w, h);
-		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string text, int x, int y, int w, int h, Font font) => F.getGXButton(panel, text, x, y, w, h, font);
-		public static IGXImage getGXImage(com.genexus.ui.GXPanel panel, string path, int x, int y, int w, int h) => F.getGXImage(panel, path, x, y, w, h);
-		public static IGXRectangle getGXRectangle(com.genexus.ui.GXPanel panel, int type, int x, int y, int w, int h, int bg, int fg, int lineWidth) => F.getGXRectangle(panel, type, x, y, w, h, bg, fg, lineWidth);
-		public static ILabel getLabel(com.genexus.ui.GXPanel panel, string text, int align, int bg, int fg, Font font, bool border, int style, int x, int y, int w, int h) => F.getLabel(panel, text, align, bg, fg, font, border, style, x, y, w, h);
-	}
-}
-
-namespace GeneXus.Types
-{
-	/// <summary>The kinds of a screen field's value under the name ttcp05f's screen piece gives them: the runtime's GXTypeConstants.</summary>
-	public static class dataConstants
-	{
-		public const int NUMERIC = com.genexus.GXTypeConstants.NUMERIC, CHAR = com.genexus.GXTypeConstants.CHAR, DATE = com.genexus.GXTypeConstants.DATE, VARCHAR = com.genexus.GXTypeConstants.VARCHAR;
-	}
-}
-
 namespace com.genexus.ui
 {
 	/// <summary>A transaction grid's load and line calls under the names ttcp01h's grid piece gives them (StartLoad, AddElement,
@@ -219,15 +166,15 @@ namespace com.genexus.uifactory
 	public static partial class UIFactory
 	{
 		/// <summary>The alignment an edit's setAlignment takes for the name a panel's screen gives (wcp02d: "LEFT",
-		/// "RIGHT", "CENTER"): ControlAlignment's values; any other name is left.</summary>
+		/// "RIGHT", "CENTER"): AlignmentConstants' values; any other name is left.</summary>
 		public static int getHorzTextAlign(string name)
 		{
 			switch ((name ?? "").Trim().ToUpperInvariant())
 			{
-				case "RIGHT": return ControlAlignment.Right;
+				case "RIGHT": return AlignmentConstants.RIGHT;
 				case "CENTER":
-				case "CENTRE": return ControlAlignment.Center;
-				default: return ControlAlignment.Left;
+				case "CENTRE": return AlignmentConstants.CENTER;
+				default: return AlignmentConstants.LEFT;
 			}
 		}
 	}

@@ -14,11 +14,3 @@ namespace com.genexus.ui
 	}
 }
 
-namespace com.genexus.uifactory
-{
-	/// <summary>A text control's horizontal alignment, as GXEdit.setAlignment takes it (0 left, 1 right, 2 center).</summary>
-	public static class EAlignment
-	{
-		public const int LEFT = 0, RIGHT = 1, CENTER = 2;
-	}
-}

@@ -1,7 +1,7 @@
-// Stand-in for the GeneXus runtime, part 028 (fldcrtrn2): the alignment names ttcr05g gives an edit (ControlConstants), the decimal helpers the receivables transactions call
+// Stand-in for the GeneXus runtime, part 028 (fldcrtrn2): the decimal helpers the receivables transactions call
 // (DecimalUtil.decToDouble, DecimalUtil.compareTo, DecimalUtil.round) and the listener a panel is cast to when it adds a context action
 // to a grid column (com.genexus.uifactory.IContextMenuListener; every work panel is one, the action goes to its
-// contextItemDispatch), a grid column's context action, the alignment names an edit field takes (HorizontalAlign), and a grid line's
+// contextItemDispatch), a grid column's context action, and a grid line's
 // date field (GXDateControl), a combo variable's removeAllItems and a label's mouse listener (ttcr05b).
 using System;
 
@@ -24,12 +24,6 @@ namespace com.genexus.uifactory
 {
 	/// <summary>A label that raises an event when clicked (ttcr05b's "(09)" tag): GXLabel takes the listener as every control does.</summary>
 	public partial interface ILabel { void addMouseListener(object l); }
-
-	/// <summary>Horizontal text alignments by the names ttcr03b gives GXEdit.setAlignment (the values of GXHorizontalAlignment).</summary>
-	public static class HorizontalAlign
-	{
-		public const int LEFT = GXHorizontalAlignment.LEFT, RIGHT = GXHorizontalAlignment.RIGHT, CENTER = GXHorizontalAlignment.CENTER;
-	}
 
 	/// <summary>What a grid column's context action is sent to (a work panel, through contextItemDispatch).</summary>
 	public partial interface IContextMenuListener { }
@@ -54,15 +48,6 @@ namespace com.genexus.ui
 
 }
 
-namespace com.genexus.uifactory
-{
-	/// <summary>The text alignments ttcr05g's screen hands to an edit's setAlignment under this name: the same values as
-	/// ControlAlignment (0 left, 1 right, 2 centre).</summary>
-	public static partial class ControlConstants
-	{
-		public const int ALIGN_LEFT = ControlAlignment.Left, ALIGN_RIGHT = ControlAlignment.Right, ALIGN_CENTER = ControlAlignment.Center;
-	}
-}
 
 namespace com.genexus.uifactory
 {

@@ -160,9 +160,9 @@ namespace com.genexus.uifactory
 		{
 			switch ((name ?? "").Trim().ToUpperInvariant())
 			{
-				case "RIGHT": return TextAlignment.RIGHT;
-				case "CENTER": return TextAlignment.CENTER;
-				default: return TextAlignment.LEFT;
+				case "RIGHT": return AlignmentConstants.RIGHT;
+				case "CENTER": return AlignmentConstants.CENTER;
+				default: return AlignmentConstants.LEFT;
 			}
 		}
 	}

@@ -24,9 +24,9 @@ namespace com.genexus.uifactory
 	{
 		/// <summary>The alignment GXEdit.setAlignment takes for its name ("Left", "Right", "Center").</summary>
 		public static int getTextAlignment(string name)
-			=> string.Equals(name, "Right", StringComparison.OrdinalIgnoreCase) ? TextAlignment.RIGHT
-			 : string.Equals(name, "Center", StringComparison.OrdinalIgnoreCase) ? TextAlignment.CENTER
-			 : TextAlignment.LEFT;
+			=> string.Equals(name, "Right", StringComparison.OrdinalIgnoreCase) ? AlignmentConstants.RIGHT
+			 : string.Equals(name, "Center", StringComparison.OrdinalIgnoreCase) ? AlignmentConstants.CENTER
+			 : AlignmentConstants.LEFT;
 	}
 }
 

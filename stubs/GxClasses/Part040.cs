@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 040 (fldout3): the message box of the placeholder objects (com.genexus.PrivateUtilities), the repaint of a label, the alignment names of an edit (Alignment), and the key settings a transaction reads from its context (IGxContext.getClientPreferences), the event source test of a rectangle (IGXRectangle.isEventSource), the position of an image and the width of a label
+// Stand-in for the GeneXus runtime, part 040 (fldout3): the message box of the placeholder objects (com.genexus.PrivateUtilities), the repaint of a label, and the key settings a transaction reads from its context (IGxContext.getClientPreferences), the event source test of a rectangle (IGXRectangle.isEventSource), the position of an image and the width of a label
 // (IGXImage.getTop/getLeft, ILabel.getWidth, GXComponent.getWidth).
 namespace com.genexus
 {
@@ -21,12 +21,6 @@ namespace com.genexus.uifactory
 	public partial interface IGXImage { int getTop(); int getLeft(); }
 	public partial interface ILabel { int getWidth(); }
 
-	/// <summary>The text alignments a panel hands to an edit's setAlignment under the name Alignment (wgx05w2): the same
-	/// values as AlignmentConstants.</summary>
-	public static class Alignment
-	{
-		public const int LEFT = AlignmentConstants.LEFT, RIGHT = AlignmentConstants.RIGHT, CENTER = AlignmentConstants.CENTER;
-	}
 }
 
 namespace GeneXus.Application
