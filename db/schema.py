@@ -159,7 +159,7 @@ def sources(worktree):
             return
         except (OSError, subprocess.CalledProcessError): print('no git history: reading the files on disk', file=sys.stderr)
     keep = built()
-    for fn in sorted(glob.glob(os.path.join(ROOT, '[0-9][0-9][0-9]_*', '**', '*.cs'), recursive=True)):
+    for fn in sorted(glob.glob(os.path.join(ROOT, '*', 'src', '**', '*.cs'), recursive=True)):
         if keep is not None and os.path.relpath(fn, ROOT) not in keep: continue
         with open(fn, encoding='utf-8', errors='replace') as fh: yield os.path.relpath(fn, ROOT), fh.read()
 
@@ -172,8 +172,11 @@ def built():
     try:
         rev = subprocess.run(('git', '-C', ROOT, 'rev-list', '--max-parents=0', 'HEAD'), stdout=subprocess.PIPE, check=True).stdout.split()[0]
         keep = set(subprocess.run(('git', '-C', ROOT, 'ls-tree', '-r', '--name-only', rev), stdout=subprocess.PIPE, check=True).stdout.decode().splitlines())
+        # the first commit's files under the names they have now
+        moved = subprocess.run(('git', '-C', ROOT, 'diff', '-B', '-M', '-l0', '--name-status', '--diff-filter=R', rev, 'HEAD'), stdout=subprocess.PIPE, check=True)
+        keep.update(line.split('\t')[2] for line in moved.stdout.decode().splitlines())
         with ThreadPoolExecutor(8) as pool:
-            for names in pool.map(items, glob.glob(os.path.join(ROOT, '[0-9][0-9][0-9]_*', '*.csproj'))): keep.update(names)
+            for names in pool.map(items, glob.glob(os.path.join(ROOT, '*', '*.csproj'))): keep.update(names)
         return keep
     except (OSError, subprocess.CalledProcessError): return None
 
