@@ -14,7 +14,7 @@ for dll in $DLLS; do
 done
 
 # Every DllImport of part 009 must be exported by the library of its DLL.
-src=$here/../../009_BELNOVO/src
+src=$here/../../BELNOVO/src
 [ -d "$src" ] || exit 0
 missing=0
 for pair in $(perl -0777 -ne 's{//[^\n]*}{}g; while (/\[DllImport\("([^"]+)"([^\]]*)\)\]\s*public\s+static\s+extern\s+\S+\s+(\w+)/g) { my ($d, $a, $n) = ($1, $2, $3); $n = $1 if $a =~ /EntryPoint\s*=\s*"([^"]+)"/; print "$d:$n\n" }' "$src"/*.cs); do
