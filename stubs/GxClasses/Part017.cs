@@ -446,7 +446,7 @@ namespace com.genexus.ui
 
 namespace com.genexus.uifactory
 {
-	/// <summary>Horizontal text alignments as GXEdit.setAlignment takes them (the values of TextAlignment).</summary>
+	/// <summary>Horizontal text alignments as GXEdit.setAlignment takes them (the values of AlignmentConstants).</summary>
 	public static partial class GXHorizontalAlignment
 	{
 		public const int LEFT = 0, RIGHT = 1, CENTER = 2;
