@@ -32,12 +32,19 @@ namespace Belnovo.Tests
 		public void FiscalPrinterReadingXChecksThePendingReductionFirst()
 		{
 			string log = FreshLog();
-			short operation = 8, model = 1;
-			int result = 0;
-			var values = Enumerable.Repeat("", 15).ToArray();
-			new pbematt1(Context(), -1, Model()).execute(ref operation, ref values, ref model, ref result);
-			Assert.Equal(1, result);
-			Assert.Equal(new[] { "Bematech_FI_VerificaZPendente(\" \")", "Bematech_FI_LeituraX()" }, File.ReadLines(log).Reverse().Take(2).Reverse());
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = messages.Add;
+			try
+			{
+				short operation = 8, model = 1;
+				int result = 0;
+				var values = Enumerable.Repeat("", 15).ToArray();
+				new pbematt1(Context(), -1, Model()).execute(ref operation, ref values, ref model, ref result);
+				Assert.Equal(1, result);
+				Assert.Equal(new[] { "Bematech_FI_VerificaZPendente(\" \")", "Bematech_FI_LeituraX()" }, File.ReadLines(log).Reverse().Take(2).Reverse());
+				Assert.Contains("ATENÇÃO: REDUÇÃO Z ESTÁ PENDENTE !", messages);
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
 		}
 
 		[Fact]

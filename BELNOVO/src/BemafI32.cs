@@ -87,7 +87,7 @@ namespace BELNOVO
         //int Bematech_FI_VerificaZPendente( _CHAR_PTR PendenteZ );
         [DllImport("BemaFI32.dll", EntryPoint = "Bematech_FI_VerificaZPendente")]
         public static extern int Bematech_FI_VerificaZPendente(
-                                                        string PendenteZ
+                                                        [MarshalAs(UnmanagedType.VBByRefStr)]ref string PendenteZ
             );
 
         //int Bematech_FI_LeituraX();

@@ -17,7 +17,7 @@ namespace BELNOVO
 
         //int LePeso( _CHAR_PTR Leitura );
 	    [DllImport("peso32.DLL", EntryPoint = "LePeso")]
-	    public static extern int LePeso(ref string Leitura);
+	    public static extern int LePeso([MarshalAs(UnmanagedType.VBByRefStr)]ref string Leitura);
 
     }
 }

@@ -97,9 +97,9 @@ namespace GeneXus.Programs {
          return BELNOVO.BemaFI32.Bematech_FI_ReducaoZ( data, hora) ;
       }
 
-      public int bematech_fi_verificazpendente( string pendenteZ )
+      public int bematech_fi_verificazpendente( ref string pendenteZ )
       {
-         return BELNOVO.BemaFI32.Bematech_FI_VerificaZPendente( pendenteZ) ;
+         return BELNOVO.BemaFI32.Bematech_FI_VerificaZPendente( ref pendenteZ) ;
       }
 
       public int bematech_fi_leiturax( )

@@ -378,7 +378,7 @@ namespace GeneXus.Programs {
             // when the check call returns 1, and "1" in the buffer warns that a Z reduction is
             // pending.
             AV89PendenteZ = StringUtil.Space( 1);
-            AV8Retorno = (int)(new SdtBemaFI32(context).bematech_fi_verificazpendente(AV89PendenteZ));
+            AV8Retorno = (int)(new SdtBemaFI32(context).bematech_fi_verificazpendente(ref AV89PendenteZ));
             if ( AV8Retorno == 1 )
             {
                if ( StringUtil.StrCmp(StringUtil.Trim( AV89PendenteZ), "1") == 0 )

@@ -51,9 +51,9 @@ CALL(OK, Bematech_FI_RelatorioSintegraMFD, (int Operacao, S ArquivoECF, S Mes, S
 EXPORT int Bematech_FI_NumeroCupom(W NumeroCupom)
 { dev_log(__func__, "s", NumeroCupom); put(NumeroCupom, "000001"); return OK; }
 
-/* "0": no Z reduction pending. */
+/* "1": the day's Z reduction is pending. */
 EXPORT int Bematech_FI_VerificaZPendente(W PendenteZ)
-{ dev_log(__func__, "s", PendenteZ); put(PendenteZ, "0"); return OK; }
+{ dev_log(__func__, "s", PendenteZ); put(PendenteZ, "1"); return OK; }
 
 /* "0": no truncation programmed. */
 EXPORT int Bematech_FI_VerificaTruncamento(W Resposta)

@@ -5,7 +5,7 @@
 
 CALL(OK, ConfiguraRs, (S Config), "s", Config)
 
-/* ref string: writes the reading into the caller's buffer (50 spaces in the caller). The first nine
+/* Writes the reading into the caller's buffer (50 spaces in the caller). The first nine
    characters are the weight in hundredths: empty scale, "000000000". */
-EXPORT int LePeso(R Leitura)
-{ dev_log(__func__, "r", Leitura); if (Leitura) put(*Leitura, "000000000"); return OK; }
+EXPORT int LePeso(W Leitura)
+{ dev_log(__func__, "s", Leitura); put(Leitura, "000000000"); return OK; }
