@@ -43,6 +43,24 @@ namespace Belnovo.Tests
 		}
 	
 
+		/// <summary>The menu's item "menu8b1" (COTAKI.NET parameters, ttcm03a1) checks access under its own code TTCM03A1,
+		/// even when no item ran before it: with the company's security on, a blocked user is refused.</summary>
+		[Fact]
+		public void CotakiParametersItemChecksAccessUnderItsOwnCode()
+		{
+			OneBranch();
+			Db.Run("UPDATE CmEmp SET CMEmpSeg = 'S' WHERE CMEmpCod = 1");
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuSen, CMUsuCheOu, CMUsuFun) VALUES (1, 'JOAO', '456', 1, 'X')");
+			var menu = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "uwcm00a");
+			object[] args = { (short)1, (short)1, "EMPRESA", (short)1, "N", DateTime.MinValue, DateTime.MinValue, "127.0.0.1", "belnovo", (short)0, "JOAO" };
+			ClassLoader.Execute(menu, "execute", args);
+			// behind the licence check, which leaves the menu's exit flag set
+			menu.GetType().GetField("returnInSub", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(menu, false);
+			Assert.True(menu.menuActionPerformed("menu8b1"));
+			Assert.Equal("TTCM03A1", Db.Field(menu, "AV67CMPrgNom"));
+			Assert.NotEqual("S", Db.Field(menu, "AV19AcesOk"));
+		}
+
 		/// <summary>wcm0b, the user check the menu's guarded items run: a password that is no user's gives no name and the
 		/// message; SUPERVISOR's password gives his name, the only one those items go on with.</summary>
 		[Fact]

@@ -776,8 +776,7 @@ namespace GeneXus.Programs
 			// evlavo07a can write back into its user-name slot. Passing a copy keeps AV6UsuNom
 			// unchanged by that call.
 			AV114UsuNomAux = AV6UsuNom;
-			// The function code passed is whatever AV67CMPrgNom already holds, because this method
-			// does not assign it.
+			AV67CMPrgNom = "TTCM03A1";
 			args = new Object[] {AV7Ec, AV67CMPrgNom, AV114UsuNomAux, AV19AcesOk};
 			ClassLoader.Execute( "fldcmpro", "GeneXus.Programs.evlavo07a", new Object[] {context, remoteHandle, base.context}, "execute", args);
 			if ( args != null && args.Length == 4 )
