@@ -396,6 +396,24 @@ namespace Belnovo.Tests
 		}
 
 		// Cases for the mends of bank-account classes.
+		// Cheque number, monthly run period, statement order, selected entry report.
+		/// <summary>The function form of the cheque number update (pcc02b) stores the number it is given on the movement.</summary>
+		[Fact]
+		public void ChequeNumberFunctionStoresTheNumberGiven()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 651");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovNro, CCMovVlr) VALUES (651, 1, 7, 5, 'D', 123, 80)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)651, (short)1, (short)7, 5L, 456L };
+				Assert.Equal(456L, Call(Db.Open(context, "fldcc", "pcc02b"), "executeUdp", args));
+				Assert.Equal(456L, Convert.ToInt64(Db.Scalar("SELECT CCMovNro FROM CCMov WHERE CMEmpCod = 651")));
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>Closing a month whose statement date lies before the month's end carries the closing balance (opening plus
 		/// credits less debits) into the next month's opening balance.</summary>
 		[Fact]

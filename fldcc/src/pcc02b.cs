@@ -117,7 +117,8 @@ namespace GeneXus.Programs
 		public long executeUdp( ref short aP0_CMEmpCod ,
 								ref short aP1_CMFilCod ,
 								ref short aP2_CCBcoCod ,
-								ref long aP3_CCMovSeqLc )
+								ref long aP3_CCMovSeqLc ,
+								ref long aP4_CCMovNro )
 		{
 			this.A25CMEmpCod = aP0_CMEmpCod;
 			this.A26CMFilCod = aP1_CMFilCod;
