@@ -414,6 +414,26 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>The monthly run stores the month it processed up to as the account's period, so the months are not
+		/// processed again.</summary>
+		[Fact]
+		public void MonthlyRunStoresTheMonthProcessedUpTo()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CCTMM", "CCMes", "CCMov", "CCBco" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 652"); };
+			cleanup();
+			try
+			{
+				DateTime today = DateTime.Today, last = today.AddMonths(-1);
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoAnoFe, CCBcoMesFe) VALUES (652, 1, 7, 'CONTA MOVIMENTO', ?, ?)", last.Year, last.Month);
+				IGxContext context = Db.Connect();
+				object[] args = { (short)652, (short)1, "SUPERVISOR" };
+				Db.Call(context, "fldcc", "pcc14d", args);
+				context.CommitDataStores("PCC14D");
+				Assert.Equal(today.Year + "|" + today.Month, Convert.ToString(Db.Scalar("SELECT CONCAT(CCBcoAnoFe, '|', CCBcoMesFe) FROM CCBco WHERE CMEmpCod = 652")));
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>Closing a month whose statement date lies before the month's end carries the closing balance (opening plus
 		/// credits less debits) into the next month's opening balance.</summary>
 		[Fact]

@@ -274,12 +274,13 @@ namespace GeneXus.Programs
 						}
 					}
 				}
+				// The row keeps the last month processed: the period advanced in the loop, or the
+				// period read (January 2011 when the stored year was zero) when no month ran.
+				A5779CCBcoAnoFe = AV16CCBcoAnoFec;
+				A5780CCBcoMesFe = AV17CCBcoMesFec;
 				/* Using cursor P016I3 */
 				context.Gx_ope = "Update";
 				context.Gx_etb = "CCBco";
-				// Writes A5779CCBcoAnoFe and A5780CCBcoMesFe. These hold the period read from the
-				// row, or January 2011 when the stored year was zero. The months advanced in the
-				// loop are kept in AV16CCBcoAnoFec and AV17CCBcoMesFec.
 				pr_default.execute(1, new Object[] {A5779CCBcoAnoFe, A5780CCBcoMesFe, A25CMEmpCod, A26CMFilCod, A340CCBcoCod});
 				pr_default.close(1);
 				// Marks CCBco as changed so that cached reads of the table are not served after
