@@ -434,6 +434,26 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>The account report (rrcc01c) runs the balance through the movements by due date, whatever their
+		/// amounts.</summary>
+		[Fact]
+		public void AccountReportRunsTheBalanceByDueDate()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CCCCMOV WHERE CMEmpCod = 653");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CCCCMOV (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovNro, CCMovTip, CCMovDC, CCMovDtaVc, CCMovVlr, CCMovObs, CCMovFlag) VALUES " +
+					"(653, 1, 7, 1, 0, '0', 'C', '2026-11-10', 50, 'DEPOSITO', ''), (653, 1, 7, 2, 0, '0', 'D', '2026-11-05', 300, 'PAGAMENTO', ''), (653, 1, 7, 3, 0, '0', 'C', '2026-11-20', 10, 'TARIFA', '')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)653, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)7, "CONTA MOVIMENTO", 1000m, "SUPERVISOR" };
+				Db.Call(context, "fldcc", "rrcc01c", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.True(texts.IndexOf("700,00") >= 0 && texts.IndexOf("700,00") < texts.IndexOf("750,00") && texts.IndexOf("750,00") < texts.IndexOf("760,00"));
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>Closing a month whose statement date lies before the month's end carries the closing balance (opening plus
 		/// credits less debits) into the next month's opening balance.</summary>
 		[Fact]
