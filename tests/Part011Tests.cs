@@ -454,6 +454,26 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>The function form of the selected entry report (rrcf01e) prints the entry of the index it is given.</summary>
+		[Fact]
+		public void SelectedEntryReportFunctionPrintsTheIndexGiven()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CFFUQ WHERE CMEmpCod = 654"); Db.Run("DELETE FROM CFFun WHERE CMEmpCod = 654"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CFFun (CMEmpCod, CFFunCod, CFFunDes, CFFunFan) VALUES (654, 12, 'JOSE DA SILVA', 'ZE')");
+				Db.Run("INSERT INTO CFFUQ (CMEmpCod, CFFunCod, CFFuQDta, CFFuQSeq, CFFuQIdx, CFFuQObs) VALUES (654, 12, '2026-11-10', 1, 'A01', 'PEDIDO A'), (654, 12, '2026-11-11', 2, 'B02', 'PEDIDO B')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)654, (short)1, 12, "B02" };
+				Assert.Equal("B02", Call(Db.Open(context, "fldcc", "rrcf01e"), "executeUdp", args));
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("PEDIDO B", texts);
+				Assert.DoesNotContain("PEDIDO A", texts);
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>Closing a month whose statement date lies before the month's end carries the closing balance (opening plus
 		/// credits less debits) into the next month's opening balance.</summary>
 		[Fact]

@@ -83,12 +83,12 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The return value is AV36CFFuQIdx after the run. This overload takes no fourth parameter
-      /// and instead reads the aP3_CFFuQIdx field.
+      /// The return value is AV36CFFuQIdx after the run, for the index given.
       /// </summary>
       public string executeUdp( ref short aP0_Ec ,
                                 ref short aP1_FilCod ,
-                                ref int aP2_CFFunCod )
+                                ref int aP2_CFFunCod ,
+                                ref string aP3_CFFuQIdx )
       {
          this.AV17Ec = aP0_Ec;
          this.AV18FilCod = aP1_FilCod;

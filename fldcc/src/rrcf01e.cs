@@ -89,12 +89,12 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Variant that returns the index as its value. It has no index parameter, so line 83 reads
-		/// the aP3_CFFuQIdx field instead, and the result depends on that field's current content.
+		/// Variant that returns the index as its value, after printing the entry of the index given.
 		/// </summary>
 		public string executeUdp( ref short aP0_Ec ,
 								  ref short aP1_FilCod ,
-								  ref int aP2_CFFunCod )
+								  ref int aP2_CFFunCod ,
+								  ref string aP3_CFFuQIdx )
 		{
 			this.AV17Ec = aP0_Ec;
 			this.AV18FilCod = aP1_FilCod;
