@@ -459,13 +459,9 @@ namespace GeneXus.Programs {
 				pr_default.readNext(8);
 			}
 			pr_default.close(8);
-			// Unlike the other sections, this check ignores the print flag. It forces
-			// AV34ImpCarCre to "S" and prints the total whenever the card total is not zero, even
-			// if the detail lines were suppressed. That change to the flag stays in effect after
-			// this routine returns.
-			if ( AV30TotCCr != Convert.ToDecimal( 0 ) )
+			// Like the other sections, this footer prints only when card printing is on.
+			if ( ( AV30TotCCr != Convert.ToDecimal( 0 ) ) && ( StringUtil.StrCmp(AV34ImpCarCre, "S") == 0 ) )
 			{
-				AV34ImpCarCre = "S";
 				/* Eject for page overflow. */
 				H2SZ0( false, 34) ;
 				getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
