@@ -394,5 +394,25 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		// Fractioned products, revenue codes, tax status and a submitted price update of 012.
+		/// <summary>pce01f1's single-parameter form saves the fractioned product with an empty user stamp, not a NULL one.</summary>
+		[Fact]
+		public void FractionedProductsSavedByTheSingleParameterFormGetAnEmptyUserStamp()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1213"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 1213"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (1213)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEPro1Cus) VALUES (1213, 5, 'ARROZ 5KG', 20, 10)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProBasCo, CEProBasCu, CEProBasVd, CEProPre1T, CEPro1Cus) VALUES (1213, 6, 'ARROZ 1KG', 5, 20, 20, 1, 1)");
+				object p = Db.Open(Db.Connect(), "fldcepro", "pce01f1");
+				object[] args = { (short)1213 };
+				GeneXus.Metadata.ClassLoader.Execute(p, "executeUdp", args);
+				Assert.Equal("4.00 ", Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CEProPre1T AS DECIMAL(10,2)), ' ', CEProCUsu) FROM CEPro WHERE CMEmpCod = 1213 AND CEProCod = 6")));
+			}
+			finally { clean(); }
+		}
 	}
 }

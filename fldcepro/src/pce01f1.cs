@@ -126,9 +126,7 @@ namespace GeneXus.Programs
 		public string executeUdp( ref short aP0_CMEmpCod )
 		{
 			this.A25CMEmpCod = aP0_CMEmpCod;
-			// aP1_CMUsuNom here is the class field, not a parameter, so the user name comes from
-			// whatever that field holds when this runs.
-			this.AV15CMUsuNom = aP1_CMUsuNom;
+			this.AV15CMUsuNom = "";
 			initialize();
 			executePrivate();
 			aP0_CMEmpCod=this.A25CMEmpCod;
