@@ -414,5 +414,14 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pce02be4 gives table 4310's code 112 to an NCM of position 2207.10.</summary>
+		[Fact]
+		public void Position220710OfTable4310GetsRevenueCode112()
+		{
+			object[] args = { 22071000, (short)4310, (short)0 };
+			Db.Call(Db.Connect(), "fldcepro", "pce02be4", args);
+			Assert.Equal((short)112, args[2]);
+		}
 	}
 }

@@ -380,7 +380,6 @@ namespace GeneXus.Programs {
          if ( ( StringUtil.StrCmp(AV19SubPos2, "2207.10") == 0 ) || ( StringUtil.StrCmp(AV16Item, "2207.20.1") == 0 ) || ( StringUtil.StrCmp(AV17SubItem, "2208.90.00") == 0 ) )
          {
             AV11NatRec = 112;
-            AV11NatRec = 113;
          }
          /* Natureza 201 */
          if ( ( ( ( ( StringUtil.StrCmp(AV15Posicao, "30.01") == 0 ) || ( StringUtil.StrCmp(AV15Posicao, "30.03") == 0 ) || ( StringUtil.StrCmp(AV15Posicao, "30.04") == 0 ) ) || ( StringUtil.StrCmp(AV16Item, "3002.10.1") == 0 ) || ( StringUtil.StrCmp(AV16Item, "3002.10.2") == 0 ) || ( StringUtil.StrCmp(AV16Item, "3002.10.3") == 0 ) || ( StringUtil.StrCmp(AV16Item, "3002.20.1") == 0 ) || ( StringUtil.StrCmp(AV16Item, "3002.20.2") == 0 ) || ( StringUtil.StrCmp(AV16Item, "3006.30.1") == 0 ) || ( StringUtil.StrCmp(AV16Item, "3006.30.2") == 0 ) || ( StringUtil.StrCmp(AV17SubItem, "3002.90.20") == 0 ) || ( StringUtil.StrCmp(AV17SubItem, "3002.90.92") == 0 ) || ( StringUtil.StrCmp(AV17SubItem, "3002.90.99") == 0 ) || ( StringUtil.StrCmp(AV17SubItem, "3005.10.10") == 0 ) || ( StringUtil.StrCmp(AV17SubItem, "3006.60.00") == 0 ) ) && ( StringUtil.StrCmp(AV17SubItem, "3003.90.56") != 0 ) && ( StringUtil.StrCmp(AV17SubItem, "3004.90.46") != 0 ) ) )
