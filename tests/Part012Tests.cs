@@ -423,5 +423,15 @@ namespace Belnovo.Tests
 			Db.Call(Db.Connect(), "fldcepro", "pce02be4", args);
 			Assert.Equal((short)112, args[2]);
 		}
+
+		/// <summary>pce02m2's single-parameter form maps the situation letter "F" to status "10", returned and written back.</summary>
+		[Fact]
+		public void TaxStatusSingleParameterFormMapsTheSituationLetter()
+		{
+			object p = Db.Open(Db.Connect(), "fldcepro", "pce02m2");
+			object[] args = { "F" };
+			Assert.Equal("10", GeneXus.Metadata.ClassLoader.Execute(p, "executeUdp", args));
+			Assert.Equal("10", args[0]);
+		}
 	}
 }

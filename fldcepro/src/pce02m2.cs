@@ -72,20 +72,18 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Only the code is passed in; the tax status comes back as the return value and also
-		/// through the code parameter.
+		/// Only the situation letter is passed in, through the code parameter; the tax status comes
+		/// back as the return value and also through that parameter.
 		/// </summary>
 		public String executeUdp( ref String aP0_CEProCST )
 		{
 			this.AV8CEProCST = aP0_CEProCST;
-			// Copies the unset field, so the input situation letter is always empty here and the
-			// result is always "00".
-			this.AV9CEProSitTri = aP1_CEProSitTri;
+			this.AV9CEProSitTri = aP0_CEProCST;
 			initialize();
 			executePrivate();
 			aP0_CEProCST=this.AV8CEProCST;
 			aP1_CEProSitTri=this.AV9CEProSitTri;
-			return AV9CEProSitTri ;
+			return AV8CEProCST ;
 		}
 
 		/// <summary>
