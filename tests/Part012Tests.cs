@@ -433,5 +433,29 @@ namespace Belnovo.Tests
 			Assert.Equal("10", GeneXus.Metadata.ClassLoader.Execute(p, "executeUdp", args));
 			Assert.Equal("10", args[0]);
 		}
+
+		/// <summary>pce01g2 run in the background while the database refuses the connection logs the failure and leaves the
+		/// program running.</summary>
+		[Fact]
+		public void SubmittedPriceUpdateThatFailsIsLoggedAndTheProgramGoesOn()
+		{
+			IGxContext context = Db.Connect();
+			var connection = ((GeneXus.Data.ADO.GxDataStore)context.GetDataStore("Default")).Connection;
+			string password = connection.UserPassword;
+			var log = new System.IO.StringWriter();
+			var error = Console.Error;
+			Console.SetError(System.IO.TextWriter.Synchronized(log));
+			try
+			{
+				object p = Db.Open(context, "fldcepro", "pce01g2");
+				connection.UserPassword = "refused";
+				object[] args = { (short)1213, 1L, 10m, 0m, 0m, 0m };
+				GeneXus.Metadata.ClassLoader.Execute(p, "executeSubmit", args);
+				for (int i = 0; i < 300 && !log.ToString().Contains("SIL3000"); i++) System.Threading.Thread.Sleep(100);
+				System.Threading.Thread.Sleep(500);
+				Assert.Contains("SIL3000", log.ToString());
+			}
+			finally { connection.UserPassword = password; Console.SetError(error); }
+		}
 	}
 }

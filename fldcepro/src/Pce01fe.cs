@@ -158,9 +158,7 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The exception is logged and then rethrown, so it still reaches the thread pool.
 				GXUtil.SaveToEventLog("SIL3000", e);
-				throw;
 			}
 		}
 

@@ -158,9 +158,7 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception o )
 			{
-				// The exception is logged and rethrown, so it still ends the pool thread.
 				GXUtil.SaveToEventLog("SIL3000", o);
-				throw ;
 			}
 		}
 

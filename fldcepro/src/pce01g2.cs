@@ -148,8 +148,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs the failure to the event log before rethrowing, because an exception on a pool
-		/// thread is otherwise lost to the caller.
+		/// Logs the failure to the event log, because an exception on a pool thread is otherwise
+		/// lost to the caller and would end the process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo)
 		{
@@ -160,7 +160,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("SIL3000", e);
-				throw ;
 			}
 		}
 

@@ -125,8 +125,8 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( object stateInfo )
       {
-         // Errors on the worker thread are written to the event log before they are rethrown,
-         // since no caller is waiting to catch them.
+         // Errors on the worker thread are written to the event log, since no caller is waiting
+         // to catch them.
          try
          {
             pce02be4 executeWrapped = (pce02be4)stateInfo;
@@ -135,7 +135,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("SIL3000", e);
-            throw;
          }
       }
 

@@ -105,7 +105,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs to the event log before rethrowing; the rethrow resets the stack trace.
+		/// Logs to the event log; an exception left on a pool thread would end the process.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -116,7 +116,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("SIL3000", e) ;
-				throw e ;
 			}
 		}
 
