@@ -180,16 +180,6 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				// The price table is emptied as soon as a file is chosen, before the operator
-				// confirms; cancelling afterwards still leaves CEAbc empty once the commit below
-				// runs.
-				context.Gx_ope = "Delete";
-				context.Gx_etb = "CEAbc";
-				/* Using cursor P01TC2 */
-				pr_default.execute(0);
-				pr_default.close(0);
-				dsDefault.SmartCacheProvider.SetUpdated("CEAbc") ;
-				/* End optimized DELETE. */
 				GX_I = 1;
 				// All 20 message slots are cleared so text from an earlier dialog cannot leak into
 				// this one.
@@ -216,6 +206,14 @@ namespace GeneXus.Programs
 				// Any answer other than "S", including a blank one, is treated as cancellation.
 				if ( StringUtil.StrCmp(StringUtil.Trim( AV17Mensagens[19]), "S") == 0 )
 				{
+					// The price table is emptied only once the operator confirms the import.
+					context.Gx_ope = "Delete";
+					context.Gx_etb = "CEAbc";
+					/* Using cursor P01TC2 */
+					pr_default.execute(0);
+					pr_default.close(0);
+					dsDefault.SmartCacheProvider.SetUpdated("CEAbc") ;
+					/* End optimized DELETE. */
 					AV15Excel.Open(AV13Arquivo);
 					AV16Linha = 1;
 					// The loop stops at row 9999 at the latest, or earlier when column 1 of the
@@ -387,8 +385,8 @@ namespace GeneXus.Programs
 					if ( args.Length == 8 )
 						AV60Pgmname = (string)args[7];
 				}
-				// A single commit covers the delete, all row inserts and the CEPAP insert, whether
-				// the import ran or was cancelled.
+				// A single commit covers the delete, all row inserts and the CEPAP insert of a
+				// confirmed import.
 				context.CommitDataStores( "PCE01FE");
 				cleanup();
 			}
