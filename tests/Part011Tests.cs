@@ -753,5 +753,32 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The northern summary cash report (rrcx01i) lists a receipt of a client with a bureau code under the
+		/// movement's own client, with that client's bureau code and amount.</summary>
+		[Fact]
+		public void NorthernCashReportListsTheMovementsClientReceipt()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM ControleRetaguardaMov WHERE CMEmpCod = 7216");
+				Db.Run("DELETE FROM ControleRetaguardaMov2 WHERE CMEmpCod = 7216");
+				Db.Run("DELETE FROM Clientes WHERE CliCod = 721600001");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO ControleRetaguardaMov (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Seq, CRMovDupV) VALUES (7216, 1, '2026-11-10', 1, 1, 0)");
+				Db.Run("INSERT INTO ControleRetaguardaMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMov2Seq, CRMov2CodC, CRMov5CheO) VALUES (7216, 1, '2026-11-10', 1, 721600001, 2)");
+				Db.Run("INSERT INTO Clientes (CliCod, CRCliSpc, CRMov5Flag, CRMov5DtaM, CRMov5DtaP, CRMov5VlrT) VALUES (721600001, 'SPC', 'F', '2026-11-10', '2026-11-10', 345.67)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)7216, (short)1, "EMPRESA", new DateTime(2026, 11, 10), (short)2, (short)0, "SUPERVISOR" };
+				Db.Call(context, "fldcc", "rrcx01i", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("345,67", texts);
+				Assert.Contains("SPC", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
