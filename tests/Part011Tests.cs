@@ -780,5 +780,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The bank account screen (telmevo02d) opened from the menu, with no account given, keeps the safe's
+		/// buttons (F11, F12) hidden in a branch that has a safe account.</summary>
+		[Fact]
+		public void BankScreenHidesTheSafeButtonsOutsideTheSafeAccount()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CCBco", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 7218"); };
+			cleanup();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (7218)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli, CMFilBcoCo) VALUES (7218, 1, 0, 9)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoUsuRe) VALUES (7218, 1, 7, 'CONTA MOVIMENTO', 'SUPERVISOR'), (7218, 1, 9, 'COFRE', 'SUPERVISOR')");
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcc", "telmevo02d");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)7218, (short)1, "EMPRESA", (short)0, "SUPERVISOR" });
+				Assert.Equal(0, Call(Db.Field(panel, "bttBtf11"), "getGXVisible"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }

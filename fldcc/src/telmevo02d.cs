@@ -373,6 +373,8 @@ namespace GeneXus.Programs {
          {
             A26CMFilCod = W000A3_A26CMFilCod[0];
             A25CMEmpCod = W000A3_A25CMEmpCod[0];
+            A392CMFilBcoCo = W000A3_A392CMFilBcoCo[0];
+            AV45CMFilBcoCof = A392CMFilBcoCo;
             break;
          }
          pr_default.close(1);
@@ -1231,6 +1233,7 @@ namespace GeneXus.Programs {
          }
          W000A3_A26CMFilCod = new short[1] ;
          W000A3_A25CMEmpCod = new short[1] ;
+         W000A3_A392CMFilBcoCo = new short[1] ;
          AV25Achou = "";
          W000A4_A26CMFilCod = new short[1] ;
          W000A4_A340CCBcoCod = new short[1] ;
@@ -1269,7 +1272,7 @@ namespace GeneXus.Programs {
                W000A2_A8547CCBcoUsuRe, W000A2_A340CCBcoCod, W000A2_A26CMFilCod, W000A2_A25CMEmpCod, W000A2_A328CCBcoDes
                }
                , new Object[] {
-               W000A3_A26CMFilCod, W000A3_A25CMEmpCod
+               W000A3_A26CMFilCod, W000A3_A25CMEmpCod, W000A3_A392CMFilBcoCo
                }
                , new Object[] {
                W000A4_A26CMFilCod, W000A4_A340CCBcoCod, W000A4_A25CMEmpCod, W000A4_A329CCBcoEmpDt, W000A4_A334CCBcoDtaCo
@@ -1306,6 +1309,7 @@ namespace GeneXus.Programs {
       private short A340CCBcoCod ;
       private short A26CMFilCod ;
       private short A25CMEmpCod ;
+      private short A392CMFilBcoCo ;
       /// <summary>
       /// Compared with the preset bank code to decide whether F11 and F12 are shown.
       /// </summary>
@@ -1365,6 +1369,7 @@ namespace GeneXus.Programs {
       private string[] W000A2_A328CCBcoDes ;
       private short[] W000A3_A26CMFilCod ;
       private short[] W000A3_A25CMEmpCod ;
+      private short[] W000A3_A392CMFilBcoCo ;
       private short[] W000A4_A26CMFilCod ;
       private short[] W000A4_A340CCBcoCod ;
       private short[] W000A4_A25CMEmpCod ;
