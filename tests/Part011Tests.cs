@@ -801,5 +801,53 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>The statement import (telmevo02i1) refuses to reverse a settled movement paid in a month the account has
+		/// closed: the message is shown and the movement stays settled.</summary>
+		[Fact]
+		public void StatementImportRefusesToReverseInAClosedMonth()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CCMov", "CCBco", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 7219");
+				Db.Run("DELETE FROM CCRBB WHERE CCRBBNroDo = 721900001");
+			};
+			cleanup();
+			var shown = new System.Collections.Generic.List<string>();
+			int rows = -1;
+			var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				shown.Add(p.GetType().Name);
+				if (p.GetType().Name == "wcm08h1h") shown.Add(((string)Db.Field(p, "AV17Mensagem2")).Trim());
+				if (p.GetType().Name == "wcm08h6") p.GetType().GetField("AV18SimNaoAux", flags).SetValue(p, "S");
+				if (p.GetType().Name != "telmevo02i1") return;
+				Type(p, "cmbavCcbcocod", 7L);
+				Type(p, "chkavMosbai", "S");
+				p.GXRefresh();
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(p, "subGridelement1");
+				rows = grid.getItemCount();
+				var view = (System.Windows.Forms.DataGridView)typeof(com.genexus.ui.GXSubfileBase).GetProperty("View", flags).GetValue(grid);
+				foreach (System.Windows.Forms.DataGridViewCell cell in view.Rows[0].Cells)
+					if (cell.Visible) { view.CurrentCell = cell; break; }
+				p.actionEventDispatch(Db.Field(p, "bttBtf4"));
+			};
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (7219)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli) VALUES (7219, 1, 0)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoUsuRe, CCBcoEmpDt, CCBcoDtaCo) VALUES (7219, 1, 7, 'CONTA MOVIMENTO', 'SUPERVISOR', '2026-11-30', '2026-11-01')");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovNro, CCMovDC, CCMovFlag, CCMovDtaPg, CCMovDtaVc, CCMovDtaLa, CCMovVlr) VALUES (7219, 1, 7, 1, 721900001, 'C', '*', '2026-11-10', '2026-11-10', '2026-11-10', 100)");
+				Db.Run("INSERT INTO CCRBB (CCRBBD_C, CCRBBDta, CCRBBNroDo, CCRBBVlr, CCRBBDes) VALUES ('C', '2026-11-10', 721900001, 100, 'DEPOSITO')");
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcc", "telmevo02i1");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)7219, (short)1, "EMPRESA", (short)1, "SUPERVISOR" });
+				Assert.Equal(1, rows);
+				Assert.Contains("Mes do Pagamento ja Fechado !!!", shown);
+				Assert.Equal("*", Convert.ToString(Db.Scalar("SELECT CCMovFlag FROM CCMov WHERE CMEmpCod = 7219")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.PanelSink = null; cleanup(); }
+		}
 	}
 }

@@ -599,6 +599,10 @@ namespace GeneXus.Programs {
             n369CCTmvCod = W000I5_n369CCTmvCod[0];
             A373CCMovFlag = W000I5_A373CCMovFlag[0];
             A374CCMovObs = W000I5_A374CCMovObs[0];
+            A329CCBcoEmpDt = W000I5_A329CCBcoEmpDt[0];
+            A334CCBcoDtaCo = W000I5_A334CCBcoDtaCo[0];
+            AV18DatVal = A329CCBcoEmpDt;
+            AV19DatExt = A334CCBcoDtaCo;
             if ( StringUtil.StrCmp(A375CCMovDC, "D") == 0 )
             {
                AV50CCRBBVlr = (decimal)(A407CCRBBVlr*-1);
@@ -648,6 +652,10 @@ namespace GeneXus.Programs {
                A369CCTmvCod = W000I6_A369CCTmvCod[0];
                n369CCTmvCod = W000I6_n369CCTmvCod[0];
                A374CCMovObs = W000I6_A374CCMovObs[0];
+               A329CCBcoEmpDt = W000I6_A329CCBcoEmpDt[0];
+               A334CCBcoDtaCo = W000I6_A334CCBcoDtaCo[0];
+               AV18DatVal = A329CCBcoEmpDt;
+               AV19DatExt = A334CCBcoDtaCo;
                // Here the value is negated only for debit movements that are not yet settled.
                // Settled movements are compared with the statement value unchanged.
                if ( ( StringUtil.StrCmp(A373CCMovFlag, "*") != 0 ) && ( StringUtil.StrCmp(A375CCMovDC, "D") == 0 ) )
@@ -1729,11 +1737,15 @@ namespace GeneXus.Programs {
          W000I5_n369CCTmvCod = new bool[] {false} ;
          W000I5_A373CCMovFlag = new string[] {""} ;
          W000I5_A374CCMovObs = new string[] {""} ;
+         W000I5_A329CCBcoEmpDt = new DateTime[] {DateTime.MinValue} ;
+         W000I5_A334CCBcoDtaCo = new DateTime[] {DateTime.MinValue} ;
          A372CCMovDtaPg = DateTime.MinValue;
          A375CCMovDC = "";
          A367CCMovDtaVc = DateTime.MinValue;
          A373CCMovFlag = "";
          A374CCMovObs = "";
+         A329CCBcoEmpDt = DateTime.MinValue;
+         A334CCBcoDtaCo = DateTime.MinValue;
          AV48DtaNul = DateTime.MinValue;
          W000I6_A368CCMovNro = new long[1] ;
          W000I6_A372CCMovDtaPg = new DateTime[] {DateTime.MinValue} ;
@@ -1748,6 +1760,8 @@ namespace GeneXus.Programs {
          W000I6_A369CCTmvCod = new long[1] ;
          W000I6_n369CCTmvCod = new bool[] {false} ;
          W000I6_A374CCMovObs = new string[] {""} ;
+         W000I6_A329CCBcoEmpDt = new DateTime[] {DateTime.MinValue} ;
+         W000I6_A334CCBcoDtaCo = new DateTime[] {DateTime.MinValue} ;
          AV47CRRBBDtaIm = DateTime.MinValue;
          AV51MosBai = "";
          AV32Flag = "";
@@ -1805,11 +1819,11 @@ namespace GeneXus.Programs {
                }
                , new Object[] {
                W000I5_A368CCMovNro, W000I5_A372CCMovDtaPg, W000I5_A375CCMovDC, W000I5_A340CCBcoCod, W000I5_A26CMFilCod, W000I5_A25CMEmpCod, W000I5_A376CCMovVlr, W000I5_A393CCMovSeqLc, W000I5_A367CCMovDtaVc, W000I5_A369CCTmvCod,
-               W000I5_n369CCTmvCod, W000I5_A373CCMovFlag, W000I5_A374CCMovObs
+               W000I5_n369CCTmvCod, W000I5_A373CCMovFlag, W000I5_A374CCMovObs, W000I5_A329CCBcoEmpDt, W000I5_A334CCBcoDtaCo
                }
                , new Object[] {
                W000I6_A368CCMovNro, W000I6_A372CCMovDtaPg, W000I6_A340CCBcoCod, W000I6_A26CMFilCod, W000I6_A25CMEmpCod, W000I6_A375CCMovDC, W000I6_A373CCMovFlag, W000I6_A376CCMovVlr, W000I6_A393CCMovSeqLc, W000I6_A367CCMovDtaVc,
-               W000I6_A369CCTmvCod, W000I6_n369CCTmvCod, W000I6_A374CCMovObs
+               W000I6_A369CCTmvCod, W000I6_n369CCTmvCod, W000I6_A374CCMovObs, W000I6_A329CCBcoEmpDt, W000I6_A334CCBcoDtaCo
                }
                , new Object[] {
                W000I7_A369CCTmvCod, W000I7_A26CMFilCod, W000I7_A25CMEmpCod, W000I7_A397CCTmvDebCr, W000I7_A396CCTmvDes
@@ -1919,6 +1933,8 @@ namespace GeneXus.Programs {
       private DateTime AV40CCMovDtaVc ;
       private DateTime A372CCMovDtaPg ;
       private DateTime A367CCMovDtaVc ;
+      private DateTime A329CCBcoEmpDt ;
+      private DateTime A334CCBcoDtaCo ;
       private DateTime AV48DtaNul ;
       private DateTime AV47CRRBBDtaIm ;
       private DateTime AV64Data_Extrato ;
@@ -1987,6 +2003,8 @@ namespace GeneXus.Programs {
       private bool[] W000I5_n369CCTmvCod ;
       private string[] W000I5_A373CCMovFlag ;
       private string[] W000I5_A374CCMovObs ;
+      private DateTime[] W000I5_A329CCBcoEmpDt ;
+      private DateTime[] W000I5_A334CCBcoDtaCo ;
       private long[] W000I6_A368CCMovNro ;
       private DateTime[] W000I6_A372CCMovDtaPg ;
       private short[] W000I6_A340CCBcoCod ;
@@ -2000,6 +2018,8 @@ namespace GeneXus.Programs {
       private long[] W000I6_A369CCTmvCod ;
       private bool[] W000I6_n369CCTmvCod ;
       private string[] W000I6_A374CCMovObs ;
+      private DateTime[] W000I6_A329CCBcoEmpDt ;
+      private DateTime[] W000I6_A334CCBcoDtaCo ;
       private long[] W000I7_A369CCTmvCod ;
       private bool[] W000I7_n369CCTmvCod ;
       private short[] W000I7_A26CMFilCod ;

@@ -77,8 +77,8 @@ namespace GeneXus.Programs {
 					new CursorDef("W000I2", @"SELECT [CCRBBD_C], [CCRBBDta], [CCRBBNroDo], [CCRBBVlr], [CCRBBAux1], [CCRBBAux2], [CCRBBAux3], [CCRBBDtaIm], [CCRBBDes] FROM [CCRBB] WITH (NOLOCK)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W000I3", @"SELECT [CCBcoUsuRe], [CCBcoCod], [CMFilCod], [CMEmpCod], [CCBcoDes] FROM [CCBco] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [CCBcoUsuRe] = @AV23UsuNom ORDER BY [CMEmpCod], [CMFilCod], [CCBcoCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W000I4", @"SELECT [CCBxMCod], [CCBcoCod], [CMFilCod], [CMEmpCod], [CCBxMTmvCo] FROM [CCBxM] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [CCBcoCod] = @AV17CcBcoCod and [CCBxMCod] = @A409CCRBBAux1 ORDER BY [CMEmpCod], [CMFilCod], [CCBcoCod], [CCBxMCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W000I5", @"SELECT [CCMovNro], [CCMovDtaPg], [CCMovDC], [CCBcoCod], [CMFilCod], [CMEmpCod], [CCMovVlr], [CCMovSeqLc], [CCMovDtaVc], [CCTmvCod], [CCMovFlag], [CCMovObs] FROM [CCMov] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [CCBcoCod] = @AV17CcBcoCod and [CCMovNro] = @A413CCRBBNroDo and [CCMovDtaPg] = @A412CCRBBDta and [CCMovDC] = @A414CCRBBD_C ORDER BY [CMEmpCod], [CMFilCod], [CCBcoCod], [CCMovSeqLc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W000I6", @"SELECT [CCMovNro], [CCMovDtaPg], [CCBcoCod], [CMFilCod], [CMEmpCod], [CCMovDC], [CCMovFlag], [CCMovVlr], [CCMovSeqLc], [CCMovDtaVc], [CCTmvCod], [CCMovObs] FROM [CCMov] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [CCBcoCod] = @AV17CcBcoCod and [CCMovNro] = @A413CCRBBNroDo and [CCMovDtaPg] = @AV48DtaNul ORDER BY [CMEmpCod], [CMFilCod], [CCBcoCod], [CCMovSeqLc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W000I5", @"SELECT T1.[CCMovNro], T1.[CCMovDtaPg], T1.[CCMovDC], T1.[CCBcoCod], T1.[CMFilCod], T1.[CMEmpCod], T1.[CCMovVlr], T1.[CCMovSeqLc], T1.[CCMovDtaVc], T1.[CCTmvCod], T1.[CCMovFlag], T1.[CCMovObs], T2.[CCBcoEmpDt], T2.[CCBcoDtaCo] FROM ([CCMov] T1 WITH (NOLOCK) LEFT JOIN [CCBco] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CCBcoCod] = T1.[CCBcoCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMFilCod] = @AV16FilCod and T1.[CCBcoCod] = @AV17CcBcoCod and T1.[CCMovNro] = @A413CCRBBNroDo and T1.[CCMovDtaPg] = @A412CCRBBDta and T1.[CCMovDC] = @A414CCRBBD_C ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CCBcoCod], T1.[CCMovSeqLc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W000I6", @"SELECT T1.[CCMovNro], T1.[CCMovDtaPg], T1.[CCBcoCod], T1.[CMFilCod], T1.[CMEmpCod], T1.[CCMovDC], T1.[CCMovFlag], T1.[CCMovVlr], T1.[CCMovSeqLc], T1.[CCMovDtaVc], T1.[CCTmvCod], T1.[CCMovObs], T2.[CCBcoEmpDt], T2.[CCBcoDtaCo] FROM ([CCMov] T1 WITH (NOLOCK) LEFT JOIN [CCBco] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CCBcoCod] = T1.[CCBcoCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMFilCod] = @AV16FilCod and T1.[CCBcoCod] = @AV17CcBcoCod and T1.[CCMovNro] = @A413CCRBBNroDo and T1.[CCMovDtaPg] = @AV48DtaNul ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CCBcoCod], T1.[CCMovSeqLc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W000I7", @"SELECT [CCTmvCod], [CMFilCod], [CMEmpCod], [CCTmvDebCr], [CCTmvDes] FROM [CCTmv] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [CCTmvCod] = @AV46CCTmvCod ORDER BY [CMEmpCod], [CMFilCod], [CCTmvCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W000I8", @"SELECT [CMEmpCod], [CMFilCod], [CCTmvCod], [CCTmvDes] FROM [CCTmv] WITH (NOLOCK) ORDER BY [CCTmvDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I8,100, GxCacheFrequency.OFF ,true,false )
 				};
@@ -130,6 +130,8 @@ namespace GeneXus.Programs {
 					((bool[]) buf[10])[0] = rslt.wasNull(10);
 					((string[]) buf[11])[0] = rslt.getVarchar(11, 4);
 					((string[]) buf[12])[0] = rslt.getVarchar(12, 600);
+					((DateTime[]) buf[13])[0] = rslt.getGXDateTime(13);
+					((DateTime[]) buf[14])[0] = rslt.getGXDateTime(14);
 					return;
 				case 4 :
 					((long[]) buf[0])[0] = rslt.getLong(1);
@@ -145,6 +147,8 @@ namespace GeneXus.Programs {
 					((long[]) buf[10])[0] = rslt.getLong(11);
 					((bool[]) buf[11])[0] = rslt.wasNull(11);
 					((string[]) buf[12])[0] = rslt.getVarchar(12, 600);
+					((DateTime[]) buf[13])[0] = rslt.getGXDateTime(13);
+					((DateTime[]) buf[14])[0] = rslt.getGXDateTime(14);
 					return;
 				case 5 :
 					((long[]) buf[0])[0] = rslt.getLong(1);
