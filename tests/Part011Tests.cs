@@ -849,5 +849,25 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.PanelSink = null; cleanup(); }
 		}
+
+		/// <summary>The row menu of the movement lists (telmevo08) hands back "O" for Consulta, the code on which its
+		/// callers open the movement's detail, and keeps "C" for the paid instalments.</summary>
+		[Fact]
+		public void RowMenuGivesConsultaItsOwnCode()
+		{
+			IGxContext context = Db.Connect();
+			Func<string, string> pick = caption =>
+			{
+				object menu = Db.Open(context, "fldcc", "telmevo08");
+				GeneXus.Metadata.ClassLoader.Execute(menu, "execute", new object[] { "" });
+				object radio = ((com.genexus.ui.GUIObject)Db.Field(menu, "radavOperacao")).getGXComponent();
+				var buttons = (System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, System.Windows.Forms.RadioButton>>)Db.Field(radio, "buttons");
+				buttons.First(b => b.Value.Text == caption).Value.Checked = true;
+				menu.GetType().GetMethod("E13V0L2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, null);
+				return (string)Db.Field(menu, "AV15TipOpr");
+			};
+			Assert.Equal("O", pick("Consulta"));
+			Assert.Equal("C", pick("Parcelas Pagas do Contas a Pagar"));
+		}
 	}
 }

@@ -412,14 +412,13 @@ namespace GeneXus.Programs {
          GXPanel1.setPixelsPerInch(96, 96);
          GXPanel1.refreshFrame();
          rct6 = UIFactory.getGXRectangle( GXPanel1, 1, 47, 32, 414, 431, System.Int32.MaxValue, UIFactory.getColor(8), 2);
-         // Button values are the codes returned to the caller. "C" is used by both Consulta and
-         // the paid-installments option, so the caller cannot tell those two apart.
+         // Button values are the codes returned to the caller.
          radavOperacao = new GUIObjectString( (GXComponent) UIFactory.getGXRadioButton("Opções", 10, rct6, GXPanel1, 47, 32, 414, 431), GXPanel1, 47, 32, 414, 431, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 0, 14), true, "AV16Operacao");
          ((IGXRadioButton)((GUIObject)radavOperacao).getGXComponent()).addButton((Object)"X", "Retornar");
          ((IGXRadioButton)((GUIObject)radavOperacao).getGXComponent()).addButton((Object)"A", "Alteração");
          ((IGXRadioButton)((GUIObject)radavOperacao).getGXComponent()).addButton((Object)"D", "Exclusão");
          ((IGXRadioButton)((GUIObject)radavOperacao).getGXComponent()).addButton((Object)"B", "Baixa");
-         ((IGXRadioButton)((GUIObject)radavOperacao).getGXComponent()).addButton((Object)"C", "Consulta");
+         ((IGXRadioButton)((GUIObject)radavOperacao).getGXComponent()).addButton((Object)"O", "Consulta");
          ((IGXRadioButton)((GUIObject)radavOperacao).getGXComponent()).addButton((Object)"R", "Relatório");
          ((IGXRadioButton)((GUIObject)radavOperacao).getGXComponent()).addButton((Object)"C", "Parcelas Pagas do Contas a Pagar");
          ((IGXRadioButton)((GUIObject)radavOperacao).getGXComponent()).addButton((Object)"T", "Parcelas Pagas do Contas a Pagar (Todos)");
