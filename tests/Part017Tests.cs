@@ -539,6 +539,28 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>The terminal's Scanntech integrator password is checked against the one the program's settings give
+		/// (client.exe.config): mode "S" is refused for the marketplace library alone, not for the password.</summary>
+		[Fact]
+		public void TerminalSettingsTakeTheIntegratorPasswordOfTheSettings()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 918");
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				object trn = Open(Db.Connect(), "ttcm15a", ("A2217CMPm1NroMi", (short)918), ("AV12CMFilCRTipCarRec", (short)0), ("AV9UsuNom", "SUPERVISOR"),
+					("A8951CMPM1ScUsu", "integrador_prod@vendor.example"), ("A8952CMPM1ScSen", GeneXus.Configuration.Config.GetValueOf("Scanntech-Prod-Password")),
+					("A8950CMPM1ScIdE", 1L), ("A8949CMPM1ScPth", "C:\\SCANNTECH"));
+				Type(trn, "cmbCMPM1ScUsa", "S");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("marketplace.dll"));
+				Assert.DoesNotContain(messages, m => m.Contains("Senha não é válida"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 		/// <summary>A branch's pharmacist fields (ttcm12f, CMFil) as 018's uwcm00a opens them: the technician's CPF is read and a
 		/// changed one is saved without touching the branch's other columns.</summary>
 		[Fact]

@@ -30,7 +30,11 @@ namespace Belnovo.Tests
 			string install = "C:\\BELNOVO\\", version = install + "VERSAO\\", model = "MARIADB";
 			Directory.CreateDirectory(LocalPath.Map(version));
 			File.WriteAllText(LocalPath.Map(install) + "VERSAO.TXT", "VERSAO ANTIGA");
-			var server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p 2121 -u updateuser -P \"<FTP_PASSWORD>\" -d \"" + served + "\"") { UseShellExecute = false });
+			// the server's account as the program's settings give it, here a changed one
+			File.WriteAllText("update-test.config", File.ReadAllText("client.exe.config").Replace("\"updateuser\"", "\"atualizador\"")
+				.Replace("\"Update-FTP-Password\" value=\"&lt;FTP_PASSWORD&gt;\"", "\"Update-FTP-Password\" value=\"senha-nova\""));
+			GeneXus.Configuration.Config.ConfigFileName = "update-test.config";
+			var server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p 2121 -u atualizador -P senha-nova -d \"" + served + "\"") { UseShellExecute = false });
 			try
 			{
 				for (int i = 0; i < 50 && !Listening(2121); i++) System.Threading.Thread.Sleep(100);
@@ -38,7 +42,7 @@ namespace Belnovo.Tests
 				DataStoreUtil.LoadDataStores(context);
 				ClassLoader.Execute("watualiza", "GeneXus.Atualiza.evlavo04p5", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", new object[] { install, version, model });
 			}
-			finally { server.Kill(); }
+			finally { server.Kill(); GeneXus.Configuration.Config.ConfigFileName = null; }
 			Assert.Equal("VERSAO 2026.12.13\r\n", File.ReadAllText(LocalPath.Map(install + "VERSAO.TXT")));
 			Assert.False(File.Exists(LocalPath.Map(version + "BAIXAR-VERSAO.FTP")));
 		}

@@ -205,8 +205,8 @@ namespace GeneXus.Programs {
          }
          AV17Comandos[0] = "prompt";
          AV17Comandos[1] = "open ftp.vendor.example";
-         AV17Comandos[2] = "downloaduser";
-         AV17Comandos[3] = "<FTP_PASSWORD>";
+         AV17Comandos[2] = GeneXus.Configuration.Config.GetValueOf("Download-FTP-User");
+         AV17Comandos[3] = GeneXus.Configuration.Config.GetValueOf("Download-FTP-Password");
          AV17Comandos[4] = "cd /www/downloads/";
          AV39Qtd = 5;
          if ( ( StringUtil.StrCmp(AV29Opc, "B") == 0 ) || ( StringUtil.StrCmp(AV29Opc, "T") == 0 ) )

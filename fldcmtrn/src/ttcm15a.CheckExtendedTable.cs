@@ -118,7 +118,7 @@ namespace GeneXus.Programs {
 				AnyError = 1;
 				setNextFocus(cmbCMPM1ScUsa);
 			}
-			if ( StringUtil.StrCmp(A8902CMPM1ScUsa, "S") == 0 && ( ( StringUtil.StrCmp(A8951CMPM1ScUsu, "integrador_prod@vendor.example") == 0 ) && ( StringUtil.StrCmp(A8952CMPM1ScSen, "<PROD_PASSWORD>") != 0 ) || ( StringUtil.StrCmp(A8951CMPM1ScUsu, "integrador_test@vendor.example") == 0 ) && ( StringUtil.StrCmp(A8952CMPM1ScSen, "<TEST_PASSWORD>") != 0 ) ) )
+			if ( StringUtil.StrCmp(A8902CMPM1ScUsa, "S") == 0 && ( ( StringUtil.StrCmp(A8951CMPM1ScUsu, "integrador_prod@vendor.example") == 0 ) && ( StringUtil.StrCmp(A8952CMPM1ScSen, GeneXus.Configuration.Config.GetValueOf("Scanntech-Prod-Password")) != 0 ) || ( StringUtil.StrCmp(A8951CMPM1ScUsu, "integrador_test@vendor.example") == 0 ) && ( StringUtil.StrCmp(A8952CMPM1ScSen, GeneXus.Configuration.Config.GetValueOf("Scanntech-Test-Password")) != 0 ) ) )
 			{
 				pushError("Scanntech - Senha não é válida para este usuário !");
 				AnyError = 1;

@@ -724,14 +724,14 @@ namespace GeneXus.Programs {
          }
          if ( StringUtil.StrCmp(A8902CMPM1ScUsa, "S") == 0 )
          {
-            if ( ( StringUtil.StrCmp(A8951CMPM1ScUsu, "integrador_prod@vendor.example") == 0 ) && ( StringUtil.StrCmp(A8952CMPM1ScSen, "<SCANNTECH_PROD_PASSWORD>") != 0 ) )
+            if ( ( StringUtil.StrCmp(A8951CMPM1ScUsu, "integrador_prod@vendor.example") == 0 ) && ( StringUtil.StrCmp(A8952CMPM1ScSen, GeneXus.Configuration.Config.GetValueOf("Scanntech-Prod-Password")) != 0 ) )
             {
                GXutil.msg( me(), "Scanntech - Senha não é válida para este usuário !");
                AnyError = 1;
                setNextFocus( cmbCMPM1ScUsa);
                setFocusNext();
             }
-            if ( ( StringUtil.StrCmp(A8951CMPM1ScUsu, "integrador_test@vendor.example") == 0 ) && ( StringUtil.StrCmp(A8952CMPM1ScSen, "<SCANNTECH_TEST_PASSWORD>") != 0 ) )
+            if ( ( StringUtil.StrCmp(A8951CMPM1ScUsu, "integrador_test@vendor.example") == 0 ) && ( StringUtil.StrCmp(A8952CMPM1ScSen, GeneXus.Configuration.Config.GetValueOf("Scanntech-Test-Password")) != 0 ) )
             {
                GXutil.msg( me(), "Scanntech - Senha não é válida para este usuário !");
                AnyError = 1;

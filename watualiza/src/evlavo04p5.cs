@@ -189,8 +189,8 @@ namespace GeneXus.Atualiza
          }
          AV14Comandos[ 0] = "prompt";
          AV14Comandos[ 1] = "open ftp.updates.example";
-         AV14Comandos[ 2] = "updateuser";
-         AV14Comandos[ 3] = "<FTP_PASSWORD>";
+         AV14Comandos[ 2] = GeneXus.Configuration.Config.GetValueOf("Update-FTP-User");
+         AV14Comandos[ 3] = GeneXus.Configuration.Config.GetValueOf("Update-FTP-Password");
          AV14Comandos[ 4] = "cd /www/downloads/";
          AV28Qtd = 5;
          if ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( AV15DBModel)), "MARIADB") == 0 )
