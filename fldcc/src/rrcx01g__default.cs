@@ -518,6 +518,9 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(4, (short)parms[3]);
 					stmt.SetParameter(5, (short)parms[4]);
 					return;
+				default :
+					base.setParameters(cursor, stmt, parms);
+					return;
 			}
 		}
 	}

@@ -520,6 +520,9 @@ namespace GeneXus.Programs {
 				case 14 :
 					stmt.SetParameter(1, (short)parms[0]);
 					return;
+				default :
+					base.setParameters(cursor, stmt, parms);
+					return;
 			}
 		}
 	}
