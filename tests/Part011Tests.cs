@@ -869,5 +869,27 @@ namespace Belnovo.Tests
 			Assert.Equal("O", pick("Consulta"));
 			Assert.Equal("C", pick("Parcelas Pagas do Contas a Pagar"));
 		}
+
+		// The receipt-format cash closing reports (rrcx01g, rrcx01j): their cursors' values, card sales and cancelled sales.
+		/// <summary>The receipt cash closing report (rrcx01g) of one checkout lists and totals the sales cancelled that day
+		/// at that checkout only, also when the V1 code given is above the checkout's number.</summary>
+		[Fact]
+		public void ReceiptCashClosingListsOnlyTheCheckoutsCancelledSales()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 7220");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovTip, CRMov2Tip, CRMov2Sit, CRMov2HorM, CRMov2CheO, CRMov2Flag, CRMov2VlrO) VALUES " +
+					"(7220, 1, '2026-11-10', 1, '1', '1', 4, '2026-11-10', 2, 'C', 40), (7220, 1, '2026-11-10', 2, '1', '1', 4, '2026-11-10', 3, 'C', 777)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)7220, (short)1, new DateTime(2026, 11, 10), (short)2, "N", "N", "N", "N", "N", "N", "N", "S", "N", "N", "N", "N", "N", (short)5, "SUPERVISOR", "" };
+				Db.Call(context, "fldcc", "rrcx01g", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("40,00", texts);
+				Assert.DoesNotContain(texts, t => t.Contains("777"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
