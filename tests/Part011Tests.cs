@@ -891,5 +891,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>With card printing off, the receipt cash closing report (rrcx01g) prints neither a day's card sales nor
+		/// their total, and hands the option back as it was given.</summary>
+		[Fact]
+		public void ReceiptCashClosingLeavesTheCardTotalOutWhenCardPrintingIsOff()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 7221");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovTip, CRMov2Tip, CRMov2Sit, CRMov2HorM, CRMov2CheO, CRMov2Flag, CRMov2VlrO) VALUES (7221, 1, '2026-11-10', 1, '1', '1', 5, '2026-11-10', 2, 'X', 44)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)7221, (short)1, new DateTime(2026, 11, 10), (short)2, "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", (short)0, "SUPERVISOR", "" };
+				Db.Call(context, "fldcc", "rrcx01g", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.DoesNotContain("TOTAL CARTAO CREDITO", texts);
+				Assert.DoesNotContain("44,00", texts);
+				Assert.Equal("N", args[4]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
