@@ -912,5 +912,25 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>With card printing on, the cash closing report with card and pix apart (rrcx01j) lists a day's card sale
+		/// (situation 5) and its total.</summary>
+		[Fact]
+		public void CardAndPixCashClosingListsTheDaysCardSales()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 7222");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovTip, CRMov2Tip, CRMov2Sit, CRMov2HorM, CRMov2CheO, CRMov2Flag, CRMov2VlrO, CRMov2DesC) VALUES (7222, 1, '2026-11-10', 1, '1', '1', 5, '2026-11-10', 2, 'X', 44, 'CLIENTE CARTAO')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)7222, (short)1, new DateTime(2026, 11, 10), (short)2, "S", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", (short)0, "SUPERVISOR", "" };
+				Db.Call(context, "fldcc", "rrcx01j", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("CLIENTE CARTAO", texts);
+				Assert.Contains("TOTAL CARTAO CREDITO", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
