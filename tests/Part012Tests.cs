@@ -457,5 +457,21 @@ namespace Belnovo.Tests
 			}
 			finally { connection.UserPassword = password; Console.SetError(error); }
 		}
+
+		// Calling forms that hand back their last value (executeUdp) take that value from the caller, as execute does.
+		/// <summary>pce25f's returning form clears the stock of the branch it is given and leaves the company's other branch.</summary>
+		[Fact]
+		public void ReturningFormClearsTheStockOfTheBranchItIsGiven()
+		{
+			Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 551");
+			try
+			{
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFEstM, CEProFEst_) VALUES (551, 101, 0, 5, 6), (551, 101, 2, 7, 8)");
+				object[] args = { (short)551, (short)2 };
+				Assert.Equal((short)2, GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce25f"), "executeUdp", args));
+				Assert.Equal("5 6 0 0", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CAST(CEProFEstM AS SIGNED), ' ', CAST(CEProFEst_ AS SIGNED) ORDER BY CEProFilCo SEPARATOR ' ') FROM CEProF WHERE CMEmpCod = 551")));
+			}
+			finally { Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 551"); }
+		}
 	}
 }

@@ -71,7 +71,8 @@ namespace GeneXus.Programs {
 			aP1_CEProFilCod=this.AV11CEProFilCod;
 		}
 
-		public short executeUdp( ref short aP0_CMEmpCod )
+		public short executeUdp( ref short aP0_CMEmpCod ,
+								 ref short aP1_CEProFilCod )
 		{
 			this.A25CMEmpCod = aP0_CMEmpCod;
 			this.AV11CEProFilCod = aP1_CEProFilCod;
@@ -79,8 +80,6 @@ namespace GeneXus.Programs {
 			executePrivate();
 			aP0_CMEmpCod=this.A25CMEmpCod;
 			aP1_CEProFilCod=this.AV11CEProFilCod;
-			// AV11CEProFilCod is set from the unassigned field aP1_CEProFilCod, so the branch
-			// passed to the query is the field's default value.
 			return AV11CEProFilCod ;
 		}
 
