@@ -473,5 +473,14 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 551"); }
 		}
+
+		/// <summary>pce297's returning form prints the third label with the third price it is given.</summary>
+		[Fact]
+		public void ReturningFormPrintsTheThirdLabelsPrice()
+		{
+			object[] args = { "ANEL", "BRINCO", "COLAR", 1L, 2L, 3L, "10,00", "20,00", "30,00" };
+			Assert.Equal("30,00", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce297"), "executeUdp", args));
+			Assert.Contains(System.Linq.Enumerable.SelectMany(GeneXus.Printer.GxReportPrinter.Last.Pages, p => p.Texts), t => t.StartsWith("121100000100640R$: 30,00"));
+		}
 	}
 }

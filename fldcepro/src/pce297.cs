@@ -131,7 +131,8 @@ namespace GeneXus.Programs
                                 ref long aP4_CEProCod2 ,
                                 ref long aP5_CEProCod3 ,
                                 ref string aP6_CEProPre1Tab1 ,
-                                ref string aP7_CEProPre1Tab2 )
+                                ref string aP7_CEProPre1Tab2 ,
+                                ref string aP8_CEProPre1Tab3 )
       {
          AV19CEProDes1 = aP0_CEProDes1;
          AV20CEProDes2 = aP1_CEProDes2;
