@@ -482,5 +482,14 @@ namespace Belnovo.Tests
 			Assert.Equal("30,00", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce297"), "executeUdp", args));
 			Assert.Contains(System.Linq.Enumerable.SelectMany(GeneXus.Printer.GxReportPrinter.Last.Pages, p => p.Texts), t => t.StartsWith("121100000100640R$: 30,00"));
 		}
+
+		/// <summary>pce29j's returning form sends the printer the heat it is given (18, within 10 to 20).</summary>
+		[Fact]
+		public void ReturningFormSendsTheHeatItIsGiven()
+		{
+			object[] args = { (short)0, "LOJA", "ANEL", "10,00", (short)0, 0m, 7891000100103L, "", "", "", "", (short)0, 0m, 0L, "", "", "18" };
+			Assert.Equal("18", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce29j"), "executeUdp", args));
+			Assert.Contains(System.Linq.Enumerable.SelectMany(GeneXus.Printer.GxReportPrinter.Last.Pages, p => p.Texts), t => t.StartsWith("H18"));
+		}
 	}
 }

@@ -139,7 +139,8 @@ public class pce29j : GXWinProcedure
                              ref decimal aP12_VlrPar2 ,
                              ref long aP13_CEProCodBar2 ,
                              ref string aP14_CEProCor2 ,
-                             ref string aP15_CEProNro2 )
+                             ref string aP15_CEProNro2 ,
+                             ref string aP16_CMFilIntEtq )
    {
       this.AV29CMFilCEModEtq = aP0_CMFilCEModEtq;
       this.AV35CMFilSisIde = aP1_CMFilSisIde;
