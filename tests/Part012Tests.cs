@@ -491,5 +491,20 @@ namespace Belnovo.Tests
 			Assert.Equal("18", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce29j"), "executeUdp", args));
 			Assert.Contains(System.Linq.Enumerable.SelectMany(GeneXus.Printer.GxReportPrinter.Last.Pages, p => p.Texts), t => t.StartsWith("H18"));
 		}
+
+		/// <summary>pce66a's returning form stores the quantity it is given on the group entry and hands it back.</summary>
+		[Fact]
+		public void ReturningFormStoresTheGroupEntrysQuantity()
+		{
+			Db.Run("DELETE FROM CEGR2 WHERE CMEmpCod = 552");
+			try
+			{
+				Db.Run("INSERT INTO CEGR2 (CMEmpCod, CEGr1Cod, CEGr2Nro, CEGr2Qtd) VALUES (552, 'G1', '38', 3)");
+				object[] args = { (short)552, "G1", "38", (short)7 };
+				Assert.Equal((short)7, GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce66a"), "executeUdp", args));
+				Assert.Equal(7L, Convert.ToInt64(Db.Scalar("SELECT CEGr2Qtd FROM CEGR2 WHERE CMEmpCod = 552")));
+			}
+			finally { Db.Run("DELETE FROM CEGR2 WHERE CMEmpCod = 552"); }
+		}
 	}
 }

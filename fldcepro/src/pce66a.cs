@@ -81,12 +81,12 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The new quantity is read from the aP3_CEGr2Qtd field, and no code here sets that field
-		/// before the update.
+		/// Same as execute, and it also returns the quantity.
 		/// </summary>
 		public short executeUdp( ref short aP0_CMEmpCod ,
 		                         ref string aP1_CEGr1Cod ,
-		                         ref string aP2_CEGr2Nro )
+		                         ref string aP2_CEGr2Nro ,
+		                         ref short aP3_CEGr2Qtd )
 		{
 			this.A25CMEmpCod = aP0_CMEmpCod;
 			this.A927CEGr1Cod = aP1_CEGr1Cod;
