@@ -506,5 +506,20 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CEGR2 WHERE CMEmpCod = 552"); }
 		}
+
+		/// <summary>pce66b's returning form stores the user it is given on the new count record and hands the name back.</summary>
+		[Fact]
+		public void ReturningFormStampsTheNewCountWithTheUserItIsGiven()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CEPCN WHERE CMEmpCod = 553"); Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 553"); };
+			clean();
+			try
+			{
+				object[] args = { (short)553, (short)1, 123456789L, "AZUL", "38", 4, 0L, 0L, DateTime.Today, "MARIA" };
+				Assert.Equal("MARIA", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce66b"), "executeUdp", args));
+				Assert.Equal("MARIA 4", Convert.ToString(Db.Scalar("SELECT CONCAT(CEPCNUsu, ' ', CEPCNQtdAt) FROM CEPCN WHERE CMEmpCod = 553")));
+			}
+			finally { clean(); }
+		}
 	}
 }

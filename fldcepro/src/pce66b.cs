@@ -111,7 +111,8 @@ namespace GeneXus.Programs {
                                 ref int aP5_CEPCNQtdAtu ,
                                 ref long aP6_Nro_Nota ,
                                 ref long aP7_CEPCNCodBar ,
-                                ref DateTime aP8_CEPCNIdx )
+                                ref DateTime aP8_CEPCNIdx ,
+                                ref string aP9_UsuNom )
       {
          this.AV9CMEmpCod = aP0_CMEmpCod;
          this.AV11CEProFilCod = aP1_CEProFilCod;
