@@ -521,5 +521,21 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pce02sc's returning form writes the timestamp it is given into the invoice and returns it.</summary>
+		[Fact]
+		public void InvoiceTimestampReturningFormStoresTheGivenTimestamp()
+		{
+			Db.Run("DELETE FROM CENFC WHERE CMEmpCod = 511");
+			try
+			{
+				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq) VALUES (511, 1, 7)");
+				var stamp = new DateTime(2026, 3, 4, 10, 20, 30);
+				object[] args = { (short)511, (short)1, 7L, stamp };
+				Assert.Equal(stamp, GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce02sc"), "executeUdp", args));
+				Assert.Equal(stamp, Convert.ToDateTime(Db.Scalar("SELECT CENFCTSTId FROM CENFC WHERE CMEmpCod = 511")));
+			}
+			finally { Db.Run("DELETE FROM CENFC WHERE CMEmpCod = 511"); }
+		}
 	}
 }

@@ -83,13 +83,12 @@ namespace GeneXus.Programs {
 
 		public DateTime executeUdp( ref short aP0_CMEmpCod ,
 									ref short aP1_CMFilCod ,
-									ref long aP2_CENFCSeq )
+									ref long aP2_CENFCSeq ,
+									ref DateTime aP3_CENFCTSTIdx )
 		{
 			this.AV8CMEmpCod = aP0_CMEmpCod;
 			this.AV9CMFilCod = aP1_CMFilCod;
 			this.AV16CENFCSeq = aP2_CENFCSeq;
-			// aP3_CENFCTSTIdx here is the instance field, not a caller argument, so the timestamp
-			// written comes from the field's default or from an earlier call on this instance.
 			this.AV15CENFCTSTIdx = aP3_CENFCTSTIdx;
 			initialize();
 			executePrivate();
