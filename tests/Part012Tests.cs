@@ -537,5 +537,22 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CENFC WHERE CMEmpCod = 511"); }
 		}
+
+		/// <summary>pce02sj's returning form deletes the correction letter it is given, with its header when it is the last.</summary>
+		[Fact]
+		public void CorrectionLetterReturningFormDeletesTheGivenLetter()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CENFO2 WHERE CMEmpCod = 512"); Db.Run("DELETE FROM CENFO1 WHERE CMEmpCod = 512"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CENFO1 (CMEmpCod, CMFilCod, CENFCSeq, CENFO1TST) VALUES (512, 1, 7, '2026-03-04 10:20:30')");
+				Db.Run("INSERT INTO CENFO2 (CMEmpCod, CMFilCod, CENFCSeq, CENFO1TST, CENFO2COD) VALUES (512, 1, 7, '2026-03-04 10:20:30', 2)");
+				object[] args = { (short)512, (short)1, 7L, new DateTime(2026, 3, 4, 10, 20, 30), (short)2 };
+				Assert.Equal((short)2, GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce02sj"), "executeUdp", args));
+				Assert.Equal("0 0", Db.Scalar("SELECT COUNT(*) FROM CENFO1 WHERE CMEmpCod = 512") + " " + Db.Scalar("SELECT COUNT(*) FROM CENFO2 WHERE CMEmpCod = 512"));
+			}
+			finally { clean(); }
+		}
 	}
 }

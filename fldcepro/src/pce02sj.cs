@@ -84,13 +84,13 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Same run as execute, with the detail code returned as the result instead of a fifth
-      /// reference parameter.
+      /// Same run as execute, with the detail code also returned as the result.
       /// </summary>
       public short executeUdp( ref short aP0_CMEmpCod ,
                                ref short aP1_CMFilCod ,
                                ref long aP2_CENFCSeq ,
-                               ref DateTime aP3_CENFO1TST )
+                               ref DateTime aP3_CENFO1TST ,
+                               ref short aP4_CENFO2COD )
       {
          this.A25CMEmpCod = aP0_CMEmpCod;
          this.A26CMFilCod = aP1_CMFilCod;
