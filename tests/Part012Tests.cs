@@ -554,5 +554,22 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pce02sj, as ttcr20e's 'Excluir' runs it, deletes one of two correction letters and keeps their header and the other.</summary>
+		[Fact]
+		public void DeletingOneOfTwoCorrectionLettersKeepsTheHeader()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CENFO2 WHERE CMEmpCod = 513"); Db.Run("DELETE FROM CENFO1 WHERE CMEmpCod = 513"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CENFO1 (CMEmpCod, CMFilCod, CENFCSeq, CENFO1TST) VALUES (513, 1, 7, '2026-03-04 10:20:30')");
+				Db.Run("INSERT INTO CENFO2 (CMEmpCod, CMFilCod, CENFCSeq, CENFO1TST, CENFO2COD) VALUES (513, 1, 7, '2026-03-04 10:20:30', 1), (513, 1, 7, '2026-03-04 10:20:30', 2)");
+				object[] args = { (short)513, (short)1, 7L, new DateTime(2026, 3, 4, 10, 20, 30), (short)1 };
+				Db.Call(Db.Connect(), "fldcepro", "pce02sj", args);
+				Assert.Equal("1 2", Db.Scalar("SELECT COUNT(*) FROM CENFO1 WHERE CMEmpCod = 513") + " " + Db.Scalar("SELECT GROUP_CONCAT(CENFO2COD) FROM CENFO2 WHERE CMEmpCod = 513"));
+			}
+			finally { clean(); }
+		}
 	}
 }

@@ -159,7 +159,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CENFO2";
          /* Using cursor P02IM2 */
-         pr_default.execute(0, new Object[] {A25CMEmpCod, A26CMFilCod, A4134CENFCSeq, A4225CENFO1TST, A4226CENFO2COD});
+         pr_default.execute(0, new Object[] {A25CMEmpCod, A26CMFilCod, A4134CENFCSeq, A4225CENFO1TST});
          // The count cursor returns a single row, so only element zero of the buffer is read.
          cV9Cnt = P02IM2_AV9Cnt[0];
          pr_default.close(0);
@@ -366,8 +366,7 @@ namespace GeneXus.Programs {
           new Object[] {"@CMEmpCod",SqlDbType.SmallInt,3,0} ,
           new Object[] {"@CMFilCod",SqlDbType.SmallInt,3,0} ,
           new Object[] {"@CENFCSeq",SqlDbType.Decimal,10,0} ,
-          new Object[] {"@CENFO1TST",SqlDbType.DateTime,10,8} ,
-          new Object[] {"@CENFO2COD",SqlDbType.SmallInt,2,0}
+          new Object[] {"@CENFO1TST",SqlDbType.DateTime,10,8}
           };
           Object[] prmP02IM3;
           prmP02IM3 = new Object[] {
@@ -402,7 +401,7 @@ namespace GeneXus.Programs {
           // The count reads without locks, while the header read takes an update lock so the
           // header row stays locked until the commit.
           def= new CursorDef[] {
-              new CursorDef("P02IM2", "SELECT COUNT(*) FROM [CENFO2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CENFCSeq] = @CENFCSeq and [CENFO1TST] = @CENFO1TST and [CENFO2COD] = @CENFO2COD ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IM2,1, 0 ,true,false )
+              new CursorDef("P02IM2", "SELECT COUNT(*) FROM [CENFO2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CENFCSeq] = @CENFCSeq and [CENFO1TST] = @CENFO1TST ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IM2,1, 0 ,true,false )
              ,new CursorDef("P02IM3", "DELETE FROM [CENFO2]  WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CENFCSeq] = @CENFCSeq and [CENFO1TST] = @CENFO1TST and [CENFO2COD] = @CENFO2COD", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02IM3)
              ,new CursorDef("P02IM4", "SELECT [CMEmpCod], [CMFilCod], [CENFCSeq], [CENFO1TST], [CENFO1Prg] FROM [CENFO1] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CENFCSeq] = @CENFCSeq and [CENFO1TST] = @CENFO1TST ORDER BY [CMEmpCod], [CMFilCod], [CENFCSeq], [CENFO1TST] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IM4,1, 0 ,true,true )
              ,new CursorDef("P02IM5", "DELETE FROM [CENFO2]  WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CENFCSeq] = @CENFCSeq and [CENFO1TST] = @CENFO1TST and [CENFO2COD] = @CENFO2COD", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02IM5)
@@ -435,7 +434,7 @@ namespace GeneXus.Programs {
 
     /// <summary>
     /// Parameter order matches the placeholders in each statement: company, branch, sequence,
-    /// timestamp, then the detail code for the detail-table statements.
+    /// timestamp, then the detail code for the statements on one detail row.
     /// </summary>
     public void setParameters( int cursor ,
                                IFieldSetter stmt ,
@@ -448,7 +447,6 @@ namespace GeneXus.Programs {
                 stmt.SetParameter(2, (short)parms[1]);
                 stmt.SetParameter(3, (long)parms[2]);
                 stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                stmt.SetParameter(5, (short)parms[4]);
                 return;
                 case 1 :
                 stmt.SetParameter(1, (short)parms[0]);
