@@ -571,5 +571,23 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pce05m's returning form deletes the lot it is given and takes its quantity off the branch stock.</summary>
+		[Fact]
+		public void LotReturningFormDeletesTheGivenLot()
+		{
+			Action clean = () => { foreach (var t in new[] { "CEPrL", "CEProF", "CEPro", "CECdx1", "CECdx2", "CMFIA", "CMPrF", "CMPrg" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 514"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (514, 1, 'OLEO 20W50')");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (514, 1, 1, 10)");
+				Db.Run("INSERT INTO CEPrL (CMEmpCod, CEProCod, CEProFilCo, CEPrLLot, CEPrLQtd) VALUES (514, 1, 1, 'L1', 3), (514, 1, 1, 'L2', 4)");
+				object[] args = { (short)514, (short)1, 1L, "L1" };
+				GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce05m"), "executeUdp", args);
+				Assert.Equal("L2 7", Db.Scalar("SELECT GROUP_CONCAT(TRIM(CEPrLLot)) FROM CEPrL WHERE CMEmpCod = 514") + " " + Convert.ToInt32(Db.Scalar("SELECT CEProFQtdA FROM CEProF WHERE CMEmpCod = 514")));
+			}
+			finally { clean(); }
+		}
 	}
 }

@@ -89,7 +89,8 @@ namespace GeneXus.Programs
 
       public String executeUdp( ref short aP0_Ec ,
                                 ref short aP1_FilCod ,
-                                ref long aP2_CEProCod )
+                                ref long aP2_CEProCod ,
+                                ref String aP3_CEPrLLot )
       {
          this.AV13Ec = aP0_Ec;
          this.AV14FilCod = aP1_FilCod;
