@@ -589,5 +589,22 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pce12j's returning form runs the operation it is given: "T" copies the purchase's item into the transfer.</summary>
+		[Fact]
+		public void TransferReturningFormCopiesThePurchaseItems()
+		{
+			Action clean = () => { foreach (var t in new[] { "CETRS3", "CPMov4", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 515"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEPro1Cus) VALUES (515, 9, 'ARROZ 5KG', 21.9, 15)");
+				Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProQ) VALUES (515, 1, '2026-03-04', 5, 1, 9, 6)");
+				object[] args = { (short)515, (short)1, (short)0, new DateTime(2026, 3, 4), 5, 3, new DateTime(2026, 3, 5), (short)2, (short)0, (short)0, 0, "T" };
+				Assert.Equal("T", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce12j"), "executeUdp", args));
+				Assert.Equal("9 6", Convert.ToString(Db.Scalar("SELECT CONCAT(CEProCod, ' ', CAST(CETrs3Qtd AS SIGNED)) FROM CETRS3 WHERE CMEmpCod = 515 AND CETrs2FilO = 1 AND CETrs2FilD = 2 AND CETrs2Seq = 3")));
+			}
+			finally { clean(); }
+		}
 	}
 }

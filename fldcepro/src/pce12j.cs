@@ -114,7 +114,8 @@ namespace GeneXus.Programs {
 		                          ref short aP7_CETrs2FilD ,
 		                          ref short aP8_CETrs2FilOrg ,
 		                          ref short aP9_CETrs2FilDes ,
-		                          ref int aP10_CETrs2Seq )
+		                          ref int aP10_CETrs2Seq ,
+		                          ref string aP11_Operacao )
 		{
 			this.AV8CMEmpCod = aP0_CMEmpCod;
 			this.AV9CMFilcod = aP1_CMFilcod;
