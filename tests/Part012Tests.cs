@@ -606,5 +606,20 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pce15c1's returning form saves the note it is given on the product.</summary>
+		[Fact]
+		public void ProductNoteReturningFormSavesTheGivenNote()
+		{
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 516");
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProObs) VALUES (516, 3, 'FEIJAO', 'ANTIGA')");
+				object[] args = { (short)516, 3L, "VALIDADE CURTA" };
+				Assert.Equal("VALIDADE CURTA", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcepro", "pce15c1"), "executeUdp", args));
+				Assert.Equal("VALIDADE CURTA", Convert.ToString(Db.Scalar("SELECT TRIM(CEProObs) FROM CEPro WHERE CMEmpCod = 516 AND CEProCod = 3")));
+			}
+			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 516"); }
+		}
 	}
 }

@@ -73,11 +73,11 @@ public class pce15c1 : GeneXus.Windows.GXWinProcedure
 	}
 
 	/// <summary>
-	/// The note is read from the aP2_CEProObs field, which this method never sets, so the value
-	/// written is whatever that field holds.
+	/// Same as execute, with the note also returned as the result.
 	/// </summary>
 	public string executeUdp( ref short aP0_CMEmpCod ,
-								 ref long aP1_CEProCod )
+								 ref long aP1_CEProCod ,
+								 ref string aP2_CEProObs )
 	{
 		this.A25CMEmpCod = aP0_CMEmpCod;
 		this.A424CEProCod = aP1_CEProCod;
