@@ -621,5 +621,23 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 516"); }
 		}
+
+		/// <summary>pce12l1 "R" looks up a product of the file by company and product code and updates the one it finds.</summary>
+		[Fact]
+		public void ImportedProductUpdatesTheCompanysRecord()
+		{
+			string file = GeneXus.Utils.LocalPath.Map("C:\\TEMP\\CEPRO533.XML");
+			System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
+			System.IO.File.WriteAllText(file, "<CEPROS><CEPRO><CMEmpCod>533</CMEmpCod><CEProCod>7</CEProCod><CEProDes>ARROZ 5KG</CEProDes></CEPRO></CEPROS>");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 533");
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (533, 7, 'ARROZ')");
+				object[] args = { (short)533, (short)1, new[] { "R", "C:\\TEMP\\CEPRO533.XML", "N", "N", "0", "0", "", "", "" }, "TESTE" };
+				Db.Call(Db.Connect(), "fldcepro", "pce12l1", args);
+				Assert.Equal("ARROZ 5KG", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CEProDes) FROM CEPro WHERE CMEmpCod = 533")));
+			}
+			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 533"); System.IO.File.Delete(file); }
+		}
 	}
 }

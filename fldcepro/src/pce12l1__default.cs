@@ -1250,15 +1250,15 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
 					return;
 				case 1 :
 					stmt.SetParameter(1, (string)parms[0]);
 					return;
 				case 2 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
 					return;
 				case 3 :
 					stmt.SetParameter(1, (string)parms[0]);
@@ -1695,9 +1695,9 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(152, (decimal)parms[160]);
 					return;
 				case 5 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
 					return;
 				case 6 :
 					stmt.SetParameter(1, (decimal)parms[0]);
@@ -1770,9 +1770,9 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(26, (decimal)parms[26]);
 					return;
 				case 8 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
 					return;
 				case 9 :
 					stmt.SetParameter(1, (long)parms[0]);
@@ -1803,9 +1803,9 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(5, (string)parms[5]);
 					return;
 				case 11 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
 					stmt.SetParameter(4, (string)parms[3]);
 					stmt.SetParameter(5, (string)parms[4]);
 					return;
@@ -1856,11 +1856,11 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(14, (int)parms[14]);
 					return;
 				case 14 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (long)parms[4]);
 					return;
 				case 15 :
 					stmt.SetParameter(1, (string)parms[0]);
