@@ -639,5 +639,23 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 533"); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>pce12l1 "R" adds a product of the file that the company lacks with its unit (CEProUndEmb), as an update
+		/// stores it.</summary>
+		[Fact]
+		public void ImportedNewProductKeepsItsUnit()
+		{
+			string file = GeneXus.Utils.LocalPath.Map("C:\\TEMP\\CEPRO531.XML");
+			System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
+			System.IO.File.WriteAllText(file, "<CEPROS><CEPRO><CMEmpCod>531</CMEmpCod><CEProCod>7</CEProCod><CEProDes>ARROZ</CEProDes><CEProUndEmb>CX</CEProUndEmb></CEPRO></CEPROS>");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 531");
+			try
+			{
+				object[] args = { (short)531, (short)1, new[] { "R", "C:\\TEMP\\CEPRO531.XML", "N", "N", "0", "0", "", "", "" }, "TESTE" };
+				Db.Call(Db.Connect(), "fldcepro", "pce12l1", args);
+				Assert.Equal("CX", Convert.ToString(Db.Scalar("SELECT CEProUnd FROM CEPro WHERE CMEmpCod = 531 AND CEProCod = 7")));
+			}
+			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 531"); System.IO.File.Delete(file); }
+		}
 	}
 }
