@@ -657,5 +657,27 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 531"); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>pce16d "I" writes the branch's stock row for a product of the company and none for a code the company
+		/// has no product under.</summary>
+		[Fact]
+		public void StockInsertWritesRowsOnlyForAnExistingProduct()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 532"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 532"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (532, 1, 'ARROZ')");
+				Func<long, string> run = product =>
+				{
+					object[] args = { (short)532, (short)1, product, 0m, 0m, 5m, 0m, "I", "N" };
+					Db.Call(Db.Connect(), "fldcepro", "pce16d", args);
+					return Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(DISTINCT CEProCod) FROM CEProF WHERE CMEmpCod = 532"));
+				};
+				Assert.Equal("1", run(1));
+				Assert.Equal("1", run(77));
+			}
+			finally { clean(); }
+		}
 	}
 }

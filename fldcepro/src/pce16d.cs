@@ -165,33 +165,22 @@ namespace GeneXus.Programs {
 		{
 			ErrorHandler.SetRoutine(S111);
 			/* Using cursor P004T2 */
-			if (StringUtil.StrCmp(AV8TipOpr, "I") == 0)
+			AV19Ok = "N";
+			context.Gx_ope = "Fetch";
+			context.Gx_etb = "CEPro";
+			pr_default.execute(0, new Object[] {AV17CMEmpCod, AV18CEProCod});
+			// Only the first row matters; the loop breaks after one fetch, so duplicates under
+			// the same company and product are ignored.
+			while ( (pr_default.getStatus(0) != 101) )
 			{
-				// "I" is treated as found without reading CEPro, so the insert path below never
-				// waits on the product lookup.
+				A424CEProCod = P004T2_A424CEProCod[0];
+				A25CMEmpCod = P004T2_A25CMEmpCod[0];
+				A514CEProDes = P004T2_A514CEProDes[0];
 				AV19Ok = "S";
+				break;
 			}
-			else
-			{
-				AV19Ok = "N";
-				context.Gx_ope = "Fetch";
-				context.Gx_etb = "CEPro";
-				pr_default.execute(0, new Object[] {AV17CMEmpCod, AV18CEProCod});
-				// Only the first row matters; the loop breaks after one fetch, so duplicates under
-				// the same company and product are ignored.
-				while ( (pr_default.getStatus(0) != 101) )
-				{
-					A424CEProCod = P004T2_A424CEProCod[0];
-					A25CMEmpCod = P004T2_A25CMEmpCod[0];
-					A514CEProDes = P004T2_A514CEProDes[0];
-					AV19Ok = "S";
-					break;
-				}
-				pr_default.close(0);
-			}
-			// Product code must be positive. For "I" the CEPro check is skipped, so an insert
-			// still runs when the product row is absent; other operations need the product to
-			// exist.
+			pr_default.close(0);
+			// Product code must be positive and the product must exist for every operation.
 			if ( ( AV18CEProCod > 0 ) && ( StringUtil.StrCmp(AV19Ok, "S") == 0 ) )
 			{
 				AV23GXLvl18 = 0;
