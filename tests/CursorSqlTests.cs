@@ -80,7 +80,6 @@ namespace Belnovo.Tests
 			["pcr08gp3__default.P00KT4"] = "a table (fldcrmov4) and column (CRMov4Pro#) no other cursor knows",
 			["pcr08gs__default.P00L82"] = "the generator's placeholder {{Using cursor not resolved for statement}}",
 			["pcr08gs__default.P00L85"] = "the generator's placeholder {{Using cursor not resolved for statement}}",
-			["pce31b__default.P006L2"] = "one closing parenthesis too many",
 			["pcr29o1__default.P02O73"] = "an INSERT with fewer values than columns",
 			["rrcr12o1__default.P02BH3"] = "a derived table with no alias",
 			["rrcr12o1__default.P02BH6"] = "SQL Server's nested join form (JOIN ... JOIN ... ON ... ON), which MariaDB lacks",
