@@ -332,5 +332,18 @@ namespace Belnovo.Tests
 			Assert.Contains("12", texts);
 			Db.Run("DELETE FROM cetm2 WHERE CMEmpCod = 1253");
 		}
+
+		/// <summary>rce04e, the kit report: the page header takes the logo evlavo57a gives back.</summary>
+		[Fact]
+		public void KitReportHeaderTakesTheLogoTheParameterRoutineGives()
+		{
+			try
+			{
+				var report = Db.Open(Db.Connect(), "fldcerel", "rce04e");
+				GeneXus.Metadata.ClassLoader.Execute(report, "execute", new object[] { (short)541, (short)1, 0L, "", "001", "TESTE" });
+				Assert.EndsWith(".BMP", (string)Db.Field(report, "AV32Logotipo"));
+			}
+			finally { Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 541"); }
+		}
 	}
 }

@@ -216,9 +216,6 @@ namespace GeneXus.Programs {
 					AV23V1 = (short)(args[12]) ;
 					AV10UsuNom = (string)(args[13]) ;
 				}
-				// Gx_msg is cleared after the parameter routine returns, so the logo path taken
-				// from it just below is always empty.
-				Gx_msg = "";
 				// An OK flag of "N" ends the run before any page is drawn; any other value,
 				// including empty, goes on to print.
 				if ( StringUtil.StrCmp(AV34OK, "N") == 0 )
@@ -230,6 +227,7 @@ namespace GeneXus.Programs {
 				// the first H1ZX0 call opens a page.
 				AV32Logotipo = Gx_msg ;
 				AV63Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg );
+				Gx_msg = "";
 				// The default range 0 to 999999999999999999 takes every kit code of the company;
 				// the modes that pass a single kit code narrow it to that one code.
 				AV35CEKT1CodOrg_INI = 0 ;
