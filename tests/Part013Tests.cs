@@ -345,5 +345,19 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 541"); }
 		}
+
+		/// <summary>rcehp02, the CRM customers report: the page header takes the logo evlavo57a gives back.</summary>
+		[Fact]
+		public void CrmCustomersReportHeaderTakesTheLogoTheParameterRoutineGives()
+		{
+			try
+			{
+				var report = Db.Open(Db.Connect(), "fldcerel", "rcehp02");
+				DateTime d = new DateTime(2026, 12, 1);
+				GeneXus.Metadata.ClassLoader.Execute(report, "execute", new object[] { (short)542, (short)1, "N", d, d, "N", DateTime.MinValue, "", "", "", "", "N", d, "N", DateTime.MinValue, "", "", "TESTE" });
+				Assert.EndsWith(".BMP", (string)Db.Field(report, "AV23Logotipo"));
+			}
+			finally { Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 542"); }
+		}
 	}
 }

@@ -309,7 +309,6 @@ namespace GeneXus.Programs {
 				// array. Otherwise the previous values stay.
 				if ( args != null && args.Length == 14 )
 				{AV15ec = (short)(args[0]);AV16FilCod = (short)(args[1]);AV24CMEmpNomFa = (string)((string)args[2]);Gx_msg = (string)((string)args[3]);AV50Pgmname = (string)((string)args[4]);AV51Pgmdesc = (string)((string)args[5]);AV20OK = (string)((string)args[11]);AV25V1 = (short)(args[12]);AV18UsuNom = (string)((string)args[13]);}
-				Gx_msg = "";
 				// When evlavo57a answers "N", the report ends before the cursor runs. No page is
 				// drawn in that case.
 				if ( StringUtil.StrCmp(AV20OK, "N") == 0 )
@@ -321,6 +320,7 @@ namespace GeneXus.Programs {
 				{
 					AV23Logotipo = Gx_msg;
 					AV52Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+					Gx_msg = "";
 					/* Using cursor P01ZZ2 */
 					pr_default.dynParam(0, new Object[]{ new Object[]{
  AV41PrgChamador, A26CMFilCod, AV16FilCod, AV40MosTodFil, A3299CRClODtaPr, AV38DtaIni, AV22DtaFin, AV39MosAviNul, A3291CRClODtaSo, AV37DataNula, A3301CRClOTip, AV35CRClOTip, A3300CRCLOUSU, AV28CRCLOUSU, AV18UsuNom, A3303CRClOPri, AV33CRClOPri, AV44VisTod, AV42DtaIniAux, A3307CRCloDtaCl, AV32CRCloDtaCli, AV43MosTod, A8652CRCloUsuSo, AV36CRCloUsuSol, A3302CRClOTec, AV34CRCLOTec, AV15ec, A25CMEmpCod
