@@ -359,5 +359,36 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 542"); }
 		}
+
+		/// <summary>rrce03a, the physical and financial stock position: a product outside the description range is left
+		/// out of the lines and of the totals.</summary>
+		[Fact]
+		public void StockPositionTotalsOnlyTheProductsInTheDescriptionRange()
+		{
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "ceprofiscal", "cepro", "cesgr", "cegrp", "cmfil", "CMPrg" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 544");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod, CMFilFar) VALUES (544, 1, 'N')");
+				Db.Run("INSERT INTO cegrp (CMEmpCod, CEGrpCod, CEGrpDes, CEGrpCon) VALUES (544, 1, 'MERCEARIA', '')");
+				Db.Run("INSERT INTO cesgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (544, 1, 1, 'DIVERSOS')");
+				Db.Run("INSERT INTO cepro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEProPre1T, CEProDec, CEProCodFo, CEProFlg, CEProReaPr) VALUES (544, 11, 'ALFACE', 1, 1, 10, 2, 0, '', ''), (544, 12, 'ZIMBRO', 1, 1, 100, 2, 0, '', '')");
+				Db.Run("INSERT INTO ceprofiscal (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (544, 11, 1, 2), (544, 12, 1, 3)");
+
+				// Descriptions A to M: ZIMBRO (3 at 100.00) is out of the range.
+				var args = new object[] { (short)544, (short)1, (short)0, (short)999, (short)0, (short)9999, "A", "M", "N", 0L, 0L, "", "N", (short)1, (short)0, "TESTE" };
+				Db.Call(Db.Connect(), "fldcerel", "rrce03a", args);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("ALFACE", texts);
+				Assert.DoesNotContain("ZIMBRO", texts);
+				// ALFACE's sale (2 at 10.00) on its line and in the subgroup, group and company totals.
+				Assert.Equal(4, texts.Count(t => t == "20,00"));
+			}
+			finally { clean(); }
+		}
 	}
 }

@@ -638,16 +638,15 @@ namespace GeneXus.Programs {
                                        Gx_OldLine = Gx_line;
                                        Gx_line = Gx_line+17;
                                     }
+                                    // The subgroup totals accumulate here, inside the description
+                                    // range test, so a product outside DesIni..DesFin, which is not
+                                    // printed, counts in no subgroup, group or company total.
+                                    AV34TtzSgrCus = (decimal)(AV34TtzSgrCus+AV30TotCusto);
+                                    AV35TtzSgrVda = (decimal)(AV35TtzSgrVda+AV31TotVenda);
+                                    // The running quantity is cast to int on every addition, so
+                                    // fractions are lost. Example: 3 + 2.5 stores 5, not 5.5.
+                                    AV49TtzSgrQtd = (int)(AV49TtzSgrQtd+AV48CEProFQtdAtu);
                                  }
-                                 // The subgroup totals accumulate here, outside the description
-                                 // range test. Products whose description falls outside
-                                 // DesIni..DesFin are not printed, yet they still count in the
-                                 // subgroup, group and company totals.
-                                 AV34TtzSgrCus = (decimal)(AV34TtzSgrCus+AV30TotCusto);
-                                 AV35TtzSgrVda = (decimal)(AV35TtzSgrVda+AV31TotVenda);
-                                 // The running quantity is cast to int on every addition, so
-                                 // fractions are lost. Example: 3 + 2.5 stores 5, not 5.5.
-                                 AV49TtzSgrQtd = (int)(AV49TtzSgrQtd+AV48CEProFQtdAtu);
                               }
                            }
                            // Only the first branch row returned for a product is used. Any further
