@@ -360,6 +360,41 @@ namespace Belnovo.Tests
 			finally { Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 542"); }
 		}
 
+		/// <summary>rrce02s3, invoices of the period with their items and product totals: the final "Totais:" line sums the
+		/// items of every invoice.</summary>
+		[Fact]
+		public void InvoiceReportItemTotalsSumTheItemsOfEveryInvoice()
+		{
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "cenfp", "CENFC", "cmfil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 543");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod, CMFilRazSo) VALUES (543, 1, 'POSTO 543')");
+				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCDTAEM, CENFCSts, CENFCNroNF, CENFCVlrPr) VALUES (543, 1, 1, '2026-12-05', 'E', '1001', 100), (543, 1, 2, '2026-12-06', 'E', '1002', 50)");
+				// Invoice 1: 2 at 30.00; invoice 2: 1 at 20.00.
+				Db.Run("INSERT INTO cenfp (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPProDe, CENFPQtd, CENFPVlrUn) VALUES (543, 1, 1, 901, 1, 'OLEO MOTOR 1L', 2, 30), (543, 1, 2, 902, 1, 'FILTRO AR', 1, 20)");
+
+				var report = Db.Open(Db.Connect(), "fldcerel", "rrce02s3");
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				var type = report.GetType();
+				type.GetMethod("initialize", flags, null, Type.EmptyTypes, null).Invoke(report, null);
+				// Layout 1 with the items (ImpPro S), product totals asked for in the dialog.
+				var values = new object[] { "AV9Ec", (short)543, "AV10FilCod", (short)1, "Gx_out", "SCR", "AV13DataIni", new DateTime(2026, 12, 1), "AV14DataFin", new DateTime(2026, 12, 31),
+					"AV28ImpPro", "S", "AV41Relatorio", (short)1, "AV11UsuNom", "TESTE", "AV39TotalizarProdutos", "S" };
+				for (int i = 0; i < values.Length; i += 2) type.GetField((string)values[i], flags).SetValue(report, values[i + 1]);
+				type.GetMethod("executePrivate", flags, null, Type.EmptyTypes, null).Invoke(report, null);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				// Totais: quantity 3, value 60.00 + 20.00.
+				Assert.Contains("3,000", texts);
+				Assert.Contains("80,00", texts);
+			}
+			finally { clean(); }
+		}
+
 		/// <summary>rrce03a, the physical and financial stock position: a product outside the description range is left
 		/// out of the lines and of the totals.</summary>
 		[Fact]

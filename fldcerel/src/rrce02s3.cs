@@ -277,6 +277,9 @@ namespace GeneXus.Programs
             // executed again.
             AV24Total = 0;
             AV30QtdNotas = 0;
+            AV31TotCENFPQtd = 0;
+            AV32TotCENFPVlrUnt = 0;
+            AV33TotCENFPVlrTot = 0;
             GX_I = 1;
             while ( GX_I <= 9999 )
             {
@@ -590,12 +593,6 @@ namespace GeneXus.Programs
                   getPrinter().GxDrawText("Valor Total", 1044, Gx_line+0, 1110, Gx_line+14, 256, 0, 0, 0) ;
                   Gx_OldLine = Gx_line;
                   Gx_line = (int)(Gx_line+17);
-                  // These item sums are cleared for each invoice. The "Totais" line at the end
-                  // therefore reflects only the last invoice whose items were printed, and it
-                  // stays at zero when item detail is off.
-                  AV31TotCENFPQtd = 0;
-                  AV32TotCENFPVlrUnt = 0;
-                  AV33TotCENFPVlrTot = 0;
                   /* Using cursor P02C95 */
                   pr_default.execute(3, new Object[] {A25CMEmpCod, A26CMFilCod, A4134CENFCSeq});
                   while ( (pr_default.getStatus(3) != 101) )
