@@ -82,7 +82,7 @@ public class rrce01d__default : DataStoreHelperBase, IDataStoreHelper
                 ((short[]) buf[8])[0] = rslt.getShort(8);
                 ((string[]) buf[9])[0] = rslt.getString(9, 20);
                 ((string[]) buf[10])[0] = rslt.getString(10, 20);
-                ((string[]) buf[11])[0] = rslt.getMultimediaFile(11, rslt.getVarchar(3));
+                ((string[]) buf[11])[0] = rslt.getVarchar(11);
                 ((decimal[]) buf[12])[0] = rslt.getDecimal(12);
                 ((bool[]) buf[13])[0] = rslt.wasNull(12);
                 return;
