@@ -395,6 +395,37 @@ namespace Belnovo.Tests
 			finally { clean(); }
 		}
 
+		/// <summary>rrce02s3: "N" to "Não Listar NFs Canceladas ?" leaves the cancelled invoices out of the list.</summary>
+		[Fact]
+		public void InvoiceReportLeavesTheCancelledInvoicesOutWhenAskedTo()
+		{
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "CENFC", "cmfil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 546");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod, CMFilRazSo) VALUES (546, 1, 'POSTO 546')");
+				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCDTAEM, CENFCSts, CENFCNroNF, CENFCVlrPr) VALUES (546, 1, 1, '2026-12-05', 'E', '1001', 100), (546, 1, 2, '2026-12-06', 'C', '1002', 50)");
+
+				var report = Db.Open(Db.Connect(), "fldcerel", "rrce02s3");
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				var type = report.GetType();
+				type.GetMethod("initialize", flags, null, Type.EmptyTypes, null).Invoke(report, null);
+				var values = new object[] { "AV9Ec", (short)546, "AV10FilCod", (short)1, "Gx_out", "SCR", "AV13DataIni", new DateTime(2026, 12, 1), "AV14DataFin", new DateTime(2026, 12, 31),
+					"AV41Relatorio", (short)1, "AV11UsuNom", "TESTE", "AV46MostrarCanc", "N" };
+				for (int i = 0; i < values.Length; i += 2) type.GetField((string)values[i], flags).SetValue(report, values[i + 1]);
+				type.GetMethod("executePrivate", flags, null, Type.EmptyTypes, null).Invoke(report, null);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("1001", texts);
+				Assert.DoesNotContain("1002", texts);
+				Assert.DoesNotContain("Cancelada", texts);
+			}
+			finally { clean(); }
+		}
+
 		/// <summary>rrce03a, the physical and financial stock position: a product outside the description range is left
 		/// out of the lines and of the totals.</summary>
 		[Fact]

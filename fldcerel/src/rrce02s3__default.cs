@@ -13,12 +13,18 @@ namespace GeneXus.Programs {
 	public class rrce02s3__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		protected Object[] conditional_P02C93( IGxContext context ,
+			String AV46MostrarCanc ,
 			String AV25FiltroStatus ,
 			DateTime AV26CENFCTSTIdx ,
 			short AV40CMNOpCod )
 		{
 			short[] GXv_int1 = new short[10] ;
 			String scmdbuf = "SELECT [CENFCSeq], [CMFilCod], [CMEmpCod], [CMNOpCod], [CENFCTSTId], [CENFCSts], [CENFCDTAEM], [CENFCVrFCP], [CENFCVFCP], [CENFCRazSo], [CENFCNroNF], [CENFCD_UF], [CENFCVrIDe], [CENFCVlrDs], [CENFCVlrAc], [CENFCVlrPr], [CENFCVlrIN], [CENFCVlrDi], [CENFCRedAc], [CENFCVrSTF], [CENFCVlrIS], [CENFCVlrIP], [CENFCVLRSS], [CENFCISSVl], [CENFCVlrSe], [CENFCVlDsp], [CENFCVlrFr] FROM [CENFC] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod and [CENFCDTAEM] >= @AV13DataIni and [CENFCDTAEM] <= @AV14DataFin" ;
+			// "N" to the dialog's question leaves the cancelled invoices (status C) out.
+			if ( StringUtil.StrCmp(AV46MostrarCanc, "N") == 0 )
+			{
+				scmdbuf = scmdbuf + " and ([CENFCSts] <> 'C')" ;
+			}
 			// A status, a stamp and an operation nature, each when given, narrow the list; each is passed twice, the second copy unbound.
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV25FiltroStatus)) )
 			{
@@ -58,7 +64,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 1 :
-					return conditional_P02C93(context , (String)dynConstraints[2] , (DateTime)dynConstraints[4] , (short)dynConstraints[6] );
+					return conditional_P02C93(context , (String)dynConstraints[0] , (String)dynConstraints[2] , (DateTime)dynConstraints[4] , (short)dynConstraints[6] );
 			}
 			return base.getDynamicStatement(cursor, context, dynConstraints);
 		}
