@@ -482,21 +482,20 @@ namespace GeneXus.Programs {
                               {
                                  AV43CEProDes = A514CEProDes;
                               }
-                              // The unit is appended to the description only when the description
-                              // lies inside the requested description range. Totals are added
-                              // whether or not it is inside.
+                              // The unit is appended to the description, and the totals are added,
+                              // only when the description lies inside the requested description range.
                               if ( ( StringUtil.StrCmp(AV43CEProDes, AV21DesIni) >= 0 ) && ( StringUtil.StrCmp(AV43CEProDes, AV22DesFin) <= 0 ) )
                               {
                                  if ( StringUtil.StrCmp(A745CEProUnd, "") != 0 )
                                  {
                                     AV43CEProDes = StringUtil.Trim( AV43CEProDes) + "-" + A745CEProUnd;
                                  }
+                                 AV34TtzSgrCus = (decimal)(AV34TtzSgrCus+AV30TotCusto);
+                                 AV35TtzSgrVda = (decimal)(AV35TtzSgrVda+AV31TotVenda);
+                                 // The quantity total is an int, so each step drops the fraction of
+                                 // the running sum. For example, 5 plus 3.7 stores 8.
+                                 AV49TtzSgrQtd = (int)(AV49TtzSgrQtd+AV48CEProFQtdAtu);
                               }
-                              AV34TtzSgrCus = (decimal)(AV34TtzSgrCus+AV30TotCusto);
-                              AV35TtzSgrVda = (decimal)(AV35TtzSgrVda+AV31TotVenda);
-                              // The quantity total is an int, so each step drops the fraction of
-                              // the running sum. For example, 5 plus 3.7 stores 8.
-                              AV49TtzSgrQtd = (int)(AV49TtzSgrQtd+AV48CEProFQtdAtu);
                            }
                            pr_default.readNext(4);
                         }
