@@ -679,5 +679,21 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		// Stock movements, product search, consigned stock report, kit lines and count batches of 012.
+		/// <summary>pce03a with a note number adds the quantity once to the branch stock and once to its stock with notes.</summary>
+		[Fact]
+		public void MovementWithANoteAddsToTheStockOnceAndToTheStockWithNotes()
+		{
+			Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 521");
+			try
+			{
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFQtdV) VALUES (521, 1, 1, 10, 4)");
+				object[] args = { (short)521, (short)1, 1L, 5m, 77, "ENT", (short)0 };
+				Db.Call(Db.Connect(), "fldcepro", "pce03a", args);
+				Assert.Equal("15 9", Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CEProFQtdA AS SIGNED), ' ', CAST(CEProFQtdV AS SIGNED)) FROM CEProF WHERE CMEmpCod = 521")));
+			}
+			finally { Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 521"); }
+		}
 	}
 }

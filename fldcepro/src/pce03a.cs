@@ -296,9 +296,9 @@ namespace GeneXus.Programs {
 				/* Using cursor P002Y8 */
 				context.Gx_ope = "Update";
 				context.Gx_etb = "CEProF";
-				// Runs only when a note number is given. It adds the same quantity a second time.
-				// For example, a stock of 10 with a move of 5 ends at 15 without a note and at 20
-				// with one.
+				// Runs only when a note number is given. It adds the same quantity to the stock with
+				// notes (CEProFQtdV). For example, a move of 5 with a note takes the stock from 10 to
+				// 15 and the stock with notes from 4 to 9.
 				pr_default.execute(6, new Object[] {AV15Qtd, AV28CMEmpCod, AV26CEProCod, AV29CMFilCod});
 				pr_default.close(6);
 				dsDefault.SmartCacheProvider.SetUpdated("CEProF") ;
@@ -551,7 +551,7 @@ namespace GeneXus.Programs {
 					 ,new CursorDef("P002Y5", "INSERT INTO CEProF(CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFQtdV, CEProFFlg, CEProFEstM, CEProFDtaT, CEProFCDta, CEProFCPrg, CEProFCHor) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo, @CEProFQtdA, @CEProFQtdV, @CEProFFlg, @CEProFEstM, @CEProFDtaT, @CEProFCDta, @CEProFCPrg, @CEProFCHor)", GxErrorMask.GX_NOMASK,prmP002Y5)
 					 ,new CursorDef("P002Y6", "UPDATE CEProF SET CEProFQtdA=(CEProFQtdA + @AV15Qtd), CEProFDtaT=@Gx_date  WHERE CMEmpCod = @AV28CMEmpCod AND CEProCod = @AV26CEProCod AND CEProFilCo = @AV29CMFilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002Y6)
 					 ,new CursorDef("P002Y7", "UPDATE CEProF SET CEProFQtdA=( (CEProFQtdA + 0) - 0)  WHERE CMEmpCod = @AV28CMEmpCod AND CEProCod = @AV26CEProCod AND CEProFilCo = @AV29CMFilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002Y7)
-					 ,new CursorDef("P002Y8", "UPDATE CEProF SET CEProFQtdA=(CEProFQtdA + @AV15Qtd)  WHERE CMEmpCod = @AV28CMEmpCod AND CEProCod = @AV26CEProCod AND CEProFilCo = @AV29CMFilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002Y8)
+					 ,new CursorDef("P002Y8", "UPDATE CEProF SET CEProFQtdV=(CEProFQtdV + @AV15Qtd)  WHERE CMEmpCod = @AV28CMEmpCod AND CEProCod = @AV26CEProCod AND CEProFilCo = @AV29CMFilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002Y8)
 					};
 			 }
 		}
