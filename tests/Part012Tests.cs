@@ -695,5 +695,26 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 521"); }
 		}
+
+		/// <summary>pce03h with no words lists every product of the company, and with two words those whose name has both.</summary>
+		[Fact]
+		public void ProductSearchKeepsTheNamesWithEveryWord()
+		{
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 522");
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (522, 1, 'ARROZ TIPO 1'), (522, 2, 'ARROZ INTEGRAL'), (522, 3, 'FEIJAO TIPO 1')");
+				IGxContext context = Db.Connect();
+				Func<string, string> search = text =>
+				{
+					object[] args = { (short)522, text, new long[9999], new string[9999] };
+					Db.Call(context, "fldcepro", "pce03h", args);
+					return string.Join(",", Array.FindAll((long[])args[2], c => c != 0));
+				};
+				Assert.Equal("2,1,3", search(""));
+				Assert.Equal("1", search("TIPO ARROZ"));
+			}
+			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 522"); }
+		}
 	}
 }
