@@ -424,8 +424,26 @@ namespace GeneXus.Programs {
                            A424CEProCod = P01WE4_A424CEProCod[0];
                            A25CMEmpCod = P01WE4_A25CMEmpCod[0];
                            A514CEProDes = P01WE4_A514CEProDes[0];
-                           // The loop only reads each product row into the fields; no product line
-                           // is drawn in it.
+                           // Each product prints its code, description and the chosen stock columns,
+                           // and its stocks add into the subgroup and grand totals.
+                           H1WE0( false, 20) ;
+                           getPrinter().GxAttris("Courier New", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
+                           getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A424CEProCod), "ZZZZZZZZZZZZZZZZZ9")), 10, Gx_line+2, 150, Gx_line+18, 0+256, 0, 0, 0);
+                           getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A514CEProDes, "@!")), 160, Gx_line+2, 555, Gx_line+18, 0+256, 0, 0, 0);
+                           if ( StringUtil.StrCmp(AV34ImpEst, "C") != 0 )
+                           {
+                              getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A730CEProFQtdA, "Z,ZZZ,ZZ9.999")), 565, Gx_line+2, 645, Gx_line+18, 2, 0, 0, 0);
+                           }
+                           if ( StringUtil.StrCmp(AV34ImpEst, "A") != 0 )
+                           {
+                              getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A777CEProFQtdV, "Z,ZZZ,ZZ9.999")), 707, Gx_line+2, 787, Gx_line+18, 2, 0, 0, 0);
+                           }
+                           Gx_OldLine = Gx_line;
+                           Gx_line = (int)(Gx_line+20);
+                           AV30TotalEstGrupo = (decimal)(AV30TotalEstGrupo+A730CEProFQtdA);
+                           AV31TotalEstConGrupo = (decimal)(AV31TotalEstConGrupo+A777CEProFQtdV);
+                           AV32TotalEstGeral = (decimal)(AV32TotalEstGeral+A730CEProFQtdA);
+                           AV33TotalEstConGeral = (decimal)(AV33TotalEstConGeral+A777CEProFQtdV);
                            pr_default.readNext(2);
                         }
                         pr_default.close(2);
