@@ -716,5 +716,28 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 522"); }
 		}
+
+		/// <summary>pce09a takes for base 88 packing 2 its own item 12523 and for base 9 packing 1 item 12132, not the items of
+		/// another packing or base.</summary>
+		[Fact]
+		public void KitBaseLineTakesTheItemOfItsPacking()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CEKT1 WHERE CMEmpCod = 524"); Db.Run("DELETE FROM CEKT2 WHERE CMEmpCod = 524"); Db.Run("DELETE FROM CETN2 WHERE CETNCodTin = 'T524'"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CETN2 (CETNCodTin, CETNCodCom, CETNCodBas, CETNCodEmb) VALUES ('T524', 1, 88, 2), ('T524', 2, 9, 1)");
+				IGxContext context = Db.Connect();
+				Func<int, long, object> run = (combination, order) =>
+				{
+					object[] args = { (short)524, (short)1, "T524", combination, order, 3 };
+					Db.Call(context, "fldcepro", "pce09a", args);
+					return Db.Scalar("SELECT CAST(CEKT2CodPr AS SIGNED) FROM CEKT2 WHERE CMEmpCod = 524 AND CEKT1CodOr = ?", order);
+				};
+				Assert.Equal(12523L, Convert.ToInt64(run(1, 5241)));
+				Assert.Equal(12132L, Convert.ToInt64(run(2, 5242)));
+			}
+			finally { clean(); }
+		}
 	}
 }

@@ -361,7 +361,7 @@ namespace GeneXus.Programs {
          AV11CEKT2CodPro = 0;
          if ( ( AV16CETNCodBas == 9 ) && ( AV17CETNCodEmb == 1 ) )
          {
-            AV11CEKT2CodPro = 12138;
+            AV11CEKT2CodPro = 12132;
          }
          else if ( ( AV16CETNCodBas == 9 ) && ( AV17CETNCodEmb == 2 ) )
          {
@@ -665,7 +665,7 @@ namespace GeneXus.Programs {
          }
          else if ( ( AV16CETNCodBas == 88 ) && ( AV17CETNCodEmb == 2 ) )
          {
-            AV11CEKT2CodPro = 12524;
+            AV11CEKT2CodPro = 12523;
          }
          else if ( ( AV16CETNCodBas == 89 ) && ( AV17CETNCodEmb == 1 ) )
          {
