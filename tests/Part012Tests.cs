@@ -739,5 +739,23 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pce10f3 "A" records a count above the stock as an entry of the difference and one below as an exit.</summary>
+		[Fact]
+		public void CountBatchRecordsAnEntryForACountAboveTheStock()
+		{
+			Action clean = () => { foreach (var t in new[] { "CETm2", "CEPro", "CEProF", "CECdx2", "CECdx1", "CMFIA" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 525"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (525, 1, 'ARROZ'), (525, 2, 'FEIJAO')");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CMFilCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (525, 1, 1, 1, 10), (525, 1, 2, 1, 10)");
+				Db.Run("INSERT INTO CETm2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CEProCod, CETm2EstAt, CETm2QtdC) VALUES (525, 1, 'ARROZ', 'INV525', 1, 1, 1, 10, 12), (525, 1, 'FEIJAO', 'INV525', 2, 2, 2, 10, 7)");
+				object[] args = { (short)525, (short)1, "INV525", "A", "TESTE" };
+				Db.Call(Db.Connect(), "fldcepro", "pce10f3", args);
+				Assert.Equal("1 ENT 2.000,2 SAI -3.000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEProCod, ' ', CECdx2TipM, ' ', CECdx2Qtd) ORDER BY CEProCod) FROM CECdx2 WHERE CMEmpCod = 525")));
+			}
+			finally { clean(); }
+		}
 	}
 }

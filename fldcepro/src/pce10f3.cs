@@ -215,19 +215,18 @@ namespace GeneXus.Programs {
                         // still rewritten with its current values.
                         if ( A1224CETm2DiFEs != 0 )
                         {
-                           // The movement quantity is always the negated difference in both
-                           // branches, so a positive difference records "SAI" with a negative
-                           // quantity (2 becomes -2) and a negative one records "ENT" with a
-                           // positive quantity (-3 becomes 3).
+                           // The movement quantity is the difference in both branches, so a
+                           // positive difference records "ENT" with a positive quantity (2) and a
+                           // negative one records "SAI" with a negative quantity (-3).
                            if ( A1224CETm2DiFEs > 0 )
                            {
-                              AV17CECdx2TipMov = "SAI";
-                              AV18CECdx2Qtd = (decimal)(A1224CETm2DiFEs*-1);
+                              AV17CECdx2TipMov = "ENT";
+                              AV18CECdx2Qtd = (decimal)(A1224CETm2DiFEs);
                            }
                            else
                            {
-                              AV17CECdx2TipMov = "ENT";
-                              AV18CECdx2Qtd = (decimal)(A1224CETm2DiFEs*-1);
+                              AV17CECdx2TipMov = "SAI";
+                              AV18CECdx2Qtd = (decimal)(A1224CETm2DiFEs);
                            }
                            GXt_int2 = 0;
                            GXt_int3 = 0;
