@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -715,6 +716,28 @@ namespace Belnovo.Tests
 				Assert.Equal("1", search("TIPO ARROZ"));
 			}
 			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 522"); }
+		}
+
+		/// <summary>pce05a lists a subgroup's products with their current and consigned stocks and totals them.</summary>
+		[Fact]
+		public void ConsignedStockReportListsAndTotalsTheProducts()
+		{
+			Action clean = () => { foreach (var t in new[] { "CEProF", "CEPro", "CESgr", "CEGrp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 528"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (528, 1, 'MERCEARIA')");
+				Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (528, 1, 1, 'GRAOS')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod) VALUES (528, 1, 'ARROZ', 1, 1), (528, 2, 'FEIJAO', 1, 1)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEGrpCod, CESgrCod, CEProFQtdA, CEProFQtdV) VALUES (528, 1, 1, 1, 1, 10, 3), (528, 2, 1, 1, 1, 5, 1)");
+				object[] args = { (short)528, (short)1, "A", "Z", (short)0, (short)999, (short)0, (short)9999, "S", "S", "T", "X", "TESTE" };
+				Db.Call(Db.Connect(), "fldcepro", "pce05a", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("FEIJAO", texts);
+				Assert.Contains("15,000", texts);
+				Assert.Contains("4,000", texts);
+			}
+			finally { clean(); }
 		}
 
 		/// <summary>pce09a takes for base 88 packing 2 its own item 12523 and for base 9 packing 1 item 12132, not the items of

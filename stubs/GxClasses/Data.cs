@@ -336,6 +336,9 @@ namespace GeneXus.Data.NTier
 			else if (!dynamic && allParms.Length > def.Parameters.Length && def.Parameters.Length > 0 && BindsByDefault())
 				// A parameter list of {name, SqlDbType, ...} has no null marks: a bool before a value that is no Bit is its null flag.
 				setter.BindNullablePairs(def.Parameters.Select(x => !(x is object[] a && a.Length > 1 && a[1] is SqlDbType type && type == SqlDbType.Bit)).ToArray(), allParms);
+			else if (dynamic && c.DynamicFlags != null && c.DynamicFlags.Length == def.ParameterNames.Count && BindsByDefault())
+				// The default binding reads no skip flags: the values of the parameters the statement keeps (flag 0) take its markers in order.
+				setter.BindKept(c.DynamicFlags, parms ?? new object[0]);
 			else
 				setter.FromZero();
 			string sql = dynamic ? c.DynamicSql : def.Sql;
@@ -456,6 +459,13 @@ namespace GeneXus.Data.NTier
 				else
 					SetParameter(i + 1, parms[j++]);
 			}
+		}
+		internal void BindKept(short[] flags, object[] parms)
+		{
+			values.Clear();
+			int j = 1;
+			for (int k = 0; k < flags.Length && k < parms.Length; k++)
+				if (flags[k] == 0) SetParameter(j++, parms[k]);
 		}
 		internal void BindParDefs(object[] parms, int count)
 		{
