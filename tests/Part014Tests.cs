@@ -958,5 +958,29 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>The branch stock correction ttce02t, as wce05e opens it on a product and branch: the first stock
+		/// record of a branch that has no stock rows yet is saved, the branch being checked in the branch register.</summary>
+		[Fact]
+		public void FirstStockRecordOfABranchWithNoStockRowsIsSaved()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CEProF", "CEProd", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1411"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1411, 5)");
+			Db.Run("INSERT INTO CEProd (CMEmpCod, CEProCod, CEProDes) VALUES (1411, 14111, 'PARAFUSO')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce02t");
+				object[] args = { (short)1411, (short)5, (short)5, "EMPRESA", 14111L, "L", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEProFLoc", "A1");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("A1", Convert.ToString(Db.Scalar("SELECT TRIM(CEProFLoc) FROM CEProF WHERE CMEmpCod = 1411 AND CEProCod = 14111 AND CEProFilCo = 5")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
