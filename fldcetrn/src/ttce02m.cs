@@ -1525,12 +1525,6 @@ namespace GeneXus.Programs
             AnyError = 1;
             setNextFocus( edtCEProCod);
          }
-         if ( ( A807CEProBasCo != 0 ) && ( StringUtil.StrCmp(AV21OK, "N") == 0 ) )
-         {
-            pushError("* E R R O * Não é Possível Prosseguir com o Lançamento !!!");
-            AnyError = 1;
-            setNextFocus( edtCEProBasCo);
-         }
          // This is the same quantity rule as Valid_Ceprobasqt, applied again at save time, because
          // the user may save without ever leaving the quantity field.
          if ( ( A812CEProBasQt <= Convert.ToDecimal( 0 )) && ( A807CEProBasCo != 0 ) )
@@ -1539,8 +1533,8 @@ namespace GeneXus.Programs
             AnyError = 1;
             setNextFocus( edtCEProBasCo);
          }
-         // The pce65d check runs after the AV21OK test above. That test therefore sees the AV21OK
-         // from the earlier field-level check or from startup, not from this call.
+         // The pce65d check runs before the AV21OK test below, so that test sees the AV21OK this
+         // call sets for the current source and destination.
          if ( A807CEProBasCo != 0 )
          {
             /* Using coder */
@@ -1553,6 +1547,12 @@ namespace GeneXus.Programs
                A424CEProCod = (long)args[2] ;
                AV21OK = (string)args[3] ;
             }
+         }
+         if ( ( A807CEProBasCo != 0 ) && ( StringUtil.StrCmp(AV21OK, "N") == 0 ) )
+         {
+            pushError("* E R R O * Não é Possível Prosseguir com o Lançamento !!!");
+            AnyError = 1;
+            setNextFocus( edtCEProBasCo);
          }
       }
 
