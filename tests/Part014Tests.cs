@@ -982,5 +982,41 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>ttce02a1 on a product with a price-date history: a changed sale price dates the new price today and
+		/// shifts the old first and second dates down to the second and third.</summary>
+		[Fact]
+		public void ProductRegisterShiftsThePriceDatesWhenTheSalePriceChanges()
+		{
+			Action cleanup = () =>
+			{
+				foreach (string t in new[] { "CEPxF", "CETm2", "CEProF", "CEPro", "CESgr", "CEGrp", "CPCli", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 591");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpNomFa) VALUES (591, 'EMPRESA')");
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (591, 1, 'LUBRIFICANTES')");
+			Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (591, 1, 1, 'OLEOS')");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (591, 5910, 'DISTRIBUIDORA')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEPro1Cus, CEProMrgLu, CEProPre1T, CEProCodFo, CEProDta1T, CEProDta2T, CEProDta3T) VALUES (591, 5911, 'OLEO 20W50', 1, 1, 10, 50, 15, 5910, '2024-03-10', '2023-06-01', '2022-01-05')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce02a1");
+				object[] args = { (short)591, (short)1, "EMPRESA", 0L, "N", DateTime.MinValue, 0, "", 0m, "N", 0L, (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEProCod", 5911L);
+				Leave(trn, "edtCEProCod");
+				Type(trn, "edtCEProPre1T", 18m);
+				Leave(trn, "edtCEProPre1T");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal(18m, Convert.ToDecimal(Db.Scalar("SELECT CEProPre1T FROM CEPro WHERE CMEmpCod = 591 AND CEProCod = 5911")));
+				Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd") + "/2024-03-10/2023-06-01", Convert.ToString(Db.Scalar("SELECT CONCAT(DATE_FORMAT(CEProDta1T, '%Y-%m-%d'), '/', CEProDta2T, '/', CEProDta3T) FROM CEPro WHERE CMEmpCod = 591 AND CEProCod = 5911")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }

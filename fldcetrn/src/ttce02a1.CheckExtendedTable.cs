@@ -630,8 +630,9 @@ namespace GeneXus.Programs {
             setNextFocus( edtCEProPerRe );
          }
          A9900CEProSebPr = (decimal)(A601CEProCusUt)*A9899CEProSebMa;
-         // Any price change pushes the dates down by one slot. Date 2 takes the new date 1, and
-         // date 3 takes the new date 2, so after a change all three hold today's date.
+         // Any price change pushes the dates down by one slot. Date 2 takes the stored date 1 and
+         // date 3 the stored date 2 (the Z copies), so the shift gives the same result however
+         // often this runs.
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( (DateTime.MinValue==A555CEProDta1T) ) && ( Gx_BScreen == 0 ) )
          {
             A555CEProDta1T = Gx_date;
@@ -642,11 +643,11 @@ namespace GeneXus.Programs {
          }
          if ( ( A554CEProPre1T != O554CEProPre1T ) )
          {
-            A604CEProDta2T = A555CEProDta1T;
+            A604CEProDta2T = Z555CEProDta1T;
          }
          if ( ( A554CEProPre1T != O554CEProPre1T ) )
          {
-            A605CEProDta3T = A604CEProDta2T;
+            A605CEProDta3T = Z604CEProDta2T;
          }
          if ( ( A424CEProCod != A513CEProCodBa ) && ( A424CEProCod > 999999999999L ) && ( A513CEProCodBa > 999999999999L ) && ( StringUtil.StrCmp(A625CMEmpCodBa, "S") != 0 ) )
          {

@@ -593,15 +593,15 @@ namespace GeneXus.Programs {
                A555CEProDta1T = Gx_date;
             }
          }
-         // The steps run in order and A555 is already updated by the time it is copied into A604.
-         // A604 is then copied into A605.
+         // On a price change date 2 takes the stored date 1 and date 3 the stored date 2 (the Z
+         // copies), not the dates just updated above.
          if ( A554CEProPre1T != O554CEProPre1T )
          {
-            A604CEProDta2T = A555CEProDta1T;
+            A604CEProDta2T = Z555CEProDta1T;
          }
          if ( A554CEProPre1T != O554CEProPre1T )
          {
-            A605CEProDta3T = A604CEProDta2T;
+            A605CEProDta3T = Z604CEProDta2T;
          }
          // Under situations 2 and 7 the rate is reduced by the reduction share and rounded to a
          // whole number, e.g. 18 with 33.33% gives 18 - 5.9994 = 12.0006, which rounds to 12. Any
