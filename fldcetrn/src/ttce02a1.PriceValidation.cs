@@ -521,16 +521,15 @@ namespace GeneXus.Programs {
          {
             A555CEProDta1T = Gx_date;
          }
-         // On a price change the previous price dates shift down. This step copies the
-         // just-updated first date, not the old one, so the second and third dates all end up
-         // equal to the first.
+         // On a price change the previous price dates shift down. Date 2 takes the stored first
+         // date and date 3 the stored second one (the Z copies), not the dates just updated.
          if ( ( A554CEProPre1T != O554CEProPre1T ) )
          {
-            A604CEProDta2T = A555CEProDta1T;
+            A604CEProDta2T = Z555CEProDta1T;
          }
          if ( ( A554CEProPre1T != O554CEProPre1T ) )
          {
-            A605CEProDta3T = A604CEProDta2T;
+            A605CEProDta3T = Z604CEProDta2T;
          }
       }
 
