@@ -1018,5 +1018,43 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>ttce02a1's price summary (menu34) on a product with its own price in each table: the normal tables
+		/// 02 to 04 show the table prices and the promotional tables 01 to 04 each their own promotional price.</summary>
+		[Fact]
+		public void ProductRegisterPriceSummaryShowsEachTablesOwnPrices()
+		{
+			Action cleanup = () =>
+			{
+				foreach (string t in new[] { "CEPxF", "CETm2", "CEProF", "CEPro", "CESgr", "CEGrp", "CPCli", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 592");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpNomFa) VALUES (592, 'EMPRESA')");
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (592, 1, 'LUBRIFICANTES')");
+			Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (592, 1, 1, 'OLEOS')");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (592, 5920, 'DISTRIBUIDORA')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEPro1Cus, CEProMrgLu, CEProPre1T, CEProCodFo, CEProPre2T, CEProPre3T, CEProPre4T, CEProPro1T, CEProPro2T, CEProPro3T, CEProPro4T) VALUES (592, 5921, 'OLEO 20W50', 1, 1, 10, 50, 15, 5920, 16, 17, 18, 11, 12, 13, 14)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce02a1");
+				object[] args = { (short)592, (short)1, "EMPRESA", 0L, "N", DateTime.MinValue, 0, "", 0m, "N", 0L, (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEProCod", 5921L);
+				Leave(trn, "edtCEProCod");
+				messages.Clear();
+				Assert.True(((com.genexus.ui.GXWorkpanel)trn).menuActionPerformed("menu34"));
+				string summary = string.Join("|", messages).Replace("\r", "");
+				var tables = new List<string>();
+				foreach (string line in summary.Split('\n'))
+					if (line.StartsWith("PREÇO TABELA") || line.Contains("PROMOÇÃO")) tables.Add(line.Contains("PROMOÇÃO") ? "PROMO" : line.Substring(line.IndexOf(':') + 1).Trim());
+				Assert.Equal("16.0000 17.0000 18.0000 PROMO 11.0000 12.0000 13.0000 14.0000", string.Join(" ", tables));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
