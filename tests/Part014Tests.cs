@@ -1056,5 +1056,27 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>The prompt gx09t6w of a transfer's colours and numbers lists, for the transfer and product code it is
+		/// given, only that code's colours and numbers, not those of the transfer's other codes.</summary>
+		[Fact]
+		public void TransferColourPromptListsOnlyTheGivenCodesColoursAndNumbers()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CETrs4 WHERE CMEmpCod = 593");
+			cleanup();
+			Db.Run("INSERT INTO CETrs4 (CMEmpCod, CETrs2FilO, CETrs2FilD, CETrs1Dta, CETrs2Seq, CETrs3CodC, CETrs4Cor, CETrs4Nro, CETrs4Qtd) VALUES (593, 1, 2, '2025-04-10', 7, '5931', 'AZUL', '38', 2), (593, 1, 2, '2025-04-10', 7, '5932', 'VERM', '40', 5)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Db.Connect();
+				object prompt = Db.Open(context, "fldcetrn", "gx09t6w");
+				object[] args = { (short)593, (short)1, (short)2, new DateTime(2025, 4, 10), 7, "5932", null, null };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(prompt, "subGrid1");
+				Assert.Equal(1, grid.getItemCount());
+				Assert.Equal("VERM", ((string)Call(grid.getElementAt(0), "getCETrs4Cor")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }

@@ -211,9 +211,8 @@ namespace GeneXus.Programs {
             lV5cCETrs4Cor = StringUtil.PadR( StringUtil.RTrim( AV5cCETrs4Cor), 4, "%");
             lV6cCETrs4Nro = StringUtil.PadR( StringUtil.RTrim( AV6cCETrs4Nro), 8, "%");
             // The parameters must keep this order, company, origin, destination, date, sequence,
-            // colour pattern, number pattern, because the cursor binds them by position. The code
-            // argument AV12pCETrs3CodCha is not passed here.
-            pr_default.execute(0, new Object[] {AV7pCMEmpCod, AV8pCETrs2FilOrg, AV9pCETrs2FilDes, AV10pCETrs1Dta, AV11pCETrs2Seq, lV5cCETrs4Cor, lV6cCETrs4Nro});
+            // code, colour pattern, number pattern, because the cursor binds them by position.
+            pr_default.execute(0, new Object[] {AV7pCMEmpCod, AV8pCETrs2FilOrg, AV9pCETrs2FilDes, AV10pCETrs1Dta, AV11pCETrs2Seq, AV12pCETrs3CodCha, lV5cCETrs4Cor, lV6cCETrs4Nro});
             // Status 101 marks the end of the cursor. The loop also stops once the grid holds
             // 100000 rows, which caps memory on very large transfers.
             while ( (pr_default.getStatus(0) != 101) && ( ((com.genexus.ui.GXSubfileBase)subGrid1).getSize() < 100000 ) )

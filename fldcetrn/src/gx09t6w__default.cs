@@ -30,21 +30,22 @@ namespace GeneXus.Programs
 			if ( def == null )
 			{
 				Object[] prmW019W2 ;
-				// Order must match the @ placeholders and the SetParameter positions 1 to 7 in
-				// setParameters; the two Char entries feed the LIKE filters.
+				// Order must match the @ placeholders and the SetParameter positions 1 to 8 in
+				// setParameters; the last two Char entries feed the LIKE filters.
 				prmW019W2 = new Object[] {
 					new Object[] {"@AV7pCMEmpCod",SqlDbType.SmallInt,3,0} ,
 					new Object[] {"@AV8pCETrs2FilOrg",SqlDbType.SmallInt,3,0} ,
 					new Object[] {"@AV9pCETrs2FilDes",SqlDbType.SmallInt,3,0} ,
 					new Object[] {"@AV10pCETrs1Dta",SqlDbType.DateTime,8,0} ,
 					new Object[] {"@AV11pCETrs2Seq",SqlDbType.Int,5,0} ,
+					new Object[] {"@AV12pCETrs3CodCha",SqlDbType.Char,20,0} ,
 					new Object[] {"@lV5cCETrs4Cor",SqlDbType.Char,4,0} ,
 					new Object[] {"@lV6cCETrs4Nro",SqlDbType.Char,8,0}
 				} ;
 				 // Rows are read without locks and may include uncommitted data; FAST 11 and the
 				 // 11 passed here match a first page of 11 rows.
 				 def = new CursorDef[] {
-					 new CursorDef("W019W2", "SELECT [CETrs3CodC], [CETrs2Seq], [CETrs1Dta], [CETrs2FilD], [CETrs2FilO], [CMEmpCod], [CETrs4Qtd], [CETrs4IDEP], [CETrs4Nro], [CETrs4Cor] FROM [CETrs4] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV7pCMEmpCod and [CETrs2FilO] = @AV8pCETrs2FilOrg and [CETrs2FilD] = @AV9pCETrs2FilDes and [CETrs1Dta] = @AV10pCETrs1Dta and [CETrs2Seq] = @AV11pCETrs2Seq) AND ([CETrs4Cor] like @lV5cCETrs4Cor) AND ([CETrs4Nro] like @lV6cCETrs4Nro) ORDER BY [CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CETrs3CodC], [CETrs4Cor], [CETrs4Nro]  OPTION (FAST 11)", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmW019W2, 11, 0, true, false )
+					 new CursorDef("W019W2", "SELECT [CETrs3CodC], [CETrs2Seq], [CETrs1Dta], [CETrs2FilD], [CETrs2FilO], [CMEmpCod], [CETrs4Qtd], [CETrs4IDEP], [CETrs4Nro], [CETrs4Cor] FROM [CETrs4] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV7pCMEmpCod and [CETrs2FilO] = @AV8pCETrs2FilOrg and [CETrs2FilD] = @AV9pCETrs2FilDes and [CETrs1Dta] = @AV10pCETrs1Dta and [CETrs2Seq] = @AV11pCETrs2Seq and [CETrs3CodC] = @AV12pCETrs3CodCha) AND ([CETrs4Cor] like @lV5cCETrs4Cor) AND ([CETrs4Nro] like @lV6cCETrs4Nro) ORDER BY [CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CETrs3CodC], [CETrs4Cor], [CETrs4Nro]  OPTION (FAST 11)", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmW019W2, 11, 0, true, false )
 				};
 			}
 		}
@@ -90,10 +91,11 @@ namespace GeneXus.Programs
 						stmt.SetParameter(3, (short)parms[2]);
 						stmt.SetParameter(4, (DateTime)parms[3]);
 						stmt.SetParameter(5, (int)parms[4]);
+						stmt.SetParameter(6, (string)parms[5]);
 						// The patterns are passed as given, so a value with no wildcard narrows
 						// the LIKE to exact matches.
-						stmt.SetParameter(6, (string)parms[5]);
 						stmt.SetParameter(7, (string)parms[6]);
+						stmt.SetParameter(8, (string)parms[7]);
 						return;
 			}
 		}
