@@ -1078,5 +1078,37 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>The temporary table prompt gx0do2_1_1_2w (CETm2) of a program: confirming the first of the listed rows
+		/// gives back that row's product code, not the one of the row loaded last.</summary>
+		[Fact]
+		public void TemporaryTablePromptReturnsTheProductCodeOfTheChosenRow()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CETm2 WHERE CMEmpCod = 594");
+			cleanup();
+			Db.Run("INSERT INTO CETm2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CETm2Cor, CETm2Nro) VALUES (594, 1, 'CAMISA AZUL', 'PCE99', 7891, 5941, 'AZUL', '38'), (594, 1, 'CAMISA VERDE', 'PCE99', 7892, 5942, 'VERD', '40')");
+			com.genexus.GXutil.MessageSink = t => { };
+			int listed = -1;
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				if (p.GetType().Name != "gx0do2_1_1_2w") return;
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(p, "subGrid1");
+				listed = grid.getItemCount();
+				var view = (System.Windows.Forms.DataGridView)typeof(com.genexus.ui.GXSubfileBase).GetProperty("View", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+				view.CurrentCell = view.Rows[0].Cells[0];
+				p.GXEnter();
+			};
+			try
+			{
+				IGxContext context = Db.Connect();
+				object prompt = Db.Open(context, "fldcetrn", "gx0do2_1_1_2w");
+				object[] args = { (short)594, (short)1, null, "PCE99", null, null };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				Assert.Equal(2, listed);
+				Assert.Equal("CAMISA AZUL", ((string)args[2]).Trim());
+				Assert.Equal(5941L, args[5]);
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.PanelSink = null; cleanup(); }
+		}
 	}
 }

@@ -585,6 +585,7 @@ namespace GeneXus.Programs {
          subgx0do2_1_1_2w__grid1.setCETM2CodBa(A1235CETM2CodBa);
          subgx0do2_1_1_2w__grid1.setCETm2Cor(A1230CETm2Cor);
          subgx0do2_1_1_2w__grid1.setCETm2Nro(A1231CETm2Nro);
+         subgx0do2_1_1_2w__grid1.setCETm2ProCo(A9496CETm2ProCo);
       }
 
       protected void subfileToVariables10( )
@@ -593,6 +594,7 @@ namespace GeneXus.Programs {
          A1235CETM2CodBa = this.subgx0do2_1_1_2w__grid1.getCETM2CodBa();
          A1230CETm2Cor = this.subgx0do2_1_1_2w__grid1.getCETm2Cor();
          A1231CETm2Nro = this.subgx0do2_1_1_2w__grid1.getCETm2Nro();
+         A9496CETm2ProCo = this.subgx0do2_1_1_2w__grid1.getCETm2ProCo();
       }
 
       public override void VariablesToControls( )

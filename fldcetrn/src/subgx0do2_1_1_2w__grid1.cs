@@ -5,6 +5,7 @@ using com.genexus.ui;
    /// <summary>
    /// One grid row holding the description, barcode, colour and number, in column indexes 0–3.
    /// Those indexes are shared by compareTo, setColumn, isFieldChanged and both setField overloads.
+   /// The row also keeps the product code it returns, which has no column.
    /// </summary>
    public class subgx0do2_1_1_2w__grid1 : com.genexus.ui.GXSubfileElement
    {
@@ -12,6 +13,7 @@ using com.genexus.ui;
       private long CETM2CodBa ;
       private String CETm2Cor ;
       private String CETm2Nro ;
+      private long CETm2ProCo ;
       public String getCETm2DesPr( )
       {
          return CETm2DesPr ;
@@ -52,6 +54,16 @@ using com.genexus.ui;
          CETm2Nro = value;
       }
 
+      public long getCETm2ProCo( )
+      {
+         return CETm2ProCo ;
+      }
+
+      public void setCETm2ProCo( long value )
+      {
+         CETm2ProCo = value;
+      }
+
       /// <summary>
       /// Resets the row to the same values that isEmpty tests for, so a cleared row counts as
       /// empty.
@@ -62,6 +74,7 @@ using com.genexus.ui;
          CETM2CodBa = 0;
          CETm2Cor = "";
          CETm2Nro = "";
+         CETm2ProCo = 0;
       }
 
       /// <summary>
