@@ -456,5 +456,31 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>rrce03c3: the supplier range picks the products by their supplier code, not by their own code.</summary>
+		[Fact]
+		public void StockValueTextReportListsTheProductsOfTheSupplierRange()
+		{
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "CASEPROF", "CASEPROD", "CASEMPFIL" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 561");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CASEMPFIL (CMEmpCod, CMFilCod, CMEmpSisId, CMFilFar) VALUES (561, 1, '', 'N')");
+				Db.Run("INSERT INTO CASEPROD (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEProDec, CEProCodFo, CEProReaPr, CEProFlg) VALUES (561, 5, 'ALFACE', 10, 2, 7, '', ''), (561, 7, 'ZIMBRO', 100, 2, 5, '', '')");
+				Db.Run("INSERT INTO CASEPROF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFQtdV) VALUES (561, 5, 1, 2, 0), (561, 7, 1, 3, 0)");
+
+				// Supplier 5 only: ZIMBRO (product 7) is supplied by 5, ALFACE (product 5) by 7.
+				var args = new object[] { (short)561, (short)1, "A", "ZZZZ", "N", 5L, 5L, (short)0, "TESTE" };
+				Db.Call(Db.Connect(), "fldcerel", "rrce03c3", args);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("ZIMBRO", texts);
+				Assert.DoesNotContain("ALFACE", texts);
+			}
+			finally { clean(); }
+		}
 	}
 }

@@ -752,11 +752,11 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProCod",System.Data.DbType.Int64,10,0} ,
 				new Object[] {"@AV16FilCod",System.Data.DbType.Int16,3,0}
 				} ;
-				// P021Q3 filters only by company and product code range. The description range is
+				// P021Q3 filters only by company and supplier code range. The description range is
 				// applied later in code.
 				def = new CursorDef[] {
 					new CursorDef("P021Q2", "SELECT CMFilCod, CMEmpCod, CMEmpSisId, CMFilFar FROM CASEMPFIL WHERE ( CMEmpCod = @AV15ec) AND ( CMFilCod = @AV16FilCod) ORDER BY CMEmpCod, CMFilCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP021Q2,0,true )
-					,new CursorDef("P021Q3", "SELECT CEProDes, CEProNro, CEProCor, CEProCodFo, CEProReaPr, CEProFlg, CEProPre1T, CEProDec, CEProCod, CMEmpCod FROM CASEPROD WHERE (CMEmpCod = @AV15ec) AND (CEProCod >= @AV20ForIni and CEProCod <= @AV21ForFin) ORDER BY CMEmpCod, CEProCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP021Q3,0,true )
+					,new CursorDef("P021Q3", "SELECT CEProDes, CEProNro, CEProCor, CEProCodFo, CEProReaPr, CEProFlg, CEProPre1T, CEProDec, CEProCod, CMEmpCod FROM CASEPROD WHERE (CMEmpCod = @AV15ec) AND (CEProCodFo >= @AV20ForIni and CEProCodFo <= @AV21ForFin) ORDER BY CMEmpCod, CEProCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP021Q3,0,true )
 					,new CursorDef("P021Q4", "SELECT CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFQtdV FROM CASEPROF WHERE (CMEmpCod = @CMEmpCod) AND (CEProCod = @CEProCod) AND (CEProFilCo = @AV16FilCod) ORDER BY CMEmpCod, CEProCod, CEProFilCo ",true, GxErrorMask.GX_NOMASK, false, this,prmP021Q4,0,true )
 				};
 			}
