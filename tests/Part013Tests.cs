@@ -482,5 +482,33 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>rrce03c: the supplier range picks the products of each subgroup by their supplier code, not by their own code.</summary>
+		[Fact]
+		public void StockValueTextReportByGroupListsTheProductsOfTheSupplierRange()
+		{
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "ceprofiscal", "ceproduto", "cesgrupo", "cegrupo", "cmparamet" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 562");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO cmparamet (CMEmpCod, CMFilCod, CMFilFar, CMDecimais) VALUES (562, 1, 'N', 2)");
+				Db.Run("INSERT INTO cegrupo (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (562, 1, 'MERCEARIA')");
+				Db.Run("INSERT INTO cesgrupo (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (562, 1, 1, 'DIVERSOS')");
+				Db.Run("INSERT INTO ceproduto (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEProPre1T, CEProCodFo, CEProFlg, CEProReaPr) VALUES (562, 5, 'ALFACE', 1, 1, 10, 7, '', ''), (562, 7, 'ZIMBRO', 1, 1, 100, 5, '', '')");
+				Db.Run("INSERT INTO ceprofiscal (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (562, 5, 1, 2), (562, 7, 1, 3)");
+
+				// Supplier 5 only: ZIMBRO (product 7) is supplied by 5, ALFACE (product 5) by 7.
+				var args = new object[] { (short)562, (short)1, (short)0, (short)999, (short)0, (short)9999, "A", "ZZZZ", "N", 5L, 5L, (short)0, "TESTE" };
+				Db.Call(Db.Connect(), "fldcerel", "rrce03c", args);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("ZIMBRO", texts);
+				Assert.DoesNotContain("ALFACE", texts);
+			}
+			finally { clean(); }
+		}
 	}
 }
