@@ -510,5 +510,31 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>rrce04c's returning form prints the labels of the movement whose sequence it is given and hands the
+		/// sequence back.</summary>
+		[Fact]
+		public void PurchaseLabelsReturningFormPrintsTheMovementOfTheSequenceGiven()
+		{
+			Action clean = () =>
+			{
+				Db.Run("DELETE FROM CPMovEnt4 WHERE CMEmpCod = 563");
+				Db.Run("DELETE FROM CadEtqPro WHERE CMEmpCod = 563");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CadEtqPro (CMEmpCod, CMFilCod, CEProCod, CEProDes, CEProFab, CEProPre1T, CEProDec) VALUES (563, 1, 801, 'OLEO MOTOR 1L', 'LUBRAX', 29.90, 2), (563, 1, 802, 'FILTRO AR', 'TECFIL', 45.00, 2)");
+				Db.Run("INSERT INTO CPMovEnt4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CPMov4SisCod, CPMov4QtdE) VALUES (563, 1, '2026-12-10', 77, 1, 801, 2), (563, 1, '2026-12-10', 78, 1, 802, 2)");
+
+				var args = new object[] { (short)563, (short)1, new DateTime(2026, 12, 10), 78 };
+				Assert.Equal(78, ClassLoader.Execute(Db.Open(Db.Connect(), "fldcerel", "rrce04c"), "executeUdp", args));
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Equal(2, texts.Count(t => t == "FILTRO AR"));
+				Assert.DoesNotContain("OLEO MOTOR 1L", texts);
+			}
+			finally { clean(); }
+		}
 	}
 }
