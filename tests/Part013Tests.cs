@@ -536,5 +536,33 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>rrce04t's returning form prints the labels of the movement whose sequence it is given and hands the
+		/// sequence back.</summary>
+		[Fact]
+		public void BrireMexLabelsReturningFormPrintsTheMovementOfTheSequenceGiven()
+		{
+			Action clean = () =>
+			{
+				Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 564");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 564");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 564");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa) VALUES (564, 'LOJA 564')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEProNro, CEProCor, CEProCodBa) VALUES (564, 801, 'OLEO MOTOR 1L', 29.90, '1', '', 801), (564, 802, 'FILTRO AR', 45.00, '2', '', 802)");
+				Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4DtaT, CPMov4QtdE) VALUES (564, 1, '2026-12-10', 77, 1, 801, '2026-12-10', 2), (564, 1, '2026-12-10', 78, 1, 802, '2026-12-10', 2)");
+
+				var args = new object[] { (short)564, (short)1, new DateTime(2026, 12, 10), 78 };
+				Assert.Equal(78, ClassLoader.Execute(Db.Open(Db.Connect(), "fldcerel", "rrce04t"), "executeUdp", args));
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Equal(2, texts.Count(t => t == "FILTRO AR"));
+				Assert.DoesNotContain("OLEO MOTOR 1L", texts);
+			}
+			finally { clean(); }
+		}
 	}
 }
