@@ -564,5 +564,17 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>rrce04l's returning form prints the second label's size it is given and hands it back.</summary>
+		[Fact]
+		public void BarcodeLabelPairReturningFormPrintsAndReturnsTheSecondLabelsSize()
+		{
+			var args = new object[] { (short)78, 565001L, 565002L, "CAMISA AZUL", "CAMISA VERDE", "AB", "CD", 10m, 20m, "LOJA 565", "S", "S", (short)1, (short)2, "AZ", "VD", "38", "40" };
+			Assert.Equal("40", ClassLoader.Execute(Db.Open(Db.Connect(), "fldcerel", "rrce04l"), "executeUdp", args));
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("38", texts);
+			Assert.Contains("40", texts);
+		}
 	}
 }

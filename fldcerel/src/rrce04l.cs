@@ -149,7 +149,8 @@ namespace GeneXus.Programs
 								  ref short aP13_CEPCNIDE2 ,
 								  ref string aP14_CEProCor1 ,
 								  ref string aP15_CEProCor2 ,
-								  ref string aP16_CEProNro1 )
+								  ref string aP16_CEProNro1 ,
+								  ref string aP17_CEProNro2 )
 		{
 			this.AV37CMFilCEModEtq = aP0_CMFilCEModEtq;
 			this.AV16CEProCod1 = aP1_CEProCod1;
