@@ -576,5 +576,18 @@ namespace Belnovo.Tests
 			Assert.Contains("38", texts);
 			Assert.Contains("40", texts);
 		}
+
+		/// <summary>rrce04l4's returning form prints the second identifier it is given and hands it back.</summary>
+		[Fact]
+		public void ZebraLabelPairReturningFormPrintsAndReturnsTheSecondIdentifier()
+		{
+			// Model 1, variant 44: both codes fit the barcode, so the pair prints with each identifier's barcode.
+			var args = new object[] { (short)1, (short)44, 11L, 12L, 0L, 0L, "CAMISA AZUL", "CAMISA VERDE", "AB", "CD", "10,00", "20,00", "LOJA 566", "S", "S", "", "", "", "", "38", "40", (short)1, (short)1, 0m, 0m, (short)1, (short)2 };
+			Assert.Equal((short)2, ClassLoader.Execute(Db.Open(Db.Connect(), "fldcerel", "rrce04l4"), "executeUdp", args));
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("*001*", texts);
+			Assert.Contains("*002*", texts);
+		}
 	}
 }

@@ -183,7 +183,8 @@ namespace GeneXus.Programs
                                  ref short aP22_CEProQtdPar2 ,
                                  ref decimal aP23_CEProVlrPar1 ,
                                  ref decimal aP24_CEProVlrPar2 ,
-                                 ref short aP25_CEPCNIDE1 )
+                                 ref short aP25_CEPCNIDE1 ,
+                                 ref short aP26_CEPCNIDE2 )
 		{
 			this.AV57CMFilCEModEtq = aP0_CMFilCEModEtq;
 			this.AV67CMFilVarEtq = aP1_CMFilVarEtq;
