@@ -589,5 +589,35 @@ namespace Belnovo.Tests
 			Assert.Contains("*001*", texts);
 			Assert.Contains("*002*", texts);
 		}
+
+		/// <summary>rrce04c2, rrce04c3, rrce04c6 and rrce04e, like rrce04c: the returning form prints the labels of the
+		/// purchase movement whose sequence it is given and hands the sequence back; so does rrce04d1 for a sale.</summary>
+		[Fact]
+		public void MovementLabelsReturningFormsSelectTheMovementOfTheSequenceGiven()
+		{
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "CPMov4", "CRMov4", "CEPro", "CmFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 567");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmFil (CMEmpCod, CMFilCod) VALUES (567, 1)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProFab, CEProPre1T, CEProDec) VALUES (567, 801, 'OLEO MOTOR 1L', 'LUBRAX', 29.90, 2), (567, 802, 'FILTRO AR', 'TECFIL', 45.00, 2)");
+				Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4DtaT, CPMov4QtdE) VALUES (567, 1, '2026-12-10', 77, 1, 801, '2026-12-10', 2), (567, 1, '2026-12-10', 78, 1, 802, '2026-12-10', 2)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Ite, CEProCod, CRMov4Pro_, CRMov4QtdE) VALUES (567, 1, '2026-12-10', 77, 1, 801, 'OLEO MOTOR 1L', 2), (567, 1, '2026-12-10', 78, 1, 802, 'FILTRO AR', 2)");
+
+				foreach (var name in new[] { "rrce04c2", "rrce04c3", "rrce04c6", "rrce04e", "rrce04d1" })
+				{
+					var args = new object[] { (short)567, (short)1, new DateTime(2026, 12, 10), 78 };
+					Assert.Equal(78, ClassLoader.Execute(Db.Open(Db.Connect(), "fldcerel", name), "executeUdp", args));
+					var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).ToList();
+					// Each label shows the product's description or, on rrce04e's, its code.
+					Assert.True(texts.Any(x => x.Contains("FILTRO AR") || x.Trim() == "802"), name);
+					Assert.False(texts.Any(x => x.Contains("OLEO MOTOR") || x.Trim() == "801"), name);
+				}
+			}
+			finally { clean(); }
+		}
 	}
 }

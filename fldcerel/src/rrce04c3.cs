@@ -90,13 +90,12 @@ public class rrce04c3 : GXWinProcedure {
 
 	public int executeUdp( ref short aP0_CMEmpCod ,
                               ref short aP1_CMFilCod ,
-                              ref DateTime aP2_CPMovDta )
+                              ref DateTime aP2_CPMovDta ,
+                              ref int aP3_CPMovSeq )
 	{
 		this.A25CMEmpCod = aP0_CMEmpCod;
 		this.A26CMFilCod = aP1_CMFilCod;
 		this.A681CPMovDta = aP2_CPMovDta;
-		// aP3_CPMovSeq here is the class field, not a parameter. The sequence used is whatever
-		// that field holds.
 		this.A682CPMovSeq = aP3_CPMovSeq;
 		initialize();
 		executePrivate();

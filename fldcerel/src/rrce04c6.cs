@@ -90,12 +90,12 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// This variant has no sequence parameter. It uses the aP3_CPMovSeq field, which these lines
-      /// never set, so the value comes from that field's current state.
+      /// Same as execute, and it also returns the sequence.
       /// </summary>
       public int executeUdp( ref short aP0_CMEmpCod ,
                              ref short aP1_CMFilCod ,
-                             ref System.DateTime aP2_CPMovDta )
+                             ref System.DateTime aP2_CPMovDta ,
+                             ref int aP3_CPMovSeq )
       {
          this.A25CMEmpCod = aP0_CMEmpCod;
          this.A26CMFilCod = aP1_CMFilCod;

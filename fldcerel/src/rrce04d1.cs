@@ -76,7 +76,8 @@ namespace GeneXus.Programs {
 
       public int executeUdp( ref short aP0_CMEmpCod ,
                              ref short aP1_CMFilCod ,
-                             ref DateTime aP2_CRMovDta )
+                             ref DateTime aP2_CRMovDta ,
+                             ref int aP3_CRMovSeq )
       {
          this.A25CMEmpCod = aP0_CMEmpCod;
          this.A26CMFilCod = aP1_CMFilCod;

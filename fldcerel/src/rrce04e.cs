@@ -81,7 +81,8 @@ namespace GeneXus.Programs {
 
 		public int executeUdp( ref short aP0_CMEmpCod ,
 							   ref short aP1_CMFilCod ,
-							   ref DateTime aP2_CPMovDta )
+							   ref DateTime aP2_CPMovDta ,
+							   ref int aP3_CPMovSeq )
 		{
 			this.A25CMEmpCod = aP0_CMEmpCod;
 			this.A26CMFilCod = aP1_CMFilCod;
