@@ -619,5 +619,20 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>rrce04l3 and rrce04l5, like rrce04l: the returning form takes its last value (the label position, the
+		/// right-hand supplier code) from the caller, prints by it and hands it back.</summary>
+		[Fact]
+		public void LabelPairReturningFormsTakeTheirLastValueFromTheCaller()
+		{
+			// Position 1: the pair goes in the second row, and the next call's position (0) comes back.
+			var l3 = new object[] { 12L, 13L, "CAMISA AZUL", "CAMISA VERDE", "AB", "CD", 10m, 20m, "LOJA 568", "S", "S", "", "", "", "", "38", "40", (short)1, (short)1, 0m, 0m, (short)1 };
+			Assert.Equal((short)0, ClassLoader.Execute(Db.Open(Db.Connect(), "fldcerel", "rrce04l3"), "executeUdp", l3));
+
+			var l5 = new object[] { (short)0, 12L, 13L, 12L, 13L, "CAMISA AZUL", "CAMISA VERDE", "AB", "CD", "10,00", "20,00", "LOJA 568", "S", "S", "", "", "", "", "38", "40", (short)1, (short)1, 0m, 0m, (short)1, (short)2, 41L, 42L };
+			Assert.Equal(42L, ClassLoader.Execute(Db.Open(Db.Connect(), "fldcerel", "rrce04l5"), "executeUdp", l5));
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("42 / 13", texts);
+		}
 	}
 }

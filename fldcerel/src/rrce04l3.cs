@@ -138,7 +138,8 @@ namespace GeneXus.Programs
 								 ref short aP17_CEProQtdPar1 ,
 								 ref short aP18_CEProQtdPar2 ,
 								 ref decimal aP19_CEProVlrPar1 ,
-								 ref decimal aP20_CEProVlrPar2 )
+								 ref decimal aP20_CEProVlrPar2 ,
+								 ref short aP21_PosEtq )
 		{
 			this.AV16CEProCod1 = aP0_CEProCod1;
 			this.AV17CEProCod2 = aP1_CEProCod2;

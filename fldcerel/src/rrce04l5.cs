@@ -200,7 +200,8 @@ namespace GeneXus.Programs {
                               ref decimal aP23_CEProVlrPar2 ,
                               ref short aP24_CEPCNIDE1 ,
                               ref short aP25_CEPCNIDE2 ,
-                              ref long aP26_CEProCodFor1 )
+                              ref long aP26_CEProCodFor1 ,
+                              ref long aP27_CEProCodFor2 )
       {
          this.AV57CMFilCEModEtq = aP0_CMFilCEModEtq;
          this.AV16CEProCod1 = aP1_CEProCod1;
