@@ -634,5 +634,31 @@ namespace Belnovo.Tests
 			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 			Assert.Contains("42 / 13", texts);
 		}
+
+		/// <summary>rrce06a, the year's sales by product: a supplier range 0 to 10 leaves out the product of supplier 20.</summary>
+		[Fact]
+		public void YearSalesByProductKeepsToTheSupplierRange()
+		{
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "CEMes", "CEProF", "CEPro", "CESgr", "CEGrp", "CMEmp", "CMPrg" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 581");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (581, 1, 'MERCEARIA')");
+				Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (581, 1, 1, 'DIVERSOS')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEProCodFo, CEProFlg) VALUES (581, 11, 'ALFACE', 1, 1, 5, ''), (581, 12, 'BETERRABA', 1, 1, 20, '')");
+
+				// Year 2026, branch 1, every group, subgroup, code and description; suppliers 0 to 10.
+				var args = new object[] { (short)581, (short)1, (short)2026, (short)0, (short)999, (short)0, (short)9999, 0L, 999999L, "", "ZZZZ", 0L, 10L, "TESTE" };
+				Db.Call(Db.Connect(), "fldcerel", "rrce06a", args);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("11-ALFACE", texts);
+				Assert.DoesNotContain("12-BETERRABA", texts);
+			}
+			finally { clean(); }
+		}
 	}
 }

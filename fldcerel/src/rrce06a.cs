@@ -388,7 +388,7 @@ namespace GeneXus.Programs {
                   // subgroups leave no trace on the page.
                   AV29ImpCab = "N";
                   /* Using cursor P023T6 */
-                  pr_default.execute(3, new Object[] {AV15ec, AV27CEGrpCod, AV28CESgrCod, AV22CEProCodIn, AV23CEProCodFi, AV55Mostrar_Inativos, AV49ForIni});
+                  pr_default.execute(3, new Object[] {AV15ec, AV27CEGrpCod, AV28CESgrCod, AV22CEProCodIn, AV23CEProCodFi, AV55Mostrar_Inativos, AV49ForIni, AV48ForFin});
                   while ( (pr_default.getStatus(3) != 101) )
                   {
                      A424CEProCod = P023T6_A424CEProCod[0];
