@@ -660,5 +660,44 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>rrce08a, the purchase order of a quotation: an item the supplier quoted is not listed again among the
+		/// products without a quote; the item no supplier quoted is.</summary>
+		[Fact]
+		public void QuotationOrderListsAmongTheUnquotedOnlyTheItemsNoSupplierQuoted()
+		{
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "cecot2", "cecot3", "cecot1", "cepro", "cpcli", "cmpemp", "CMPrg" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 582");
+				Db.Run("DELETE FROM cmpempusuar WHERE CEUsuCod = 582");
+				Db.Run("DELETE FROM cepronom WHERE CEProCod IN (582011, 582012)");
+			};
+			clean();
+			IGxContext context = null;
+			try
+			{
+				Db.Run("INSERT INTO cmpempusuar (CEUsuCod, CMEmpCod) VALUES (582, 582)");
+				Db.Run("INSERT INTO cmpemp (CMEmpCod, CMEmpSisId) VALUES (582, 'T582')");
+				Db.Run("INSERT INTO cecot1 (CMEmpCod, CMFilCod, CECot1Seq, CEUsuCod, CECot1Des) VALUES (582, 1, 1, 582, 'COTACAO 582')");
+				Db.Run("INSERT INTO cecot3 (CMEmpCod, CMFilCod, CECot1Seq, CPCliCod, CEUsuCod) VALUES (582, 1, 1, 582050, 582)");
+				Db.Run("INSERT INTO cpcli (CMEmpCod, CPCliCod, CPCliDes) VALUES (582, 582050, 'FORNECEDOR 582')");
+				Db.Run("INSERT INTO cepro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (582, 582011, 'ALFACE', 4), (582, 582012, 'BETERRABA', 3)");
+				Db.Run("INSERT INTO cepronom (CEProCod, CEProDes1) VALUES (582011, 'ALFACE'), (582012, 'BETERRABA')");
+				// ALFACE quoted by supplier 582050; BETERRABA quoted by none.
+				Db.Run("INSERT INTO cecot2 (CMEmpCod, CMFilCod, CECot1Seq, CEProCod, CECot2ProD, CEUsuCod, CECot2CodF, CECot2CusC, CECot2Qtd, CECot2Sit) VALUES (582, 1, 1, 582011, 'ALFACE', 582, 582050, 2.5, 10, ''), (582, 1, 1, 582012, 'BETERRABA', 582, 0, 0, 3, '')");
+
+				var args = new object[] { (short)582, (short)1, 1, "", 582050L, "N", "", (short)0, "TESTE" };
+				context = Db.Connect();
+				Db.Call(context, "fldcerel", "rrce08a", args);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("FORNECEDOR 582", texts);
+				Assert.Contains("Produtos que não tiveram cotação", texts);
+				Assert.Equal(1, texts.Count(t => t == "ALFACE"));
+				Assert.Equal(1, texts.Count(t => t == "BETERRABA"));
+			}
+			// The report reads the quotation under update locks; they are let go before the rows are removed.
+			finally { context?.GetDataStore("Default").Rollback(); clean(); }
+		}
 	}
 }

@@ -396,8 +396,8 @@ namespace GeneXus.Programs {
 				AV29PriVez = "S";
 				/* Using cursor P023Y5 */
 				pr_default.execute(3, new Object[] {AV15ec, AV16FilCod, AV30CECot1Seq});
-				// This lists every item line of the quotation with its product description,
-				// ordered by description and supplier code. No situation filter is applied here.
+				// This reads every item line of the quotation with its product description,
+				// ordered by description and supplier code, and prints those no supplier quoted.
 				while ( (pr_default.getStatus(3) != 101) )
 				{
 					A1319CECot2Sit = P023Y5_A1319CECot2Sit[0];
@@ -411,32 +411,37 @@ namespace GeneXus.Programs {
 					A424CEProCod = P023Y5_A424CEProCod[0];
 					A1325CECot2ProD = P023Y5_A1325CECot2ProD[0];
 					A1308CECot1Des = P023Y5_A1308CECot1Des[0];
-					// If the quotation has no item lines, the section heading is never printed.
-					if ( StringUtil.StrCmp(AV29PriVez, "S") == 0 )
+					// Only the lines no supplier quoted (no supplier code) belong to this section;
+					// the quoted ones were printed under their supplier.
+					if ( A1317CECot2CodF == 0 )
 					{
-						AV29PriVez = "N";
-						H23Y0( false, 61) ;
-						getPrinter().GxDrawLine(0, Gx_line+0, 753, Gx_line+0, 1, 0, 0, 0, 0) ;
+						// If no item line is left without a quote, the section heading is never printed.
+						if ( StringUtil.StrCmp(AV29PriVez, "S") == 0 )
+						{
+							AV29PriVez = "N";
+							H23Y0( false, 61) ;
+							getPrinter().GxDrawLine(0, Gx_line+0, 753, Gx_line+0, 1, 0, 0, 0, 0) ;
+							getPrinter().GxAttris("Arial", 8, false, false, false, false, 0,0,0,0,0,255,255,255);
+							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A1308CECot1Des, "@!")), 463, Gx_line+20, 594, Gx_line+36, 0+256, 0, 0, 0);
+							getPrinter().GxAttris("Arial", 14, true, false, false, false, 0,0,0,0,0,255,255,255);
+							getPrinter().GxDrawText("Produtos que não tiveram cotação", 58, Gx_line+16, 391, Gx_line+39, 0+256, 0, 0, 0);
+							getPrinter().GxAttris("Courier New", 9, true, false, false, false, 0,0,0,0,0,255,255,255);
+							getPrinter().GxDrawText("Produto", 186, Gx_line+45, 238, Gx_line+62, 0+256, 0, 0, 0);
+							getPrinter().GxDrawText("Quantidade", 480, Gx_line+45, 554, Gx_line+62, 0+256, 0, 0, 0);
+							getPrinter().GxDrawText("Valor", 648, Gx_line+45, 685, Gx_line+62, 0+256, 0, 0, 0);
+							getPrinter().GxDrawText("Cotaçao", 408, Gx_line+19, 460, Gx_line+36, 0+256, 0, 0, 0);
+							Gx_OldLine = Gx_line;
+							Gx_line = Gx_line+61;
+						}
+						H23Y0( false, 18) ;
 						getPrinter().GxAttris("Arial", 8, false, false, false, false, 0,0,0,0,0,255,255,255);
-						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A1308CECot1Des, "@!")), 463, Gx_line+20, 594, Gx_line+36, 0+256, 0, 0, 0);
-						getPrinter().GxAttris("Arial", 14, true, false, false, false, 0,0,0,0,0,255,255,255);
-						getPrinter().GxDrawText("Produtos que não tiveram cotação", 58, Gx_line+16, 391, Gx_line+39, 0+256, 0, 0, 0);
-						getPrinter().GxAttris("Courier New", 9, true, false, false, false, 0,0,0,0,0,255,255,255);
-						getPrinter().GxDrawText("Produto", 186, Gx_line+45, 238, Gx_line+62, 0+256, 0, 0, 0);
-						getPrinter().GxDrawText("Quantidade", 480, Gx_line+45, 554, Gx_line+62, 0+256, 0, 0, 0);
-						getPrinter().GxDrawText("Valor", 648, Gx_line+45, 685, Gx_line+62, 0+256, 0, 0, 0);
-						getPrinter().GxDrawText("Cotaçao", 408, Gx_line+19, 460, Gx_line+36, 0+256, 0, 0, 0);
+						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A424CEProCod), "ZZZZZZZZZZZZZZZZZ9")), 113, Gx_line+0, 227, Gx_line+16, 2+256, 0, 0, 0);
+						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A1318CECot2Qtd, "ZZ,ZZ9.9")), 503, Gx_line+0, 554, Gx_line+16, 2+256, 0, 0, 0);
+						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A1315CECot2CusC, "ZZ,ZZZ,ZZ9.999")), 597, Gx_line+0, 686, Gx_line+16, 2+256, 0, 0, 0);
+						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A1325CECot2ProD, "@!")), 230, Gx_line+0, 457, Gx_line+15, 0+0, 0, 0, 0);
 						Gx_OldLine = Gx_line;
-						Gx_line = Gx_line+61;
+						Gx_line = Gx_line+18;
 					}
-					H23Y0( false, 18) ;
-					getPrinter().GxAttris("Arial", 8, false, false, false, false, 0,0,0,0,0,255,255,255);
-					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A424CEProCod), "ZZZZZZZZZZZZZZZZZ9")), 113, Gx_line+0, 227, Gx_line+16, 2+256, 0, 0, 0);
-					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A1318CECot2Qtd, "ZZ,ZZ9.9")), 503, Gx_line+0, 554, Gx_line+16, 2+256, 0, 0, 0);
-					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A1315CECot2CusC, "ZZ,ZZZ,ZZ9.999")), 597, Gx_line+0, 686, Gx_line+16, 2+256, 0, 0, 0);
-					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A1325CECot2ProD, "@!")), 230, Gx_line+0, 457, Gx_line+15, 0+0, 0, 0, 0);
-					Gx_OldLine = Gx_line;
-					Gx_line = Gx_line+18;
 					pr_default.readNext(3);
 				}
 				pr_default.close(3);
