@@ -699,5 +699,43 @@ namespace Belnovo.Tests
 			// The report reads the quotation under update locks; they are let go before the rows are removed.
 			finally { context?.GetDataStore("Default").Rollback(); clean(); }
 		}
+
+		/// <summary>rrce08c, the 40-column purchase order: every product the supplier quoted is printed under the title
+		/// block.</summary>
+		[Fact]
+		public void FortyColumnQuotationOrderPrintsEveryProductTheSupplierQuoted()
+		{
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "erp_cotacao21", "erp_cotacao2", "erp_cotacao3", "erp_cotacao1", "erp_cotacao", "dorvevex_filial", "dorvevex_empresa" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 583");
+				Db.Run("DELETE FROM cliente WHERE CliEmpCod = 583");
+				Db.Run("DELETE FROM erp_produto WHERE CEProCod IN (583011, 583012)");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO dorvevex_empresa (CMEmpCod, CMEmpSisId) VALUES (583, 'T583')");
+				Db.Run("INSERT INTO dorvevex_filial (CMEmpCod, CMFilCod, CMFilImpPr) VALUES (583, 1, 'S')");
+				Db.Run("INSERT INTO cliente (CliEmpCod, CRCliCod, CPCliCod, CPCliDes) VALUES (583, 583050, 583050, 'FORNECEDOR 583')");
+				Db.Run("INSERT INTO erp_produto (CEProCod) VALUES (583011), (583012)");
+				Db.Run("INSERT INTO erp_cotacao (CMEmpCod, CMFilCod, CPCliCod, CECot1Seq, CECot1Des) VALUES (583, 1, 583050, 1, 'COTACAO 583')");
+				Db.Run("INSERT INTO erp_cotacao1 (CMEmpCod, CMFilCod, CECot1Seq, CECot2ProD, CPCliCod) VALUES (583, 1, 1, 'HORTIFRUTI', 583050)");
+				Db.Run("INSERT INTO erp_cotacao3 (CMEmpCod, CMFilCod, CECot1Seq, CPCliCod, CECot3CodF, CECot2ProD, CECot3PrcA) VALUES (583, 1, 1, 583050, 583011, 'HORTIFRUTI', 0)");
+				Db.Run("INSERT INTO erp_cotacao2 (CMEmpCod, CMFilCod, CECot1Seq, CPCliCod, CECot2ProCod, CECot2Sit) VALUES (583, 1, 1, 583050, 583011, ''), (583, 1, 1, 583050, 583012, '')");
+				Db.Run("INSERT INTO erp_cotacao21 (CMEmpCod, CMFilCod, CECot1Seq, CPCliCod, CECot2ProCod, CECot2CodF, CECot2CusC, CECot2Qtd, CECot2Sit) VALUES (583, 1, 1, 583050, 583011, 583011, 2.5, 10, ''), (583, 1, 1, 583050, 583012, 583012, 1.5, 3, '')");
+
+				var args = new object[] { (short)583, (short)1, 1, "", 583050L, (short)0, "TESTE" };
+				Db.Call(Db.Connect(), "fldcerel", "rrce08c", args);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("FORNECEDOR 583", texts);
+				// Both products of supplier 583050, quantity and cost.
+				Assert.Contains("10,0", texts);
+				Assert.Contains("2.500", texts);
+				Assert.Contains("3,0", texts);
+				Assert.Contains("1.500", texts);
+			}
+			finally { clean(); }
+		}
 	}
 }
