@@ -737,5 +737,17 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>rrce04a74's returning form prints the label model it is given: model 1 sends the code line of the
+		/// first product slot.</summary>
+		[Fact]
+		public void ThreeLabelReturningFormPrintsTheSlotsOfTheModelItIsGiven()
+		{
+			object[] args = { (short)584, (short)1, "", 584011L, "ARROZ 5KG", "21,90", 0L, "", "", 0L, "", "", 1L };
+			Assert.Equal(1L, GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcerel", "rrce04a74"), "executeUdp", args));
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("121100000900015Cód: 584011", texts);
+		}
 	}
 }

@@ -130,7 +130,8 @@ namespace GeneXus.Programs {
                           ref string aP8_CEProPre1Tab2,
                           ref long aP9_CEProCod3,
                           ref string aP10_CEProDes3,
-                          ref string aP11_CEProPre1Tab3)
+                          ref string aP11_CEProPre1Tab3,
+                          ref long aP12_Modelo)
 		{
 			this.AV15Ec = aP0_Ec;
 			this.AV27FilCod = aP1_FilCod;
