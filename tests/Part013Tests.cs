@@ -749,5 +749,19 @@ namespace Belnovo.Tests
 			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 			Assert.Contains("121100000900015Cód: 584011", texts);
 		}
+
+		/// <summary>rrce06a's returning form hands back the user name it is given.</summary>
+		[Fact]
+		public void YearSalesByProductReturningFormReturnsTheUserNameItIsGiven()
+		{
+			Action clean = () => Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 585");
+			clean();
+			try
+			{
+				object[] args = { (short)585, (short)1, (short)2026, (short)0, (short)999, (short)0, (short)9999, 0L, 999999L, "", "ZZZZ", 0L, 0L, "TESTE" };
+				Assert.Equal("TESTE", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcerel", "rrce06a"), "executeUdp", args));
+			}
+			finally { clean(); }
+		}
 	}
 }

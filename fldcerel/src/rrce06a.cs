@@ -133,7 +133,8 @@ namespace GeneXus.Programs {
                                 ref string aP9_DesIni ,
                                 ref string aP10_DesFin ,
                                 ref long aP11_ForIni ,
-                                ref long aP12_ForFin )
+                                ref long aP12_ForFin ,
+                                ref string aP13_UNom )
       {
          this.AV15ec = aP0_ec;
          this.AV16FilCod = aP1_FilCod;
