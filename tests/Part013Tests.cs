@@ -763,5 +763,24 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>rrce08a's returning form prints in its header, and hands back, the user name it is given.</summary>
+		[Fact]
+		public void QuotationOrderReturningFormPrintsTheUserNameItIsGiven()
+		{
+			Action clean = () => Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 586");
+			clean();
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object[] args = { (short)586, (short)1, 1, "", 586050L, "N", "", (short)0, "TESTE" };
+				Assert.Equal("TESTE", GeneXus.Metadata.ClassLoader.Execute(Db.Open(context, "fldcerel", "rrce08a"), "executeUdp", args));
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("TESTE", texts);
+			}
+			finally { context?.GetDataStore("Default").Rollback(); clean(); }
+		}
 	}
 }

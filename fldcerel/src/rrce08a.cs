@@ -110,7 +110,8 @@ namespace GeneXus.Programs {
 								  ref long aP4_PRM_CPCliCod ,
 								  ref string aP5_SalFol ,
 								  ref string aP6_Impressora ,
-								  ref short aP7_V1 )
+								  ref short aP7_V1 ,
+								  ref string aP8_UsuNom )
 		{
 			this.AV15ec = aP0_ec;
 			this.AV16FilCod = aP1_FilCod;
