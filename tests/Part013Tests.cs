@@ -782,5 +782,13 @@ namespace Belnovo.Tests
 			}
 			finally { context?.GetDataStore("Default").Rollback(); clean(); }
 		}
+
+		/// <summary>rrce08c's returning form hands back the user name it is given.</summary>
+		[Fact]
+		public void FortyColumnQuotationOrderReturningFormReturnsTheUserNameItIsGiven()
+		{
+			object[] args = { (short)587, (short)1, 1, "", 587050L, (short)0, "TESTE" };
+			Assert.Equal("TESTE", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcerel", "rrce08c"), "executeUdp", args));
+		}
 	}
 }

@@ -90,7 +90,8 @@ namespace GeneXus.Programs {
                                 ref int aP2_CECot1Seq ,
                                 ref string aP3_CMEmpNomFa ,
                                 ref long aP4_PRM_CPCliCod ,
-                                ref short aP5_V1 )
+                                ref short aP5_V1 ,
+                                ref string aP6_UsuNom )
       {
          this.AV15ec = aP0_ec;
          this.AV16FilCod = aP1_FilCod;
