@@ -1110,5 +1110,39 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.PanelSink = null; cleanup(); }
 		}
+
+		/// <summary>A product added to a promotion in ttce10b at a branch that enters the cost (CMFilLctPr "S") is saved
+		/// with the cost typed for it; the promotion's header is checked for changes by others, not the lines.</summary>
+		[Fact]
+		public void PromotionLineTypedInTtce10bIsSavedWithItsTypedCost()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEDCV2 WHERE CMEmpCod = 1422");
+				Db.Run("DELETE FROM cedcv1 WHERE CMEmpCod = 1422");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1422");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1422");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilLctPr) VALUES (1422, 1, 'S')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEPro1Cus) VALUES (1422, 51001, 'OLEO DIESEL S10', 10, 5)");
+			Db.Run("INSERT INTO cedcv1 (CMEmpCod, CMFilCod, CEDCV1Cod, CEDCV1AtiI, CEDCV1ComV, CEDCV1IdeF, CEDCV1CHor, CEDCV1CPrg, CEDCV1CUsu, CEDCV1DtaT, CEDCV1CDta, CEDCV1DtaI, CEDCV1DtaF, CEDCV1TipC, CPCliCod) VALUES (1422, 1, 'PROMO1', 'I', 'V', '', '', '', '', '2026-05-01', '2026-05-01', '2026-05-01', '2026-05-31', 0, 0)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce10b");
+				object[] args = { (short)1422, (short)1, "PROMO1", 0L, "EMPRESA", "INS", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEProCod", 51001L);
+				Leave(trn, "edtCEProCod");
+				Type(trn, "edtCEDCV2PreC", 7m);
+				Leave(trn, "cmbCEDCV2Sts");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("7.0000", Convert.ToString(Db.Scalar("SELECT CEDCV2PreC FROM CEDCV2 WHERE CMEmpCod = 1422 AND CEProCod = 51001")) + string.Join("|", messages));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
