@@ -1144,5 +1144,41 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>A product added to a promotion in ttce10b at a branch that does not enter the cost (CMFilLctPr "N"):
+		/// the cost stays 0 however often the status is validated, and the line is saved with cost 0.</summary>
+		[Fact]
+		public void PromotionLineAtABranchWithoutCostEntryKeepsCostZeroOverRepeatedValidation()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEDCV2 WHERE CMEmpCod = 1421");
+				Db.Run("DELETE FROM cedcv1 WHERE CMEmpCod = 1421");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1421");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1421");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilLctPr) VALUES (1421, 1, 'N')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEPro1Cus) VALUES (1421, 51001, 'OLEO DIESEL S10', 10, 5)");
+			Db.Run("INSERT INTO cedcv1 (CMEmpCod, CMFilCod, CEDCV1Cod, CEDCV1AtiI, CEDCV1ComV, CEDCV1IdeF, CEDCV1CHor, CEDCV1CPrg, CEDCV1CUsu, CEDCV1DtaT, CEDCV1CDta, CEDCV1DtaI, CEDCV1DtaF, CEDCV1TipC, CPCliCod) VALUES (1421, 1, 'PROMO1', 'I', 'V', '', '', '', '', '2026-05-01', '2026-05-01', '2026-05-01', '2026-05-31', 0, 0)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce10b");
+				object[] args = { (short)1421, (short)1, "PROMO1", 0L, "EMPRESA", "INS", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEProCod", 51001L);
+				Leave(trn, "edtCEProCod");
+				Leave(trn, "cmbCEDCV2Sts");
+				Assert.Equal(0m, (decimal)Db.Field(trn, "A1133CEDCV2PreC"));
+				Leave(trn, "cmbCEDCV2Sts");
+				Assert.Equal(0m, (decimal)Db.Field(trn, "A1133CEDCV2PreC"));
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("0.0000", Convert.ToString(Db.Scalar("SELECT CEDCV2PreC FROM CEDCV2 WHERE CMEmpCod = 1421 AND CEProCod = 51001")) + string.Join("|", messages));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }

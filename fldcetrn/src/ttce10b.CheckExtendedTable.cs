@@ -516,9 +516,9 @@ namespace GeneXus.Programs
 			{
 				A1134CEDCV2ProP = AV30CEProPre1T ;
 			}
-			// The cost price defaults to AV24VlrCus1 when not set; a positive cost is cleared to 0
-			// when the branch flag is not "S", matching the locked field in standaloneNotModal.
-			if ( A1133CEDCV2PreC <= Convert.ToDecimal( 0) )
+			// With the branch flag "S" the cost price defaults to AV24VlrCus1 when not set; with any
+			// other flag the cost is 0, matching the locked field in standaloneNotModal.
+			if ( ( A1133CEDCV2PreC <= Convert.ToDecimal( 0) ) && ( GeneXus.Utils.StringUtil.StrCmp(A1140CMFilLctPr, "S") == 0 ) )
 			{
 				A1133CEDCV2PreC = AV24VlrCus1 ;
 				edtCEDCV2PreC.setValue( A1133CEDCV2PreC );

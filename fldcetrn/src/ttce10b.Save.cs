@@ -59,10 +59,10 @@ using System.Web;
       {
          A1134CEDCV2ProP = AV30CEProPre1T ;
       }
-      // A cost that is zero or less takes the product's cost. A positive cost is kept only when
-      // A1140CMFilLctPr is "S"; otherwise it is reset to zero. For example, an entered cost of
-      // 12.50 becomes 0 unless the flag is "S".
-      if ( ( A1133CEDCV2PreC <= Convert.ToDecimal( 0 )) )
+      // With A1140CMFilLctPr "S", a cost that is zero or less takes the product's cost and a
+      // positive cost is kept. With any other flag the cost is 0, as the field validation leaves
+      // it. For example, a cost of 12.50 becomes 0 unless the flag is "S".
+      if ( ( A1133CEDCV2PreC <= Convert.ToDecimal( 0 )) && ( StringUtil.StrCmp(A1140CMFilLctPr, "S") == 0 ) )
       {
          A1133CEDCV2PreC = AV24VlrCus1 ;
          edtCEDCV2PreC.setValue(A1133CEDCV2PreC);

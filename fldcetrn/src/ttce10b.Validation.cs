@@ -219,10 +219,10 @@ public partial class ttce10b : GXTransaction
 
    protected void Valid_Cedcv2sts( )
    {
-      // A cost price of zero or less is filled with the product cost AV24VlrCus1. A positive cost
-      // price is reset to 0 when the branch flag A1140CMFilLctPr is not "S", because only "S" lets
-      // the user edit that field (see setNoAccept).
-      if ( A1133CEDCV2PreC <= Convert.ToDecimal(0) )
+      // When the branch flag A1140CMFilLctPr is "S", a cost price of zero or less is filled with
+      // the product cost AV24VlrCus1. With any other flag the field is locked (see setNoAccept)
+      // and the cost price is 0; the fill is skipped then, so repeated validations keep it at 0.
+      if ( ( A1133CEDCV2PreC <= Convert.ToDecimal(0) ) && ( StringUtil.StrCmp(A1140CMFilLctPr, "S") == 0 ) )
       {
          A1133CEDCV2PreC = AV24VlrCus1 ;
          edtCEDCV2PreC.setValue( A1133CEDCV2PreC );
