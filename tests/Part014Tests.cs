@@ -1180,5 +1180,41 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>A group typed in ttce04a as fuel (commission type "C", client 22) while another group of the company
+		/// is fuel already: the save is refused with pce25d's message; once no other group is fuel, it is saved.</summary>
+		[Fact]
+		public void SecondFuelGroupIsRefusedOnItsFirstSave()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CESgr WHERE CMEmpCod = 1423");
+				Db.Run("DELETE FROM CEGrp WHERE CMEmpCod = 1423");
+				Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 1423");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (1423)");
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes, CEGrpCom) VALUES (1423, 7, 'DIESEL', 'C')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce04a");
+				object[] args = { (short)1423, (short)1, "EMPRESA", "N", (short)22, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEGrpCod", (short)8);
+				Leave(trn, "edtCEGrpCod");
+				Type(trn, "edtCEGrpDes", "GASOLINA");
+				Type(trn, "cmbCEGrpCom", "C");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CEGrp WHERE CMEmpCod = 1423 AND CEGrpCod = 8")));
+				Assert.Contains(messages, m => m.Contains("Combustíveis"));
+				Db.Run("UPDATE CEGrp SET CEGrpCom = '' WHERE CMEmpCod = 1423 AND CEGrpCod = 7");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("GASOLINA/C", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CEGrpDes), '/', CEGrpCom) FROM CEGrp WHERE CMEmpCod = 1423 AND CEGrpCod = 8")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }

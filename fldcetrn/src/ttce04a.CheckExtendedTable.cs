@@ -294,14 +294,6 @@ namespace GeneXus.Programs {
          AV49Pgmdesc = "Grupo/Sub-Grupp Produtos";
          AV47Pgmname = "TTCE04A";
          edtavPgmname.setValue( AV47Pgmname );
-         // Gx_msg is only filled by the pce25d call further down. This check therefore reports the
-         // message left by an earlier pass through this method.
-         if ( ( cmbCEGrpCom.getEnabled() == 1 ) && ( StringUtil.StrCmp(A977CEGrpCom, "C") == 0 ) && ( StringUtil.StrCmp(Gx_msg, "") != 0 ) && ( AV27CMFilCli == 22 ) )
-         {
-            pushError(Gx_msg);
-            AnyError = 1;
-            setNextFocus(cmbCEGrpCom);
-         }
          if ( StringUtil.StrCmp(AV35Usar_Niveis, "S") != 0 && ( A7996CEGrpNiv == 0 ) )
          {
             subSf1.getColumn(9).setWidth(0);
@@ -338,6 +330,14 @@ namespace GeneXus.Programs {
                A519CEGrpCod = (short)(args[1]) ;
                Gx_msg = (string)(args[2]) ;
             }
+         }
+         // Gx_msg is the message pce25d has just returned, as in Valid_Cegrpcom, so the error is
+         // the one of this group and not one left by an earlier pass or the startup.
+         if ( ( cmbCEGrpCom.getEnabled() == 1 ) && ( StringUtil.StrCmp(A977CEGrpCom, "C") == 0 ) && ( StringUtil.StrCmp(Gx_msg, "") != 0 ) && ( AV27CMFilCli == 22 ) )
+         {
+            pushError(Gx_msg);
+            AnyError = 1;
+            setNextFocus(cmbCEGrpCom);
          }
          if ( String.IsNullOrEmpty(StringUtil.RTrim( A635CEGrpDes)) )
          {
