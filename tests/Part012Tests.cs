@@ -780,5 +780,28 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pce01j1 finds a product already in another active promotion of the branch and names it, and does not
+		/// count the promotion's own line as a conflict.</summary>
+		[Fact]
+		public void PromotionConflictIsTheProductInAnotherActivePromotion()
+		{
+			Action clean = () => { foreach (var t in new[] { "CEDCV2", "cedcv1" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1425"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO cedcv1 (CMEmpCod, CMFilCod, CEDCV1Cod, CEDCV1AtiI, CEDCV1ComV, CEDCV1TipC) VALUES (1425, 1, 'PROMO1', 'A', 'V', 0), (1425, 1, 'PROMO2', 'A', 'V', 0)");
+				Db.Run("INSERT INTO CEDCV2 (CMEmpCod, CMFilCod, CEDCV1Cod, CEProCod, CEDCV2ProD) VALUES (1425, 1, 'PROMO1', 51001, 'OLEO DIESEL S10')");
+				Func<string, string> check = promotion =>
+				{
+					object[] args = { (short)1425, (short)1, promotion, 51001L, (short)0, "", "" };
+					Db.Call(Db.Connect(), "fldcepro", "pce01j1", args);
+					return args[5] + " " + ((string)args[6]).Trim();
+				};
+				Assert.Equal("S * E R R O * Produto já Lançado na Tabela de Promoção de Nome -  PROMO1", check("PROMO2"));
+				Assert.Equal("N ", check("PROMO1"));
+			}
+			finally { clean(); }
+		}
 	}
 }

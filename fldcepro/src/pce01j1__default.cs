@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV16AtiIna",SqlDbType.Char,1,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P001M2", "SELECT T1.[CMEmpCod], T1.[CMFilCod], T1.[CEProCod], T1.[CEDCV1Cod], T2.[CEDCV1ComV], T2.[CEDCV1AtiI], T2.[CEDCV1TipC] FROM ([CEDCV2] T1 WITH (NOLOCK) LEFT JOIN [cedcv1] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CEDCV1Cod] = T1.[CEDCV1Cod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod and T1.[CMFilCod] = @CMFilCod and T1.[CEDCV1Cod] = @AV22cedcv1cod and T2.[CEDCV1AtiI] = @AV16AtiIna ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMFilCod], T1.[CEDCV1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001M2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P001M2", "SELECT T1.[CMEmpCod], T1.[CMFilCod], T1.[CEProCod], T1.[CEDCV1Cod], T2.[CEDCV1ComV], T2.[CEDCV1AtiI], T2.[CEDCV1TipC] FROM ([CEDCV2] T1 WITH (NOLOCK) LEFT JOIN [cedcv1] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CEDCV1Cod] = T1.[CEDCV1Cod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod and T1.[CMFilCod] = @CMFilCod and T1.[CEDCV1Cod] <> @AV22cedcv1cod and T2.[CEDCV1AtiI] = @AV16AtiIna ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMFilCod], T1.[CEDCV1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001M2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
