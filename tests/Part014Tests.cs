@@ -1216,5 +1216,43 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>A product added in ttce10b to an active sale promotion while another active promotion of the branch
+		/// holds it: the first save is refused with pce01j1's message naming the other promotion; once the other no longer
+		/// holds it, the line is saved.</summary>
+		[Fact]
+		public void PromotionLineOfAProductInAnotherActivePromotionIsRefusedOnItsFirstSave()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEDCV2 WHERE CMEmpCod = 1424");
+				Db.Run("DELETE FROM cedcv1 WHERE CMEmpCod = 1424");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1424");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1424");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilLctPr) VALUES (1424, 1, 'S')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEPro1Cus) VALUES (1424, 51001, 'OLEO DIESEL S10', 10, 5)");
+			Db.Run("INSERT INTO cedcv1 (CMEmpCod, CMFilCod, CEDCV1Cod, CEDCV1AtiI, CEDCV1ComV, CEDCV1IdeF, CEDCV1CHor, CEDCV1CPrg, CEDCV1CUsu, CEDCV1DtaT, CEDCV1CDta, CEDCV1DtaI, CEDCV1DtaF, CEDCV1TipC, CPCliCod) VALUES (1424, 1, 'PROMO1', 'A', 'V', '', '', '', '', '2026-05-01', '2026-05-01', '2026-05-01', '2026-05-31', 0, 0), (1424, 1, 'PROMO2', 'A', 'V', '', '', '', '', '2026-05-01', '2026-05-01', '2026-05-01', '2026-05-31', 0, 0)");
+			Db.Run("INSERT INTO CEDCV2 (CMEmpCod, CMFilCod, CEDCV1Cod, CEProCod, CEDCV2ProD, CEDCV2PreV) VALUES (1424, 1, 'PROMO1', 51001, 'OLEO DIESEL S10', 9)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce10b");
+				object[] args = { (short)1424, (short)1, "PROMO2", 0L, "EMPRESA", "INS", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEProCod", 51001L);
+				Leave(trn, "edtCEProCod");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CEDCV2 WHERE CMEmpCod = 1424 AND CEDCV1Cod = 'PROMO2'")));
+				Assert.Contains(messages, m => m.Contains("Promoção de Nome -  PROMO1"));
+				Db.Run("DELETE FROM CEDCV2 WHERE CMEmpCod = 1424 AND CEDCV1Cod = 'PROMO1'");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CEDCV2 WHERE CMEmpCod = 1424 AND CEDCV1Cod = 'PROMO2'")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }

@@ -357,21 +357,8 @@ namespace GeneXus.Programs {
 				AnyError = 1;
 				setNextFocus(new com.genexus.ui.GXSubfileCell(subGrid, nGXsfl_60_idx - 1, 7));
 			}
-			// Gx_msg and AV54Erro come from the previous validation's pce01j1 call, which runs
-			// below. With AV54Erro "S" the message blocks the line; with "A" it is only shown as a
-			// warning.
-			if ( !String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && (StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0) && (StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0) && ( StringUtil.StrCmp(AV54Erro, "S") == 0 ) )
-			{
-				pushError(Gx_msg);
-				AnyError = 1;
-				setNextFocus(new com.genexus.ui.GXSubfileCell(subGrid, nGXsfl_60_idx - 1, 7));
-			}
-			if ( !String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && (StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0) && (StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0) && ( StringUtil.StrCmp(AV54Erro, "A") == 0 ) )
-			{
-				com.genexus.GXutil.msg( me(), Gx_msg) ;
-			}
 			// For active sale agreements, pce01j1 produces the message and flag that are checked
-			// on the next pass.
+			// below.
 			if ( (StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0) && (StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0) )
 			{
 				args = new Object[] {A25CMEmpCod, A26CMFilCod, A1139CEDCV1Cod, A424CEProCod, A8857CEDCV1TipC, AV54Erro, Gx_msg};
@@ -386,6 +373,18 @@ namespace GeneXus.Programs {
 					AV54Erro = (string)(args[5]);
 					Gx_msg = (string)(args[6]);
 				}
+			}
+			// Gx_msg and AV54Erro are what pce01j1 above has just given for this line. With AV54Erro
+			// "S" the message blocks the line; with "A" it is only shown as a warning.
+			if ( !String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && (StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0) && (StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0) && ( StringUtil.StrCmp(AV54Erro, "S") == 0 ) )
+			{
+				pushError(Gx_msg);
+				AnyError = 1;
+				setNextFocus(new com.genexus.ui.GXSubfileCell(subGrid, nGXsfl_60_idx - 1, 7));
+			}
+			if ( !String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && (StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0) && (StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0) && ( StringUtil.StrCmp(AV54Erro, "A") == 0 ) )
+			{
+				com.genexus.GXutil.msg( me(), Gx_msg) ;
 			}
 		}
 

@@ -284,22 +284,10 @@ namespace GeneXus.Programs
             AnyError = 1;
             subGrid.cancelSubfileMove();
          }
-         // Gx_msg is tested before pce01j1 runs below, so the message shown is the one left by the
-         // previous pass. AV54Erro "S" blocks the move; "A" only shows the message.
-         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV54Erro, "S") == 0 ) )
-         {
-            GXutil.msg( me(), Gx_msg);
-            AnyError = 1;
-            subGrid.cancelSubfileMove();
-         }
-         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV54Erro, "A") == 0 ) )
-         {
-            GXutil.msg( me(), Gx_msg);
-         }
          if ( ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) )
          {
             // pce01j1 runs for active "V" rows and sets AV54Erro and Gx_msg, which the checks
-            // above read on the next validation.
+            // below read.
             args = new Object[] {A25CMEmpCod, A26CMFilCod, A1139CEDCV1Cod, A424CEProCod, A8857CEDCV1TipC, AV54Erro, Gx_msg};
             ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce01j1", new Object[] {context, remoteHandle, base.context}, "execute", args);
             if ( ( args != null ) && ( args.Length == 7 ) )
@@ -325,6 +313,18 @@ namespace GeneXus.Programs
                subGrid.repaint();
                subGrid_mustRepaint = false ;
             }
+         }
+         // Gx_msg is tested after pce01j1 above has run for this row, so the message shown is its
+         // own. AV54Erro "S" blocks the move; "A" only shows the message.
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV54Erro, "S") == 0 ) )
+         {
+            GXutil.msg( me(), Gx_msg);
+            AnyError = 1;
+            subGrid.cancelSubfileMove();
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV54Erro, "A") == 0 ) )
+         {
+            GXutil.msg( me(), Gx_msg);
          }
          // The error flag is stored in the row even when pce01j1 did not run, so the row keeps the
          // last value.

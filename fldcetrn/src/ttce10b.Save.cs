@@ -91,20 +91,6 @@ using System.Web;
          AnyError = 1 ;
          setNextFocus(edtCEDCV2PreV);
       }
-      // Gx_msg and AV42Erro are tested here before pce01j1 below refreshes them, so this uses what
-      // an earlier validation pass left. For a sales promotion ("A"/"V"), AV42Erro "S" makes the
-      // message an error.
-      if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV42Erro, "S") == 0 ) )
-      {
-         pushError(Gx_msg);
-         AnyError = 1 ;
-         setNextFocus(edtCEDCV2PreV);
-      }
-      // With AV42Erro "A" the same message is only shown and does not block the save.
-      if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV42Erro, "A") == 0 ) )
-      {
-         GXutil.msg( this.me(), Gx_msg);
-      }
       // pce01j1 runs only for a sales promotion ("A"/"V"). It returns a new AV42Erro and Gx_msg
       // through slots 5 and 6, and these are copied back only when all seven slots return.
       if ( (StringUtil.StrCmp(A1114CEDCV1AtiI, "A")==0) && (StringUtil.StrCmp(A1116CEDCV1ComV, "V")==0) )
@@ -121,6 +107,19 @@ using System.Web;
             AV42Erro = (string)args[5] ;
             Gx_msg = (string)args[6] ;
          }
+      }
+      // Gx_msg and AV42Erro are tested after pce01j1 above has set them for this line. For a sales
+      // promotion ("A"/"V"), AV42Erro "S" makes the message an error.
+      if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV42Erro, "S") == 0 ) )
+      {
+         pushError(Gx_msg);
+         AnyError = 1 ;
+         setNextFocus(edtCEDCV2PreV);
+      }
+      // With AV42Erro "A" the same message is only shown and does not block the save.
+      if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV42Erro, "A") == 0 ) )
+      {
+         GXutil.msg( this.me(), Gx_msg);
       }
       // For a sales line the discount percentage field and its label are hidden.
       if ( StringUtil.StrCmp(A1131CEDCV2ComV, "V") == 0 )

@@ -271,22 +271,8 @@ public partial class ttce10b : GXTransaction
          setNextFocus( edtCEDCV2PreV );
          setFocusNext( );
       }
-      // Gx_msg and AV42Erro come from the previous call to pce01j1 further down, so these checks
-      // act on the result of the last validation, not the current one. Erro "S" blocks with an
-      // error; Erro "A" only shows the message as a warning.
-      if ( ( StringUtil.StrCmp(StringUtil.RTrim( Gx_msg), "") != 0 ) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV42Erro, "S") == 0 ) )
-      {
-         GXutil.msg( me( ), Gx_msg);
-         AnyError = 1 ;
-         setNextFocus( edtCEDCV2PreV );
-         setFocusNext( );
-      }
-      if ( ( StringUtil.StrCmp(StringUtil.RTrim( Gx_msg), "") != 0 ) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV42Erro, "A") == 0 ) )
-      {
-         GXutil.msg( me( ), Gx_msg);
-      }
-      // Recomputes AV42Erro and Gx_msg for the next pass. The call runs only for batches with
-      // active flag "A" and type "V".
+      // Computes AV42Erro and Gx_msg for this line, tested below. The call runs only for batches
+      // with active flag "A" and type "V".
       if ( ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) )
       {
          args = new Object[] {A25CMEmpCod, A26CMFilCod, A1139CEDCV1Cod, A424CEProCod, A8857CEDCV1TipC, AV42Erro, Gx_msg} ;
@@ -303,6 +289,19 @@ public partial class ttce10b : GXTransaction
          }
          edtCEDCV1Cod.setValue( A1139CEDCV1Cod );
          edtCEProCod.setValue( A424CEProCod );
+      }
+      // Gx_msg and AV42Erro are the result pce01j1 above has just given for this line. Erro "S"
+      // blocks with an error; Erro "A" only shows the message as a warning.
+      if ( ( StringUtil.StrCmp(StringUtil.RTrim( Gx_msg), "") != 0 ) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV42Erro, "S") == 0 ) )
+      {
+         GXutil.msg( me( ), Gx_msg);
+         AnyError = 1 ;
+         setNextFocus( edtCEDCV2PreV );
+         setFocusNext( );
+      }
+      if ( ( StringUtil.StrCmp(StringUtil.RTrim( Gx_msg), "") != 0 ) && ( StringUtil.StrCmp(A1114CEDCV1AtiI, "A") == 0 ) && ( StringUtil.StrCmp(A1116CEDCV1ComV, "V") == 0 ) && ( StringUtil.StrCmp(AV42Erro, "A") == 0 ) )
+      {
+         GXutil.msg( me( ), Gx_msg);
       }
    }
 
