@@ -257,9 +257,11 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Changing a group code is allowed when the name from wcm0a is "SUPERVISOR" or the function
-      /// code is "S". This is wider than the "S" or "G" check in S162 and S172, because "G" alone
-      /// is not enough here.
+      /// The new margin and price update of menu entry 10 ("Lançar Nova Margem e Atualizar Preço"):
+      /// pce34f asks for the groups, subgroups and margin and updates the prices. The routine's label
+      /// below says 'TROCAR CODIGO DO GRUPO', but the group code change is S212 (entry 11, pce24f1).
+      /// It is allowed when the name from wcm0a is "SUPERVISOR" or the function code is "S". This
+      /// differs from the "S" or "G" check in S162 and S172, because "G" alone is not enough here.
       /// </summary>
       protected void S202( )
       {
