@@ -92,8 +92,7 @@ namespace GeneXus.Programs {
 			aP1_CMFilCod=this.A26CMFilCod;
 			aP2_CPMovDta=this.A681CPMovDta;
 			aP3_CPMovSeq=this.A682CPMovSeq;
-			// aP3_CPMovSeq is a field that is never set, so the sequence key used is whatever that
-			// field holds, which is 0 by default. The result is the sequence that was used.
+			// The result is the sequence that was used.
 			return A682CPMovSeq ;
 		}
 
