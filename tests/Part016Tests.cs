@@ -158,5 +158,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>evlavo53w's only-absences mode prints a day whose only absence is a sick note on shift 2, and one whose
+		/// only absence is a day off on shift 3.</summary>
+		[Fact]
+		public void AbsencesReportPrintsASickNoteOnShift2AndADayOffOnShift3()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMUsH", "CMUsu", "CFFun", "CMPrg" }) Db.Run($"DELETE FROM {t} WHERE CMEmpCod = 1431"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CFFun (CMEmpCod, CFFunCod, CFFunDes) VALUES (1431, 7, 'FRENTISTA')");
+				Db.Run("INSERT INTO CMUsu (CMEmpCod, CMUsuNom, CMUsuCntHo, CMUsuFunCo) VALUES (1431, 'ANA PONTO', 'H1', 7)");
+				Db.Run("INSERT INTO CMUsH (CMEmpCod, CMUsuNom, CMUsHDta, CMUsuCntHo, CMUsHAts1, CMUsHAts2, CMUsHAts3, CMUsHAts4) VALUES " +
+					"(1431, 'ANA PONTO', '2026-11-03', 'H1', 'D', 'A', 'D', 'D'), (1431, 'ANA PONTO', '2026-11-04', 'H1', 'D', 'D', 'F', 'D')");
+				IGxContext context = Db.Connect();
+				var args = new object[] { (short)1431, (short)1, "ANA PONTO", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "S", (short)1, "SUPERVISOR" };
+				Db.Call(context, "fldcmrel", "evlavo53w", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("03/11/2026", texts);
+				Assert.Contains("04/11/2026", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
