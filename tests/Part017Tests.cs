@@ -1050,5 +1050,26 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A chart (ttcm44a) opened as PGrafico04C opens it shows the logo evlavo57a gives back.</summary>
+		[Fact]
+		public void ChartScreenTakesTheLogoTheSessionGivesBack()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMGR1", "CMPrg", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1433"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1433, 1)");
+			Db.Run("INSERT INTO CMGR1 (CMEmpCod, CMFilCod, CMGr1Usu, CMGr1Nom) VALUES (1433, 1, 'SUPERVISOR', 'VENDAS')");
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm44a");
+				object[] args = { (short)1433, (short)1, "EMPRESA", "VENDAS", "SUPERVISOR", "N", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Assert.EndsWith(".BMP", (string)Db.Field(trn, "AV27Logotipo_GXI"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }

@@ -1070,9 +1070,6 @@ public class ttcm41a : GXTransaction
 		edtavPgmname.setValue(AV23Pgmname);
 		edtavV1.setValue((long)(AV12V1));
 		edtavUsunom.setValue(AV7UsuNom);
-		// Gx_msg is cleared here, so the logo bitmap and its URL below are always built from an
-		// empty string.
-		Gx_msg = "";
 		if ( StringUtil.StrCmp(AV14OK, "N") == 0 )
 		{
 			if ( canCleanup() )
@@ -1085,6 +1082,8 @@ public class ttcm41a : GXTransaction
 		{
 			imgavLogotipo.setBitmap(Gx_msg);
 			AV26Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+			// Gx_msg carries the logo path from evlavo57a. It is cleared once the logo is set.
+			Gx_msg = "";
 			S112 ();
 			if ( returnInSub )
 			{

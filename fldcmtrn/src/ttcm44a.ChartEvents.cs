@@ -495,8 +495,6 @@ namespace GeneXus.Programs {
          ((GUIObject)edtavPgmname).setValue( AV24Pgmname );
          ((GUIObject)edtavV1).setValue( (long)AV12V1 );
          ((GUIObject)edtavUsunom).setValue( AV7UsuNom );
-         // The message field is cleared here, so the logo below is set from an empty path.
-         Gx_msg = "";
          // A session answer of "N" closes the screen before the access check runs.
          if ( StringUtil.StrCmp(AV14OK, "N") == 0 )
          {
@@ -509,6 +507,8 @@ namespace GeneXus.Programs {
          }
          imgavLogotipo.setBitmap( Gx_msg );
          AV27Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+         // Gx_msg carries the logo path from evlavo57a. It is cleared once the logo is set.
+         Gx_msg = "";
          // S122 signals denial through returnInSub, so the flag must be tested right after the
          // call.
          S122 ();
