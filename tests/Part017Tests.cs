@@ -1071,5 +1071,27 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A chart (ttcm44a) opened as PGrafico04C opens it, on a branch whose code is not the company's, runs its
+		/// session and access checks for the company.</summary>
+		[Fact]
+		public void ChartScreenChecksTheCompanyNotTheBranch()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMGR1", "CMPrg", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod IN (1434, 1439)"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1434, 1439)");
+			Db.Run("INSERT INTO CMGR1 (CMEmpCod, CMFilCod, CMGr1Usu, CMGr1Nom) VALUES (1434, 1439, 'SUPERVISOR', 'VENDAS')");
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm44a");
+				object[] args = { (short)1434, (short)1439, "EMPRESA", "VENDAS", "SUPERVISOR", "N", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Assert.Equal((short)1434, (short)Db.Field(trn, "AV9Ec"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }

@@ -447,9 +447,9 @@ namespace GeneXus.Programs {
             this.setTop((int)(AV21ALTURA));
             this.setLeft((int)(AV22LARGURA));
          }
-         // Both the company code and the branch code start from the same stored branch value
+         // The company code and the branch code start from the record's company and branch
          // before the session program may overwrite them.
-         AV9Ec = (short)(A26CMFilCod);
+         AV9Ec = (short)(A25CMEmpCod);
          ((GUIObject)edtavEc).setValue( (long)AV9Ec );
          AV10FilCod = (short)(A26CMFilCod);
          ((GUIObject)edtavFilcod).setValue( (long)AV10FilCod );
