@@ -356,5 +356,28 @@ namespace Belnovo.Tests
 			Assert.Equal(10.50m, (decimal)Db.Field(panel, "AV31VlrFin"));
 			Assert.Equal(-0.03m, (decimal)Db.Field(panel, "AV30VlrDsc"));
 		}
+
+		/// <summary>wcm08c, a branch's next invoice number: a number typed and saved with the confirmation declined is not
+		/// handed back when the panel is left with F1; the caller gets the number it passed in.</summary>
+		[Fact]
+		public void NextInvoiceNumberPanelHandsBackNoUnsavedNumber()
+		{
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.ConfirmSink = t => false;
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				if (p.GetType().Name != "wcm08c") return;
+				((com.genexus.ui.GUIObject)Db.Field(p, "edtavPrxnronf")).setValue(555L);
+				p.keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF2());
+				p.keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF1());
+			};
+			try
+			{
+				object[] args = { (short)1474, (short)1, 1234L };
+				Db.Call(Db.Connect(), "fldcmwp", "wcm08c", args);
+				Assert.Equal(1234L, args[2]);
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; com.genexus.GXutil.PanelSink = null; }
+		}
 	}
 }

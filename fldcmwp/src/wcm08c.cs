@@ -178,8 +178,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// All three arguments are by reference. The company and branch codes can be rewritten by the
-      /// update routine, and the third argument returns the number last entered or saved, so the
-      /// caller sees the new value after the panel closes.
+      /// update routine, and the third argument returns the number last saved, so the caller sees
+      /// the new value after the panel closes.
       /// </summary>
       public void execute( ref short aP0_CMEmpCod ,
                            ref short aP1_CMFilCod ,
@@ -323,11 +323,9 @@ namespace GeneXus.Programs {
                return  ;
             }
          }
-         // This is reached on a zero entry or a declined confirmation. The panel stays open, but
-         // the return value is still changed to whatever was entered, so closing now passes back
-         // an unsaved number.
-         AV20PrmPrxNroN = AV19PrxNroNF;
-         edtavPrmprxnron.setValue( AV20PrmPrxNroN );
+         // This is reached on a zero entry or a declined confirmation. The panel stays open and
+         // the return value keeps the number last saved, so closing now passes back no unsaved
+         // number.
       }
 
       /// <summary>
