@@ -379,5 +379,37 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; com.genexus.GXutil.PanelSink = null; }
 		}
+
+		/// <summary>The systems menu uwcm00a: its item "menu383", which opens wcr02j2e8 in mode C, checks access under its own
+		/// code CR02J2E8-C, not the mode A item's CR02J2E8-A: for a user of a company with security on, the mode C code is
+		/// the one registered (CMAut).</summary>
+		[Fact]
+		public void ModeCReceivablesItemChecksAccessUnderItsOwnCode()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CMAut WHERE CMEmpCod = 1475");
+				Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 1475");
+				Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 1475");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1475");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 1475");
+			};
+			cleanup();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpSeg) VALUES (1475, 'EMPRESA', 'S')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1475, 1)");
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuSen, CMUsuCheOu) VALUES (1475, 'JOAO1475', '456', 1)");
+				var menu = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "uwcm00a");
+				object[] args = { (short)1475, (short)1, "EMPRESA", (short)1, "N", DateTime.MinValue, DateTime.MinValue, "127.0.0.1", "belnovo", (short)0, "JOAO1475" };
+				ClassLoader.Execute(menu, "execute", args);
+				// behind the licence check, which leaves the menu's exit flag set
+				menu.GetType().GetField("returnInSub", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(menu, false);
+				Assert.True(menu.menuActionPerformed("menu383"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMAut WHERE CMEmpCod = 1475 AND CMAutUsu = 'JOAO1475' AND CMAutPrg = 'CR02J2E8-C'")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }

@@ -876,8 +876,8 @@ namespace GeneXus.Programs
 		protected void E201V5K2 ()
 		{
 			eventLevelContext();
-			// This event and E202V5K2 check access under the same program name and call the same
-			// wcr02j2e8. They differ only in the mode letter, "A" or "C".
+			// This event and E202V5K2 call the same wcr02j2e8 in mode "A" or "C", and check access
+			// under the program name with that mode letter.
 			AV67CMPrgNom = "CR02J2E8-A";
 			if ( StringUtil.StrCmp(AV66CfgAutPrg, "S") == 0 )
 			{
@@ -928,7 +928,7 @@ namespace GeneXus.Programs
 		protected void E202V5K2 ()
 		{
 			eventLevelContext();
-			AV67CMPrgNom = "CR02J2E8-A";
+			AV67CMPrgNom = "CR02J2E8-C";
 			if ( StringUtil.StrCmp(AV66CfgAutPrg, "S") == 0 )
 			{
 				S192 ();
@@ -957,7 +957,7 @@ namespace GeneXus.Programs
 				}
 				if ( StringUtil.StrCmp(AV19AcesOk, "S") == 0 )
 				{
-					// Same as the previous event except for mode "C".
+					// Same as the previous event except for mode "C" and its program name.
 					args = new Object[] {(short)AV7Ec,(short)AV8FilCod,(string)AV5CMEmpNomFa,(string)"C",(string)AV6UsuNom};
 					ClassLoader.Execute("fldcrwp4", "GeneXus.Programs.wcr02j2e8", new Object[] {context,remoteHandle,base.context}, "execute", args);
 					if ( ( args != null ) && ( args.Length == 5 ) )
