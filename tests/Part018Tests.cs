@@ -411,5 +411,37 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>wcm02i, the postal-code search: choosing with F12 the first of two listed postal codes of different
+		/// states gives back that row's state, not the one of the row loaded last.</summary>
+		[Fact]
+		public void PostalCodeSearchReturnsTheStateOfTheChosenRow()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM cmcepl WHERE CmCepLCod IN (14760001, 14760002)");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1476");
+			};
+			cleanup();
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				if (p.GetType().Name != "wcm02i") return;
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(p, "subSf1");
+				var view = (System.Windows.Forms.DataGridView)typeof(com.genexus.ui.GXSubfileBase).GetProperty("View", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+				view.CurrentCell = view.Rows[0].Cells[1];
+				p.keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF12());
+			};
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCid) VALUES (1476, 1, 'CIDADE1476')");
+				Db.Run("INSERT INTO cmcepl (CmCepLCod, CmCepLLog, CmCepLCid, CmCepLDes, CmCepLUf) VALUES " +
+					"(14760001, 'RUA', 'CIDADE1476A', 'DAS FLORES', 'SP'), (14760002, 'RUA', 'CIDADE1476B', 'DOS LIRIOS', 'MG')");
+				object[] args = { (short)1476, (short)1, "EMPRESA", 0, "", "", "", "", "", "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldcmwp", "wcm02i", args);
+				Assert.Equal(14760001, args[3]);
+				Assert.Equal("SP", ((string)args[6]).Trim());
+			}
+			finally { com.genexus.GXutil.PanelSink = null; cleanup(); }
+		}
 	}
 }

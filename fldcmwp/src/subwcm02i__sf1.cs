@@ -7,7 +7,7 @@ namespace GeneXus.Programs
    /// <summary>
    /// One row of the search result grid: a selection flag plus the address fields of a cmcepl
    /// record. Column numbers 0 to 5 mean the same field in compareTo, setColumn, setField and
-   /// isFieldChanged.
+   /// isFieldChanged. The row also keeps the state it returns, which has no column.
    /// </summary>
    public class subwcm02i__sf1 : com.genexus.ui.GXSubfileElement
    {
@@ -20,6 +20,7 @@ namespace GeneXus.Programs
       private String CmCepLDes ;
       private String CmCepLBai ;
       private String CmCepLCid ;
+      private String CmCepLUf ;
       public String getVsel( )
       {
          return Vsel ;
@@ -80,6 +81,16 @@ namespace GeneXus.Programs
          CmCepLCid = (String)(value);
       }
 
+      public String getCmCepLUf( )
+      {
+         return CmCepLUf ;
+      }
+
+      public void setCmCepLUf( String value )
+      {
+         CmCepLUf = (String)(value);
+      }
+
       /// <summary>
       /// Resets every field to the values that isEmpty and isRealEmpty test for.
       /// </summary>
@@ -91,6 +102,7 @@ namespace GeneXus.Programs
          CmCepLDes = "";
          CmCepLBai = "";
          CmCepLCid = "";
+         CmCepLUf = "";
       }
 
       /// <summary>

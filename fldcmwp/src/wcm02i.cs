@@ -1030,6 +1030,7 @@ namespace GeneXus.Programs {
          this.subwcm02i__sf1.setCmCepLDes(A1786CmCepLDes);
          this.subwcm02i__sf1.setCmCepLBai(A1787CmCepLBai);
          this.subwcm02i__sf1.setCmCepLCid(A1788CmCepLCid);
+         this.subwcm02i__sf1.setCmCepLUf(A1789CmCepLUf);
       }
 
       protected void subfileToVariables22( )
@@ -1040,6 +1041,7 @@ namespace GeneXus.Programs {
          A1786CmCepLDes = this.subwcm02i__sf1.getCmCepLDes();
          A1787CmCepLBai = this.subwcm02i__sf1.getCmCepLBai();
          A1788CmCepLCid = this.subwcm02i__sf1.getCmCepLCid();
+         A1789CmCepLUf = this.subwcm02i__sf1.getCmCepLUf();
       }
 
       public override void VariablesToControls( )
