@@ -537,6 +537,24 @@ namespace GeneXus.Programs {
             GXutil.confirm( me(), "Deseja gerar os arquivos ?", false);
             if ( GXutil.Confirmed )
             {
+               // The PIS/COFINS recalculation runs before files 1 to 3 are produced, so those files
+               // carry the recalculated values.
+               if ( StringUtil.StrCmp(AV28Recalcular, "S") == 0 )
+               {
+                  args = new Object[] {AV7Ec, AV8FilCod, AV17DataIni, AV16DataFin} ;
+                  ClassLoader.Execute("fldcp","GeneXus.Programs.pcp08d", new Object[] {context, remoteHandle, base.context}, "execute", args);
+                  if ( ( args != null ) && ( args.Length == 4 ) )
+                  {
+                     AV7Ec = (short)(args[0]) ;
+                     AV8FilCod = (short)(args[1]) ;
+                     AV17DataIni = (DateTime)(args[2]) ;
+                     AV16DataFin = (DateTime)(args[3]) ;
+                  }
+                  edtavEc.setValue( AV7Ec );
+                  edtavFilcod.setValue( AV8FilCod );
+                  edtavDataini.setValue( AV17DataIni );
+                  edtavDatafin.setValue( AV16DataFin );
+               }
                // Notes, items and products (files 1 to 3) are produced by a single call, which
                // receives all three flags and paths.
                args = new Object[] {AV7Ec, AV8FilCod, AV17DataIni, AV16DataFin, AV20Gerar1, AV21Gerar2, AV22Gerar3, AV14Arquivo1, AV18Arquivo2, AV19Arquivo3} ;
@@ -564,24 +582,6 @@ namespace GeneXus.Programs {
                edtavArquivo1.setValue( AV14Arquivo1 );
                edtavArquivo2.setValue( AV18Arquivo2 );
                edtavArquivo3.setValue( AV19Arquivo3 );
-               // The PIS/COFINS recalculation runs after files 1 to 3 are produced, so those files
-               // reflect the values stored before the recalculation.
-               if ( StringUtil.StrCmp(AV28Recalcular, "S") == 0 )
-               {
-                  args = new Object[] {AV7Ec, AV8FilCod, AV17DataIni, AV16DataFin} ;
-                  ClassLoader.Execute("fldcp","GeneXus.Programs.pcp08d", new Object[] {context, remoteHandle, base.context}, "execute", args);
-                  if ( ( args != null ) && ( args.Length == 4 ) )
-                  {
-                     AV7Ec = (short)(args[0]) ;
-                     AV8FilCod = (short)(args[1]) ;
-                     AV17DataIni = (DateTime)(args[2]) ;
-                     AV16DataFin = (DateTime)(args[3]) ;
-                  }
-                  edtavEc.setValue( AV7Ec );
-                  edtavFilcod.setValue( AV8FilCod );
-                  edtavDataini.setValue( AV17DataIni );
-                  edtavDatafin.setValue( AV16DataFin );
-               }
                if ( StringUtil.StrCmp(AV24Gerar4, "S") == 0 )
                {
                   // The same routine writes both the supplier and the customer files; the pair
