@@ -339,5 +339,24 @@ namespace Belnovo.Tests
 			Db.Call(Db.Connect(), "fldcmpro", "evlavo60q", args);
 			Assert.Equal("261105083015", args[2]);
 		}
+
+		/// <summary>evlavo57c set to keep six months of CMUSP (CMPrF field 9) keeps a row of three months ago and deletes
+		/// one of seven.</summary>
+		[Fact]
+		public void UserProgramLogKeepsTheMonthsItIsSetTo()
+		{
+			Action clean = () => { foreach (var t in new[] { "CMUSP", "CMPrF", "CMPrg" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1441"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp09) VALUES (1441, 1, 'CMUSP', 6)");
+				Db.Run("INSERT INTO CMUSP (CMEmpCod, CMUsuNom, CMUSPPrg, CMUSPTST) VALUES (1441, 'ANA1441', 'WCM01A', ?), (1441, 'ANA1441', 'WCM01B', ?)",
+					DateTime.Today.AddMonths(-3), DateTime.Today.AddMonths(-7));
+				object[] args = { (short)1441, (short)1 };
+				Db.Call(Db.Connect(), "fldcmpro", "evlavo57c", args);
+				Assert.Equal("WCM01A", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMUSPPrg) FROM CMUSP WHERE CMEmpCod = 1441")));
+			}
+			finally { clean(); }
+		}
 	}
 }

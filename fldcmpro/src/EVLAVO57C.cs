@@ -70,7 +70,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Returns AV10FilCod after the run.
 		/// </summary>
-		public short executeUdp( ref short aP0_Ec )
+		public short executeUdp( ref short aP0_Ec ,
+                               ref short aP1_FilCod )
 		{
 			this.AV9Ec = aP0_Ec;
 			this.AV10FilCod = aP1_FilCod;
@@ -113,7 +114,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Deletes CMUSP rows stamped at or before midnight one month before today, then commits.
+		/// Deletes CMUSP rows stamped at or before midnight the configured number of months (one when
+		/// none is set) before today, then commits.
 		/// </summary>
 		void executePrivate( )
 		{
@@ -129,7 +131,6 @@ namespace GeneXus.Programs {
 			{
 				AV15Meses = 1;
 			}
-			AV15Meses = 1;
 			// The count is negated so that AddMth goes back in time. For example, with today as 15
 			// March and 1 month, AV14Data is 15 February.
 			AV15Meses = (short)(AV15Meses*-1);
