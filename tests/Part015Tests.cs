@@ -358,5 +358,22 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>evlavo04p6's returning form copies the source it is given into the backup folder and hands it back.</summary>
+		[Fact]
+		public void BackupReturningFormCopiesTheSourceGiven()
+		{
+			string dir = "/tmp/h2-1442/", source = dir + "BASE1442.FDB";
+			if (System.IO.Directory.Exists(dir)) System.IO.Directory.Delete(dir, true);
+			System.IO.Directory.CreateDirectory(dir + "BCK");
+			try
+			{
+				System.IO.File.WriteAllText(source, "BASE");
+				object[] args = { (short)1442, "01", dir + "BCK/", "R", source };
+				Assert.Equal(source, GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcmpro", "evlavo04p6"), "executeUdp", args));
+				Assert.Single(System.IO.Directory.GetFiles(dir + "BCK", "01DT*.RAR"));
+			}
+			finally { System.IO.Directory.Delete(dir, true); }
+		}
 	}
 }

@@ -57,14 +57,14 @@ namespace GeneXus.Programs {
 		public string executeUdp( ref short aP0_Ec ,
                           ref string aP1_CMEmpSisIde ,
                           ref string aP2_CMFilPth1Bck ,
-                          ref string aP3_Compactador )
+                          ref string aP3_Compactador ,
+                          ref string aP4_Origem )
 		{
 			this.AV9Ec = aP0_Ec;
 			this.AV15CMEmpSisIde = aP1_CMEmpSisIde;
 			this.AV25CMFilPth1Bck = aP2_CMFilPth1Bck;
 			this.AV16Compactador = aP3_Compactador;
-			// No Origem parameter exists in this overload, so AV22Origem takes the aP4_Origem
-			// field, which nothing in the shown code sets before this call. It is returned as the
+			// The source path comes from the caller as in execute, and is also returned as the
 			// result.
 			this.AV22Origem = aP4_Origem;
 			initialize();
