@@ -375,5 +375,22 @@ namespace Belnovo.Tests
 			}
 			finally { System.IO.Directory.Delete(dir, true); }
 		}
+
+		/// <summary>evlavo07p's returning form reads the branches of the user it is given.</summary>
+		[Fact]
+		public void BranchAccessReturningFormReadsTheUserGiven()
+		{
+			Action clean = () => Db.Run("DELETE FROM CMUsF WHERE CMUsuEmp = 1443");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CMUsF (CMUsuEmp, CMUsuNom, CMUsuFil, CMUsuEntPr) VALUES (1443, 'ANA1443', 2, 'S')");
+				object[] args = { (short)1443, (short)1, "", "", new string[999], new string[999], "ANA1443" };
+				Assert.Equal("ANA1443", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcmpro", "evlavo07p"), "executeUdp", args));
+				Assert.Equal("S", args[3]);
+				Assert.Equal("S", ((string[])args[4])[1]);
+			}
+			finally { clean(); }
+		}
 	}
 }

@@ -117,7 +117,8 @@ namespace GeneXus.Programs
 		                          ref String aP2_CMEmpNomFa ,
 		                          ref String aP3_VerFilUsu ,
 		                          ref String[] aP4_AcessoFil ,
-		                          ref String[] aP5_Vetor )
+		                          ref String[] aP5_Vetor ,
+		                          ref String aP6_UsuNom )
 		{
 			this.AV11Ec = aP0_Ec;
 			this.AV13FilCod = aP1_FilCod;
@@ -125,8 +126,6 @@ namespace GeneXus.Programs
 			this.AV9VerFilUsu = aP3_VerFilUsu;
 			this.AV14AcessoFil = aP4_AcessoFil;
 			this.AV18Vetor = aP5_Vetor;
-			// aP6_UsuNom is not a parameter here, so the user name comes from the field, not from
-			// the caller.
 			this.AV10UsuNom = aP6_UsuNom;
 			initialize();
 			executePrivate();
@@ -137,7 +136,7 @@ namespace GeneXus.Programs
 			aP4_AcessoFil=this.AV14AcessoFil;
 			aP5_Vetor=this.AV18Vetor;
 			aP6_UsuNom=this.AV10UsuNom;
-			// The user name is returned as the result instead of through a seventh ref argument.
+			// The user name is also returned as the result.
 			return AV10UsuNom ;
 		}
 
