@@ -392,5 +392,21 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>evlavo09e's returning form stores the password it is given for the user.</summary>
+		[Fact]
+		public void PasswordReturningFormStoresThePasswordGiven()
+		{
+			Action clean = () => Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 1444");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuSen) VALUES (1444, 'ANA1444', 'VELHA')");
+				object[] args = { (short)1444, (short)1, "ANA1444", "NOVA" };
+				Assert.Equal("NOVA", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcmpro", "evlavo09e"), "executeUdp", args));
+				Assert.Equal("NOVA", Convert.ToString(Db.Scalar("SELECT CMUsuSen FROM CmUsu WHERE CMEmpCod = 1444")));
+			}
+			finally { clean(); }
+		}
 	}
 }

@@ -84,7 +84,8 @@ namespace GeneXus.Programs {
 
 		public string executeUdp( ref short aP0_CMEmpCod ,
 								  ref short aP1_CMFilCod ,
-								  ref string aP2_CMUsuNom )
+								  ref string aP2_CMUsuNom ,
+								  ref string aP3_CMUsuSen )
 		{
 			this.A25CMEmpCod = aP0_CMEmpCod;
 			this.AV10CMFilCod = aP1_CMFilCod;
