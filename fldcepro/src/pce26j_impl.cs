@@ -147,8 +147,8 @@ namespace GeneXus.Programs {
          {
             GXt_int1 = AV11Ret;
             args = new Object[] {(string)AV8Destino,(short)GXt_int1} ;
-            // The destination is deleted before copying, so the existence check after the copy
-            // cannot be satisfied by an older file.
+            // The destination is deleted before copying; an older file that cannot be deleted is
+            // no proof of the copy, which is judged by its own result too.
             ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context ,remoteHandle, jContext}, "execute", args);
             if ( ( args != null ) && ( args.Length == 2 ) )
             {
@@ -160,10 +160,11 @@ namespace GeneXus.Programs {
             jContext.msgStatus( AV9Mensagem );
             AV10Origem = StringUtil.Trim( AV10Origem);
             AV8Destino = StringUtil.Trim( AV8Destino);
-            GxCommonDialogs.GxCopyFile(AV10Origem, AV8Destino);
-            // Success is judged only by the destination existing after the copy; its content is
-            // not compared.
-            AV11Ret = (short)(FileUtil.FileExists( AV8Destino));
+            // The copy counts only when GxCopyFile reports it done (0): an old destination that
+            // could not be deleted above is still there after a failed copy.
+            AV11Ret = (short)(GxCommonDialogs.GxCopyFile(AV10Origem, AV8Destino));
+            // The destination must also exist after the copy; its content is not compared.
+            AV11Ret = (short)((AV11Ret == 0) ? FileUtil.FileExists( AV8Destino) : 0);
             if ( AV11Ret == 0 )
             {
                jContext.msgStatus( "" );

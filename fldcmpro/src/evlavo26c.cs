@@ -12,7 +12,7 @@ using GeneXus.Metadata;
 namespace GeneXus.Programs {
    /// <summary>
    /// Asks for a source and destination file, deletes the old destination, copies the source there
-   /// and sets Backup_OK to "S" only when the destination exists afterwards.
+   /// and sets Backup_OK to "S" only when the copy is done and the destination exists afterwards.
    /// </summary>
    public class evlavo26c : GeneXus.Windows.GXWinProcedure
    {
@@ -153,7 +153,7 @@ namespace GeneXus.Programs {
             GXt_int1 = AV11Ret;
             args = new Object[] {AV8Destino, GXt_int1} ;
             // The old destination is removed first, so after a failed copy neither the old nor a
-            // new file remains there.
+            // new file remains there, unless it could not be deleted.
             ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context, remoteHandle, jContext}, "execute", args);
             if ( ( args != null ) && ( args.Length == 2 ) )
             {
@@ -167,12 +167,11 @@ namespace GeneXus.Programs {
             jContext.msgStatus( AV9Mensagem);
             AV10Origem = StringUtil.Trim( AV10Origem);
             AV8Destino = StringUtil.Trim( AV8Destino);
-            // The copy result is judged only by the check below, not by anything this call
-            // returns.
-            GeneXus.Utils.GxCommonDialogs.GxCopyFile(AV10Origem,AV8Destino) ;
-            // The destination must exist after the copy; it was deleted above, so an existing file
-            // here came from this copy.
-            AV11Ret = (short)(GeneXus.Utils.FileUtil.FileExists( AV8Destino));
+            // The copy counts only when GxCopyFile reports it done (0): an old destination that
+            // could not be deleted above is still there after a failed copy.
+            AV11Ret = (short)(GeneXus.Utils.GxCommonDialogs.GxCopyFile(AV10Origem,AV8Destino)) ;
+            // The destination must also exist after the copy.
+            AV11Ret = (short)((0==AV11Ret) ? GeneXus.Utils.FileUtil.FileExists( AV8Destino) : 0);
             if ( (0==AV11Ret) )
             {
                jContext.msgStatus( "");

@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
 
    /// <summary>
    /// Copies Origem to Destino, first deleting any old Destino, and returns "S" in Ok only when the
-   /// destination exists afterwards.
+   /// copy is done and the destination exists afterwards.
    /// </summary>
    public class evlavo26h : GXWinProcedure
    {
@@ -193,8 +193,8 @@ namespace GeneXus.Programs {
          else
          {
             GXt_int1 = AV11Ret ;
-            // The old destination is deleted before copying so a leftover copy cannot make the
-            // check after the copy pass.
+            // The old destination is deleted before copying; one that cannot be deleted makes the
+            // check after the copy rest on the copy's own result.
             args = new Object[] {(string)AV8Destino,(short)GXt_int1} ;
             ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context, remoteHandle, jContext}, "execute", args);
             if ( ( args != null ) && ( args.Length == 2 ) )
@@ -215,10 +215,11 @@ namespace GeneXus.Programs {
             // untrimmed.
             AV10Origem = StringUtil.Trim( AV10Origem) ;
             AV8Destino = StringUtil.Trim( AV8Destino) ;
-            GxCommonDialogs.GxCopyFile(AV10Origem, AV8Destino);
-            // Success is judged only by whether the destination exists afterwards, not by
-            // comparing it with the source.
-            AV11Ret = (short)(FileUtil.FileExists( AV8Destino)) ;
+            // The copy counts only when GxCopyFile reports it done (0): an old destination that
+            // could not be deleted above is still there after a failed copy.
+            AV11Ret = (short)(GxCommonDialogs.GxCopyFile(AV10Origem, AV8Destino));
+            // The destination must also exist afterwards; it is not compared with the source.
+            AV11Ret = (short)((AV11Ret == 0) ? FileUtil.FileExists( AV8Destino) : 0) ;
             if ( AV11Ret == 0 )
             {
                if ( StringUtil.StrCmp(AV12Mostrar_Mensagem, "S") == 0 )
