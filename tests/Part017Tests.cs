@@ -1093,5 +1093,29 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>An eye prescription (ttcm05j, CMAge) entered for a new appointment: the prescription is saved, and no
+		/// change is logged (evlavo05g, CMAgA), since the log is kept for changes to a stored prescription.</summary>
+		[Fact]
+		public void NewEyePrescriptionIsSavedWithoutAChangeLog()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMAgA", "CMAge", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1461"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (1461)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1461, 1)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				object trn = Db.Open(Db.Connect(), "fldcmtrn", "ttcm05j");
+				object[] args = { (short)1461, (short)1, "EMPRESA", "MEDICO", new DateTime(2026, 12, 14), new DateTime(2026, 12, 14, 9, 30, 0), (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCMAgeODL02", "-1,50");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.True(Convert.ToString(Db.Scalar("SELECT TRIM(CMAgeODL02) FROM CMAge WHERE CMEmpCod = 1461")) == "-1,50", string.Join("|", messages));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMAgA WHERE CMEmpCod = 1461")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }

@@ -192,40 +192,40 @@ namespace GeneXus.Programs {
          ((GUIObject)edtavToday).getGXComponent().setHelpId("HLP_TTCM05J.htm");
          /* Button Cancel */
          bttBtn_cance1 = UIFactory.getGXButton( GXPanel1 , context.GetImagePath( "b8223d87-4653-0061-210d-238561f3dd3a", "", context.GetTheme( )) , 933 , 12 , 64 , 35 ) ;
-         ((GUIObject)bttBtn_cance1).setTooltip("Fechar");
-         ((GUIObject)bttBtn_cance1).addActionListener(this);
-         ((GUIObject)bttBtn_cance1).setFiresEvents(false);
+         bttBtn_cance1.setTooltip("Fechar");
+         bttBtn_cance1.addActionListener(this);
+         bttBtn_cance1.setFiresEvents(false);
          /* Button Enter */
          bttBtn_enter1 = UIFactory.getGXButton( GXPanel1 , context.GetImagePath( "33c09a7a-7717-391d-8ef6-825f2a9c4851", "", context.GetTheme( )) , 583 , 13 , 33 , 33 ) ;
-         ((GUIObject)bttBtn_enter1).setTooltip("S");
-         ((GUIObject)bttBtn_enter1).addActionListener(this);
+         bttBtn_enter1.setTooltip("S");
+         bttBtn_enter1.addActionListener(this);
          /* Button Btn_delete */
          bttBtn_delete = UIFactory.getGXButton( GXPanel1 , context.GetImagePath( "1fd872b2-b58f-80f5-3df1-f84e6759ef73", "", context.GetTheme( )) , 702 , 13 , 93 , 32 ) ;
-         ((GUIObject)bttBtn_delete).setTooltip("Eliminar");
-         ((GUIObject)bttBtn_delete).addActionListener(this);
+         bttBtn_delete.setTooltip("Eliminar");
+         bttBtn_delete.addActionListener(this);
          /* Button Actions */
          bttBtn_help1 = UIFactory.getGXButton( GXPanel1 , context.GetImagePath( "10988c31-0b0e-6e3b-d5eb-8e605ca9194e", "", context.GetTheme( )) , 895 , 13 , 32 , 32 ) ;
-         ((GUIObject)bttBtn_help1).setTooltip("Ações");
-         ((GUIObject)bttBtn_help1).addActionListener(this);
-         ((GUIObject)bttBtn_help1).setFiresEvents(false);
+         bttBtn_help1.setTooltip("Ações");
+         bttBtn_help1.addActionListener(this);
+         bttBtn_help1.setFiresEvents(false);
          /* Button with non standard tag */
          bttButtonelement4 = UIFactory.getGXButton( GXPanel1 , "&D", 389, 617, 5, 5, UIFactory.getFont( "Microsoft Sans Serif", 0, 8)) ;
-         ((GUIObject)bttButtonelement4).setTooltip("D");
-         ((GUIObject)bttButtonelement4).addActionListener(this);
+         bttButtonelement4.setTooltip("D");
+         bttButtonelement4.addActionListener(this);
          /* Button with non standard tag */
          bttButtonelement3 = UIFactory.getGXButton( GXPanel1 , "&X", 402, 617, 5, 5, UIFactory.getFont( "Microsoft Sans Serif", 0, 8)) ;
-         ((GUIObject)bttButtonelement3).setTooltip("X");
-         ((GUIObject)bttButtonelement3).addActionListener(this);
-         ((GUIObject)bttButtonelement3).setFiresEvents(false);
+         bttButtonelement3.setTooltip("X");
+         bttButtonelement3.addActionListener(this);
+         bttButtonelement3.setFiresEvents(false);
          /* Button with non standard tag */
          bttButtonelement2 = UIFactory.getGXButton( GXPanel1 , "&S", 412, 617, 5, 5, UIFactory.getFont( "Microsoft Sans Serif", 0, 8)) ;
-         ((GUIObject)bttButtonelement2).setTooltip("S");
-         ((GUIObject)bttButtonelement2).addActionListener(this);
+         bttButtonelement2.setTooltip("S");
+         bttButtonelement2.addActionListener(this);
          /* Button with non standard tag */
          bttButtonelement1 = UIFactory.getGXButton( GXPanel1 , "&A", 423, 617, 5, 5, UIFactory.getFont( "Microsoft Sans Serif", 0, 8)) ;
-         ((GUIObject)bttButtonelement1).setTooltip("A");
-         ((GUIObject)bttButtonelement1).addActionListener(this);
-         ((GUIObject)bttButtonelement1).setFiresEvents(false);
+         bttButtonelement1.setTooltip("A");
+         bttButtonelement1.addActionListener(this);
+         bttButtonelement1.setFiresEvents(false);
          /* Image/Picture Variable */
          imgavLogotipo = UIFactory.getGXImage(GXPanel1, "",4 , 2, 140, 53);
          /* Label Labelelement6, FontAttri = {Size = 12, Style = Bold} */
