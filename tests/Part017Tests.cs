@@ -1117,5 +1117,31 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>An appointment's attendance texts (ttcm05k, CMAge) as ttcm05f opens it, deleted after its second line was
+		/// typed over: the appointment is deleted, with no change logged (evlavo05g, CMAgA) to refuse it.</summary>
+		[Fact]
+		public void AppointmentTextsAreDeletedAfterALineWasTypedOver()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMAgA", "CMAge", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1462"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (1462)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1462, 1)");
+			Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeTOD01, CMAgeTOD02) VALUES (1462, 1, 'MEDICO', '2026-12-14', '2026-12-14 09:30:00', 'A', 'B')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				object trn = Db.Open(Db.Connect(), "fldcmtrn", "ttcm05k");
+				object[] args = { (short)1462, (short)1, "EMPRESA", "MEDICO", new DateTime(2026, 12, 14), new DateTime(2026, 12, 14, 9, 30, 0), (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCMAgeTOD02", "DOR NAS COSTAS");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
+				Assert.True(Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMAge WHERE CMEmpCod = 1462")) == 0, string.Join("|", messages));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMAgA WHERE CMEmpCod = 1462")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
