@@ -1244,16 +1244,15 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Runs when the seventh record line loses focus. If the record lines differ from the
 		/// values held in O, it calls evlavo05g with the current appointment key, the company and
-		/// branch codes, the user name and a fixed 1. As written, &amp;&amp; binds tighter than ||,
-		/// so the "UPD" test pairs only with line 01; a difference in any of lines 02 to 10
-		/// triggers the call in any mode.
+		/// branch codes, the user name and a fixed 1. The call is made only in update mode, for a
+		/// difference in any of lines 01 to 10.
 		/// </summary>
 		protected void Valid_Cmagepro07( )
 		{
 			// Lines 08 to 10 are compared too, though this screen has no edit for them. They keep
 			// whatever LoadDT414 or getByPrimaryKey put in A and O, so they only differ if a read
 			// changed A without also resetting O.
-			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A7712CMAgePro01, O7712CMAgePro01) != 0 ) || ( StringUtil.StrCmp(A7713CMAgePro02, O7713CMAgePro02) != 0 ) || ( StringUtil.StrCmp(A7714CMAgePro03, O7714CMAgePro03) != 0 ) || ( StringUtil.StrCmp(A7715CMAgePro04, O7715CMAgePro04) != 0 ) || ( StringUtil.StrCmp(A7716CMAgePro05, O7716CMAgePro05) != 0 ) || ( StringUtil.StrCmp(A7717CMAgePro06, O7717CMAgePro06) != 0 ) || ( StringUtil.StrCmp(A7718CMAgePro07, O7718CMAgePro07) != 0 ) || ( StringUtil.StrCmp(A7719CMAgePro08, O7719CMAgePro08) != 0 ) || ( StringUtil.StrCmp(A7720CMAgePro09, O7720CMAgePro09) != 0 ) || ( StringUtil.StrCmp(A7721CMAgePro10, O7721CMAgePro10) != 0 ) )
+			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( ( StringUtil.StrCmp(A7712CMAgePro01, O7712CMAgePro01) != 0 ) || ( StringUtil.StrCmp(A7713CMAgePro02, O7713CMAgePro02) != 0 ) || ( StringUtil.StrCmp(A7714CMAgePro03, O7714CMAgePro03) != 0 ) || ( StringUtil.StrCmp(A7715CMAgePro04, O7715CMAgePro04) != 0 ) || ( StringUtil.StrCmp(A7716CMAgePro05, O7716CMAgePro05) != 0 ) || ( StringUtil.StrCmp(A7717CMAgePro06, O7717CMAgePro06) != 0 ) || ( StringUtil.StrCmp(A7718CMAgePro07, O7718CMAgePro07) != 0 ) || ( StringUtil.StrCmp(A7719CMAgePro08, O7719CMAgePro08) != 0 ) || ( StringUtil.StrCmp(A7720CMAgePro09, O7720CMAgePro09) != 0 ) || ( StringUtil.StrCmp(A7721CMAgePro10, O7721CMAgePro10) != 0 ) ) )
 			{
 				args = new Object[] {AV9Ec, AV10FilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra, (short)1, AV7UsuNom} ;
 				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo05g", new Object[] {context, remoteHandle, base.context}, "execute", args);
@@ -1809,10 +1808,9 @@ namespace GeneXus.Programs {
 			AV34Pgmdesc = "Atendimento - Prontuário";
 			AV32Pgmname = "TTCM05G";
 			edtavPgmname.setValue( AV32Pgmname );
-			// Same condition and call to evlavo05g as Valid_Cmagepro07, including how the "UPD" test
-			// binds only to line 01. Unlike that method, it does not refresh the edit controls
-			// afterwards.
-			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A7712CMAgePro01, O7712CMAgePro01) != 0 ) || ( StringUtil.StrCmp(A7713CMAgePro02, O7713CMAgePro02) != 0 ) || ( StringUtil.StrCmp(A7714CMAgePro03, O7714CMAgePro03) != 0 ) || ( StringUtil.StrCmp(A7715CMAgePro04, O7715CMAgePro04) != 0 ) || ( StringUtil.StrCmp(A7716CMAgePro05, O7716CMAgePro05) != 0 ) || ( StringUtil.StrCmp(A7717CMAgePro06, O7717CMAgePro06) != 0 ) || ( StringUtil.StrCmp(A7718CMAgePro07, O7718CMAgePro07) != 0 ) || ( StringUtil.StrCmp(A7719CMAgePro08, O7719CMAgePro08) != 0 ) || ( StringUtil.StrCmp(A7720CMAgePro09, O7720CMAgePro09) != 0 ) || ( StringUtil.StrCmp(A7721CMAgePro10, O7721CMAgePro10) != 0 ) )
+			// Same condition and call to evlavo05g as Valid_Cmagepro07, made only in update mode.
+			// Unlike that method, it does not refresh the edit controls afterwards.
+			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( ( StringUtil.StrCmp(A7712CMAgePro01, O7712CMAgePro01) != 0 ) || ( StringUtil.StrCmp(A7713CMAgePro02, O7713CMAgePro02) != 0 ) || ( StringUtil.StrCmp(A7714CMAgePro03, O7714CMAgePro03) != 0 ) || ( StringUtil.StrCmp(A7715CMAgePro04, O7715CMAgePro04) != 0 ) || ( StringUtil.StrCmp(A7716CMAgePro05, O7716CMAgePro05) != 0 ) || ( StringUtil.StrCmp(A7717CMAgePro06, O7717CMAgePro06) != 0 ) || ( StringUtil.StrCmp(A7718CMAgePro07, O7718CMAgePro07) != 0 ) || ( StringUtil.StrCmp(A7719CMAgePro08, O7719CMAgePro08) != 0 ) || ( StringUtil.StrCmp(A7720CMAgePro09, O7720CMAgePro09) != 0 ) || ( StringUtil.StrCmp(A7721CMAgePro10, O7721CMAgePro10) != 0 ) ) )
 			{
 				args = new Object[] {AV9Ec, AV10FilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra, (short)1, AV7UsuNom} ;
 				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo05g", new Object[] {context, remoteHandle, base.context}, "execute", args);
@@ -2512,17 +2510,17 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Delete guard. Besides the same evlavo05g condition as the save checks, it refuses the
-		/// delete while any linked product row (cursor 10), change-log row (cursor 11) or exam row
-		/// (cursor 12) exists for this appointment. All three are checked, so every blocking table
-		/// is reported, not just the first.
+		/// Delete guard. Besides the same evlavo05g condition as the save checks (update mode only,
+		/// so it makes no call here), it refuses the delete while any linked product row (cursor
+		/// 10), change-log row (cursor 11) or exam row (cursor 12) exists for this appointment. All
+		/// three are checked, so every blocking table is reported, not just the first.
 		/// </summary>
 		protected void OnDeleteControlsDT414( )
 		{
 			standaloneModal( ) ;
 			if ( AnyError == 0 )
 			{
-				if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A7712CMAgePro01, O7712CMAgePro01) != 0 ) || ( StringUtil.StrCmp(A7713CMAgePro02, O7713CMAgePro02) != 0 ) || ( StringUtil.StrCmp(A7714CMAgePro03, O7714CMAgePro03) != 0 ) || ( StringUtil.StrCmp(A7715CMAgePro04, O7715CMAgePro04) != 0 ) || ( StringUtil.StrCmp(A7716CMAgePro05, O7716CMAgePro05) != 0 ) || ( StringUtil.StrCmp(A7717CMAgePro06, O7717CMAgePro06) != 0 ) || ( StringUtil.StrCmp(A7718CMAgePro07, O7718CMAgePro07) != 0 ) || ( StringUtil.StrCmp(A7719CMAgePro08, O7719CMAgePro08) != 0 ) || ( StringUtil.StrCmp(A7720CMAgePro09, O7720CMAgePro09) != 0 ) || ( StringUtil.StrCmp(A7721CMAgePro10, O7721CMAgePro10) != 0 ) )
+				if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( ( StringUtil.StrCmp(A7712CMAgePro01, O7712CMAgePro01) != 0 ) || ( StringUtil.StrCmp(A7713CMAgePro02, O7713CMAgePro02) != 0 ) || ( StringUtil.StrCmp(A7714CMAgePro03, O7714CMAgePro03) != 0 ) || ( StringUtil.StrCmp(A7715CMAgePro04, O7715CMAgePro04) != 0 ) || ( StringUtil.StrCmp(A7716CMAgePro05, O7716CMAgePro05) != 0 ) || ( StringUtil.StrCmp(A7717CMAgePro06, O7717CMAgePro06) != 0 ) || ( StringUtil.StrCmp(A7718CMAgePro07, O7718CMAgePro07) != 0 ) || ( StringUtil.StrCmp(A7719CMAgePro08, O7719CMAgePro08) != 0 ) || ( StringUtil.StrCmp(A7720CMAgePro09, O7720CMAgePro09) != 0 ) || ( StringUtil.StrCmp(A7721CMAgePro10, O7721CMAgePro10) != 0 ) ) )
 				{
 					args = new Object[] {AV9Ec, AV10FilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra, (short)1, AV7UsuNom} ;
 					ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo05g", new Object[] {context, remoteHandle, base.context}, "execute", args);

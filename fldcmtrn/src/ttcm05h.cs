@@ -1431,7 +1431,7 @@ namespace GeneXus.Programs
       /// </summary>
       protected void Valid_Cmagecol10( )
       {
-         if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A7722CMAgeCol01, O7722CMAgeCol01) != 0 ) || ( StringUtil.StrCmp(A7723CMAgeCol02, O7723CMAgeCol02) != 0 ) || ( StringUtil.StrCmp(A7724CMAgeCol03, O7724CMAgeCol03) != 0 ) || ( StringUtil.StrCmp(A7725CMAgeCol04, O7725CMAgeCol04) != 0 ) || ( StringUtil.StrCmp(A7726CMAgeCol05, O7726CMAgeCol05) != 0 ) || ( StringUtil.StrCmp(A7727CMAgeCol06, O7727CMAgeCol06) != 0 ) || ( StringUtil.StrCmp(A7728CMAgeCol07, O7728CMAgeCol07) != 0 ) || ( StringUtil.StrCmp(A7729CMAgeCol08, O7729CMAgeCol08) != 0 ) || ( StringUtil.StrCmp(A7730CMAgeCol09, O7730CMAgeCol09) != 0 ) || ( StringUtil.StrCmp(A7731CMAgeCol10, O7731CMAgeCol10) != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( ( StringUtil.StrCmp(A7722CMAgeCol01, O7722CMAgeCol01) != 0 ) || ( StringUtil.StrCmp(A7723CMAgeCol02, O7723CMAgeCol02) != 0 ) || ( StringUtil.StrCmp(A7724CMAgeCol03, O7724CMAgeCol03) != 0 ) || ( StringUtil.StrCmp(A7725CMAgeCol04, O7725CMAgeCol04) != 0 ) || ( StringUtil.StrCmp(A7726CMAgeCol05, O7726CMAgeCol05) != 0 ) || ( StringUtil.StrCmp(A7727CMAgeCol06, O7727CMAgeCol06) != 0 ) || ( StringUtil.StrCmp(A7728CMAgeCol07, O7728CMAgeCol07) != 0 ) || ( StringUtil.StrCmp(A7729CMAgeCol08, O7729CMAgeCol08) != 0 ) || ( StringUtil.StrCmp(A7730CMAgeCol09, O7730CMAgeCol09) != 0 ) || ( StringUtil.StrCmp(A7731CMAgeCol10, O7731CMAgeCol10) != 0 ) ) )
          {
             args = new Object[] {AV9Ec, AV10FilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra, (short)(3), AV7UsuNom} ;
             ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo05g", new Object[] {context ,remoteHandle, base.context}, "execute", args);
@@ -2071,7 +2071,7 @@ namespace GeneXus.Programs
          // When this condition holds, evlavo05g runs with the record key, the constant 3 and the user
          // name. Only a seven-element args array is copied back. Anything else leaves the fields
          // unchanged.
-         if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A7722CMAgeCol01, O7722CMAgeCol01) != 0 ) || ( StringUtil.StrCmp(A7723CMAgeCol02, O7723CMAgeCol02) != 0 ) || ( StringUtil.StrCmp(A7724CMAgeCol03, O7724CMAgeCol03) != 0 ) || ( StringUtil.StrCmp(A7725CMAgeCol04, O7725CMAgeCol04) != 0 ) || ( StringUtil.StrCmp(A7726CMAgeCol05, O7726CMAgeCol05) != 0 ) || ( StringUtil.StrCmp(A7727CMAgeCol06, O7727CMAgeCol06) != 0 ) || ( StringUtil.StrCmp(A7728CMAgeCol07, O7728CMAgeCol07) != 0 ) || ( StringUtil.StrCmp(A7729CMAgeCol08, O7729CMAgeCol08) != 0 ) || ( StringUtil.StrCmp(A7730CMAgeCol09, O7730CMAgeCol09) != 0 ) || ( StringUtil.StrCmp(A7731CMAgeCol10, O7731CMAgeCol10) != 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( ( StringUtil.StrCmp(A7722CMAgeCol01, O7722CMAgeCol01) != 0 ) || ( StringUtil.StrCmp(A7723CMAgeCol02, O7723CMAgeCol02) != 0 ) || ( StringUtil.StrCmp(A7724CMAgeCol03, O7724CMAgeCol03) != 0 ) || ( StringUtil.StrCmp(A7725CMAgeCol04, O7725CMAgeCol04) != 0 ) || ( StringUtil.StrCmp(A7726CMAgeCol05, O7726CMAgeCol05) != 0 ) || ( StringUtil.StrCmp(A7727CMAgeCol06, O7727CMAgeCol06) != 0 ) || ( StringUtil.StrCmp(A7728CMAgeCol07, O7728CMAgeCol07) != 0 ) || ( StringUtil.StrCmp(A7729CMAgeCol08, O7729CMAgeCol08) != 0 ) || ( StringUtil.StrCmp(A7730CMAgeCol09, O7730CMAgeCol09) != 0 ) || ( StringUtil.StrCmp(A7731CMAgeCol10, O7731CMAgeCol10) != 0 ) ) )
          {
             args = new Object[] {AV9Ec, AV10FilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra, (short)(3), AV7UsuNom} ;
             ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo05g", new Object[] {context ,remoteHandle, base.context}, "execute", args);
@@ -2759,8 +2759,9 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Delete guard. It first repeats the evlavo05g call made on saves. It then probes three
-      /// dependent tables: products of the appointment, per-user change history, and exams. A row
+      /// Delete guard. It first repeats the evlavo05g call made on updates, which its update-mode
+      /// test keeps from running on a delete. It then probes three dependent tables: products of
+      /// the appointment, per-user change history, and exams. A row
       /// in any of them (status other than 101) pushes GXM_del naming that table and blocks the
       /// delete.
       /// </summary>
@@ -2769,7 +2770,7 @@ namespace GeneXus.Programs
          standaloneModal( ) ;
          if ( AnyError == 0 )
          {
-            if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A7722CMAgeCol01, O7722CMAgeCol01) != 0 ) || ( StringUtil.StrCmp(A7723CMAgeCol02, O7723CMAgeCol02) != 0 ) || ( StringUtil.StrCmp(A7724CMAgeCol03, O7724CMAgeCol03) != 0 ) || ( StringUtil.StrCmp(A7725CMAgeCol04, O7725CMAgeCol04) != 0 ) || ( StringUtil.StrCmp(A7726CMAgeCol05, O7726CMAgeCol05) != 0 ) || ( StringUtil.StrCmp(A7727CMAgeCol06, O7727CMAgeCol06) != 0 ) || ( StringUtil.StrCmp(A7728CMAgeCol07, O7728CMAgeCol07) != 0 ) || ( StringUtil.StrCmp(A7729CMAgeCol08, O7729CMAgeCol08) != 0 ) || ( StringUtil.StrCmp(A7730CMAgeCol09, O7730CMAgeCol09) != 0 ) || ( StringUtil.StrCmp(A7731CMAgeCol10, O7731CMAgeCol10) != 0 ) )
+            if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( ( StringUtil.StrCmp(A7722CMAgeCol01, O7722CMAgeCol01) != 0 ) || ( StringUtil.StrCmp(A7723CMAgeCol02, O7723CMAgeCol02) != 0 ) || ( StringUtil.StrCmp(A7724CMAgeCol03, O7724CMAgeCol03) != 0 ) || ( StringUtil.StrCmp(A7725CMAgeCol04, O7725CMAgeCol04) != 0 ) || ( StringUtil.StrCmp(A7726CMAgeCol05, O7726CMAgeCol05) != 0 ) || ( StringUtil.StrCmp(A7727CMAgeCol06, O7727CMAgeCol06) != 0 ) || ( StringUtil.StrCmp(A7728CMAgeCol07, O7728CMAgeCol07) != 0 ) || ( StringUtil.StrCmp(A7729CMAgeCol08, O7729CMAgeCol08) != 0 ) || ( StringUtil.StrCmp(A7730CMAgeCol09, O7730CMAgeCol09) != 0 ) || ( StringUtil.StrCmp(A7731CMAgeCol10, O7731CMAgeCol10) != 0 ) ) )
             {
                args = new Object[] {AV9Ec, AV10FilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra, (short)(3), AV7UsuNom} ;
                ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo05g", new Object[] {context ,remoteHandle, base.context}, "execute", args);

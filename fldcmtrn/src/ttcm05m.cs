@@ -1095,10 +1095,9 @@ namespace GeneXus.Programs {
 
       protected void Valid_Cmagetoe09( )
       {
-         // The audit procedure runs if any of the three fields differs from its "O" snapshot; the
-         // mode test binds only to the first comparison, so a changed right or left eye reading
-         // triggers it in any mode, while a changed form flag triggers it only in UPD.
-         if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A7855CMAgeSadtP, O7855CMAgeSadtP) != 0 ) || ( StringUtil.StrCmp(A7765CMAgeTOD09, O7765CMAgeTOD09) != 0 ) || ( StringUtil.StrCmp(A7785CMAgeTOE09, O7785CMAgeTOE09) != 0 ) )
+         // The audit procedure runs only in UPD mode, if any of the three fields differs from its
+         // "O" snapshot.
+         if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( ( StringUtil.StrCmp(A7855CMAgeSadtP, O7855CMAgeSadtP) != 0 ) || ( StringUtil.StrCmp(A7765CMAgeTOD09, O7765CMAgeTOD09) != 0 ) || ( StringUtil.StrCmp(A7785CMAgeTOE09, O7785CMAgeTOE09) != 0 ) ) )
          {
             args = new Object[] {AV9Ec, AV10FilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra, (short)(7), AV7UsuNom} ;
             ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo05g", new Object[] {context, remoteHandle, base.context}, "execute", args);
@@ -1475,10 +1474,9 @@ namespace GeneXus.Programs {
          AV35Pgmdesc = "Atendimento - Preencher Tonometria";
          AV33Pgmname = "TTCM05M";
          edtavPgmname.setValue( AV33Pgmname );
-         // Same grouping as the field validation: the mode test applies only to the form flag
-         // comparison, so changed eye readings call the audit procedure on insert as well as
-         // update.
-         if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A7855CMAgeSadtP, O7855CMAgeSadtP) != 0 ) || ( StringUtil.StrCmp(A7765CMAgeTOD09, O7765CMAgeTOD09) != 0 ) || ( StringUtil.StrCmp(A7785CMAgeTOE09, O7785CMAgeTOE09) != 0 ) )
+         // Same grouping as the field validation: the audit procedure is called only on update,
+         // when the form flag or an eye reading changed.
+         if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( ( StringUtil.StrCmp(A7855CMAgeSadtP, O7855CMAgeSadtP) != 0 ) || ( StringUtil.StrCmp(A7765CMAgeTOD09, O7765CMAgeTOD09) != 0 ) || ( StringUtil.StrCmp(A7785CMAgeTOE09, O7785CMAgeTOE09) != 0 ) ) )
          {
             args = new Object[] {AV9Ec, AV10FilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra, (short)(7), AV7UsuNom} ;
             ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo05g", new Object[] {context, remoteHandle, base.context}, "execute", args);
@@ -2072,9 +2070,9 @@ namespace GeneXus.Programs {
          standaloneModal( ) ;
          if ( AnyError == 0 )
          {
-            // Reached from delete and confirm in DLT mode; since Gx_mode is not UPD here, only a
-            // changed eye reading against its "O" snapshot can call the audit procedure.
-            if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A7855CMAgeSadtP, O7855CMAgeSadtP) != 0 ) || ( StringUtil.StrCmp(A7765CMAgeTOD09, O7765CMAgeTOD09) != 0 ) || ( StringUtil.StrCmp(A7785CMAgeTOE09, O7785CMAgeTOE09) != 0 ) )
+            // Reached from delete and confirm in DLT mode; since Gx_mode is not UPD here, the audit
+            // procedure is never called.
+            if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( ( StringUtil.StrCmp(A7855CMAgeSadtP, O7855CMAgeSadtP) != 0 ) || ( StringUtil.StrCmp(A7765CMAgeTOD09, O7765CMAgeTOD09) != 0 ) || ( StringUtil.StrCmp(A7785CMAgeTOE09, O7785CMAgeTOE09) != 0 ) ) )
             {
                args = new Object[] {AV9Ec, AV10FilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra, (short)(7), AV7UsuNom} ;
                ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo05g", new Object[] {context, remoteHandle, base.context}, "execute", args);
