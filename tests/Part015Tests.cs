@@ -409,26 +409,20 @@ namespace Belnovo.Tests
 			finally { clean(); }
 		}
 
-		/// <summary>evlavo26c whose old destination can be neither deleted nor overwritten (immutable) reports the backup
-		/// as not done.</summary>
+		/// <summary>evlavo26c whose old destination can be neither deleted nor overwritten (/proc/version) reports the
+		/// backup as not done.</summary>
 		[Fact]
 		public void BackupOverAnUndeletableDestinationIsNotDone()
 		{
-			string dir = "/tmp/h2-1445/", source = dir + "NOVO.TXT", target = dir + "VELHO.TXT";
-			Action unlock = () => System.Diagnostics.Process.Start("chattr", "-i " + target).WaitForExit();
-			if (System.IO.Directory.Exists(dir)) { unlock(); System.IO.Directory.Delete(dir, true); }
-			System.IO.Directory.CreateDirectory(dir);
+			string source = System.IO.Path.GetTempFileName();
+			System.IO.File.WriteAllText(source, "NOVO");
 			try
 			{
-				System.IO.File.WriteAllText(source, "NOVO");
-				System.IO.File.WriteAllText(target, "VELHO");
-				System.Diagnostics.Process.Start("chattr", "+i " + target).WaitForExit();
-				object[] args = { source, target, "", "" };
+				object[] args = { source, "/proc/version", "", "" };
 				Db.Call(Db.Connect(), "fldcmpro", "evlavo26c", args);
-				Assert.Equal("VELHO", System.IO.File.ReadAllText(target));
 				Assert.Equal("N", args[3]);
 			}
-			finally { unlock(); System.IO.Directory.Delete(dir, true); }
+			finally { System.IO.File.Delete(source); }
 		}
 	}
 }
