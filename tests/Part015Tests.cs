@@ -424,5 +424,24 @@ namespace Belnovo.Tests
 			}
 			finally { System.IO.File.Delete(source); }
 		}
+
+		/// <summary>evlavo45c's returning form, in save mode ("I", answered "S"), stores the services and the product cost it
+		/// is given on the quotation item and hands the cost back.</summary>
+		[Fact]
+		public void QuotationItemReturningFormSavesTheCostGiven()
+		{
+			Action clean = () => Db.Run("DELETE FROM CROrc2 WHERE CMEmpCod = 1451");
+			clean();
+			com.genexus.GXutil.PanelSink = p => { if (p.GetType().Name == "wcm08h2") ((string[])Db.Field(p, "AV23Mensagens"))[19] = "S"; };
+			try
+			{
+				var when = new DateTime(2026, 11, 5, 9, 30, 0);
+				Db.Run("INSERT INTO CROrc2 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Ite, CROrc2ProC, CROrc2Pre1) VALUES (1451, 1, ?, 1, 501, 10)", when);
+				var args = new object[] { (short)1451, (short)1, when, (short)1, 501L, "I", "TROCA DE OLEO", "", "", "", "", "", 12.5m };
+				Assert.Equal(12.5m, GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcmpro", "evlavo45c"), "executeUdp", args));
+				Assert.Equal("TROCA DE OLEO/12.5000", Convert.ToString(Db.Scalar("SELECT CONCAT(CROrc2Ser1, '/', CROrc2Pre1) FROM CROrc2 WHERE CMEmpCod = 1451")));
+			}
+			finally { com.genexus.GXutil.PanelSink = null; clean(); }
+		}
 	}
 }

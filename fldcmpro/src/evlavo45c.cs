@@ -123,7 +123,8 @@ namespace GeneXus.Programs {
                                  ref string aP8_CROrc2Ser3 ,
                                  ref string aP9_CROrc2Ser4 ,
                                  ref string aP10_CROrc2Ser5 ,
-                                 ref string aP11_CROrc2Ser6 )
+                                 ref string aP11_CROrc2Ser6 ,
+                                 ref decimal aP12_CROrc2Pro1Cus )
       {
          this.A25CMEmpCod = aP0_CMEmpCod;
          this.A26CMFilCod = aP1_CMFilCod;
