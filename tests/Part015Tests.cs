@@ -443,5 +443,26 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.PanelSink = null; clean(); }
 		}
+
+		/// <summary>evlavo54h's returning form writes the inventory file it is given (here from the imported figures) and
+		/// hands its name back.</summary>
+		[Fact]
+		public void InventoryExportReturningFormWritesTheFileGiven()
+		{
+			Action clean = () => { foreach (var t in new[] { "CEProF", "CEPro", "CEGrp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1452"); };
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evlavo54h_1452.txt");
+			System.IO.File.Delete(file);
+			try
+			{
+				Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (1452, 3, 'FERRAGENS')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CEProFlg) VALUES (1452, 7001, 'PARAFUSO 1452', 3, '')");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdI, CEProFVlrC) VALUES (1452, 7001, 1, 4, 2.5)");
+				var args = new object[] { (short)1452, (short)1, new DateTime(2026, 10, 31), "S", "N", "N", "N", 0m, "S", file };
+				Assert.Equal(file, GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcmpro", "evlavo54h"), "executeUdp", args));
+				Assert.Contains("PARAFUSO 1452", System.IO.File.ReadAllText(file));
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }

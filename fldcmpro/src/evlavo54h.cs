@@ -180,7 +180,8 @@ namespace GeneXus.Programs {
                                 ref string aP5_Negativos ,
                                 ref string aP6_Reduzir ,
                                 ref decimal aP7_PerRed ,
-                                ref string aP8_DadosPlan )
+                                ref string aP8_DadosPlan ,
+                                ref string aP9_Arquivo )
       {
          this.AV8CMEmpCod = aP0_CMEmpCod;
          this.AV11CMFilCod = aP1_CMFilCod;
@@ -204,8 +205,7 @@ namespace GeneXus.Programs {
          aP7_PerRed=this.AV123PerRed;
          aP8_DadosPlan=this.AV125DadosPlan;
          aP9_Arquivo=this.AV17Arquivo;
-         // This returns the file name. aP9_Arquivo here refers to the field, because the method
-         // has no such parameter, so whatever value that field holds is used as the output file.
+         // This returns the file name it was given, which is the output file.
          return AV17Arquivo ;
       }
 
