@@ -464,5 +464,26 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>evlavo54i's returning form imports the spreadsheet it is given: a product of the sheet with no branch
+		/// figures yet gets them, with the initial quantity of its row.</summary>
+		[Fact]
+		public void StockImportReturningFormReadsTheSpreadsheetGiven()
+		{
+			Action clean = () => Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 1453");
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evlavo54i_1453.xml");
+			try
+			{
+				var excel = new GeneXus.Office.ExcelDocumentI();
+				excel.Open(file);
+				excel.get_Cells(7, 1, 1, 1).Number = 7002; excel.get_Cells(7, 3, 1, 1).Number = 4; excel.get_Cells(7, 4, 1, 1).Number = 2.5; excel.get_Cells(7, 5, 1, 1).Number = 3;
+				excel.Save(); excel.Close();
+				var args = new object[] { (short)1453, (short)1, file };
+				Assert.Equal(file, GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcmpro", "evlavo54i"), "executeUdp", args));
+				Assert.Equal("4.0000/1", Convert.ToString(Db.Scalar("SELECT CONCAT(MAX(CEProFQtdI), '/', COUNT(*)) FROM CEProF WHERE CMEmpCod = 1453")));
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }

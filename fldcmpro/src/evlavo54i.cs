@@ -79,7 +79,8 @@ namespace GeneXus.Programs
       }
 
       public string executeUdp( ref short aP0_CMEmpCod ,
-                                ref short aP1_CMFilCod )
+                                ref short aP1_CMFilCod ,
+                                ref string aP2_ArquivoXLS )
       {
          this.AV8CMEmpCod = aP0_CMEmpCod;
          this.AV9CMFilCod = aP1_CMFilCod;
