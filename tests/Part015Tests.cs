@@ -485,5 +485,24 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>pcmcp01a's returning form posts a credit entry to the bank with the user name it is given and hands the
+		/// name back.</summary>
+		[Fact]
+		public void BankEntryReturningFormStoresTheUserGiven()
+		{
+			Action clean = () => { foreach (var t in new[] { "CCMov", "CCBco", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1454"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1454, 1)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoPrxSe) VALUES (1454, 1, 7, 41)");
+				var args = new object[] { (short)1454, (short)1, (short)7, 0L, 50m, "C", "DEPOSITO", "", new DateTime(2026, 11, 5), "", "", "CC",
+					new DateTime(2026, 11, 5), 0, 0L, 0, 0, 0, 0, "MARIA" };
+				Assert.Equal("MARIA", GeneXus.Metadata.ClassLoader.Execute(Db.Open(Db.Connect(), "fldcmpro", "pcmcp01a"), "executeUdp", args));
+				Assert.Equal("42/MARIA", Convert.ToString(Db.Scalar("SELECT CONCAT(CCMovSeqLc, '/', TRIM(CCMovCUsu)) FROM CCMov WHERE CMEmpCod = 1454")));
+			}
+			finally { clean(); }
+		}
 	}
 }

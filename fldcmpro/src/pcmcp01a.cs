@@ -142,8 +142,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Same as execute, except that the user name is not a parameter here. AV29UsuNom keeps this
-      /// instance's current value, and it is also returned.
+      /// Same as execute, and the user name, as pcc03a may hand it back, is also returned.
       /// </summary>
       public string executeUdp( ref short aP0_Ec ,
                                 ref short aP1_FilCod ,
@@ -163,7 +162,8 @@ namespace GeneXus.Programs {
                                 ref int aP15_CCMovCCrCod ,
                                 ref int aP16_DSDspCod ,
                                 ref int aP17_CCMovDSGrpCod ,
-                                ref int aP18_CCMovDSSgrCod )
+                                ref int aP18_CCMovDSSgrCod ,
+                                ref string aP19_UsuNom )
       {
          this.AV15Ec = aP0_Ec;
          this.AV16FilCod = aP1_FilCod;
