@@ -504,5 +504,27 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>evlavo54i, as wcm02l7 calls it, zeroes the branch figures of the company's products and then gives the
+		/// products of the sheet the initial quantity of their rows.</summary>
+		[Fact]
+		public void StockImportZeroesTheBranchAndTakesTheSheetsQuantities()
+		{
+			Action clean = () => Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 1455");
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evlavo54i_1455.xml");
+			try
+			{
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFilCod, CEProFQtdI) VALUES (1455, 7003, 1, 1, 9), (1455, 7004, 1, 1, 8)");
+				var excel = new GeneXus.Office.ExcelDocumentI();
+				excel.Open(file);
+				excel.get_Cells(7, 1, 1, 1).Number = 7003; excel.get_Cells(7, 3, 1, 1).Number = 4;
+				excel.Save(); excel.Close();
+				Db.Call(Db.Connect(), "fldcmpro", "evlavo54i", new object[] { (short)1455, (short)1, file });
+				Assert.Equal("7003/4.0000;7004/0.0000", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(CEProCod, '/', CEProFQtdI) ORDER BY CEProCod SEPARATOR ';') FROM CEProF WHERE CMEmpCod = 1455")));
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }

@@ -524,6 +524,31 @@ namespace GeneXus.Programs
        }
     }
 
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                ((short[]) buf[0])[0] = rslt.getShort(1) ;
+                ((short[]) buf[1])[0] = rslt.getShort(2) ;
+                ((decimal[]) buf[2])[0] = rslt.getDecimal(3) ;
+                ((decimal[]) buf[3])[0] = rslt.getDecimal(4) ;
+                ((decimal[]) buf[4])[0] = rslt.getDecimal(5) ;
+                ((long[]) buf[5])[0] = rslt.getLong(6) ;
+                return;
+             case 2 :
+                ((long[]) buf[0])[0] = rslt.getLong(1) ;
+                ((short[]) buf[1])[0] = rslt.getShort(2) ;
+                ((short[]) buf[2])[0] = rslt.getShort(3) ;
+                ((decimal[]) buf[3])[0] = rslt.getDecimal(4) ;
+                ((decimal[]) buf[4])[0] = rslt.getDecimal(5) ;
+                ((decimal[]) buf[5])[0] = rslt.getDecimal(6) ;
+                return;
+       }
+    }
+
  }
 
 }
