@@ -363,7 +363,7 @@ namespace Belnovo.Tests
 		[Fact]
 		public void BackupReturningFormCopiesTheSourceGiven()
 		{
-			string dir = "/tmp/h2-1442/", source = dir + "BASE1442.FDB";
+			string dir = "/tmp/backup-1442/", source = dir + "BASE1442.FDB";
 			if (System.IO.Directory.Exists(dir)) System.IO.Directory.Delete(dir, true);
 			System.IO.Directory.CreateDirectory(dir + "BCK");
 			try
